@@ -1,0 +1,129 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.Exchange.WebServices.Data;
+
+namespace Singletons {
+	internal sealed partial class DelegatesForm : Form {
+		private const int StateIdle = 0;
+		private const int StateRunning = 1;
+		private const int StateFinished = 2;
+		private IContainer components = null;
+		private ImageList imageList = null;
+		private GroupBox groupBoxOptions = null;
+		private Label labelTitle = null;
+		private Label labelDescription = null;
+		private Label labelNote = null;
+		private ListView calendarList = null;
+		private ColumnHeader columnHeaderName = null;
+		private PictureBox pictureBoxLogo = null;
+		private Button buttonBack = null;
+		private Button addButton = null;
+		private Button buttonCancel = null;
+		private Button actionButton = null;
+		private Label labelStep = null;
+		private GroupBox groupBoxProgress = null;
+		private PictureBox pictureBoxStatus = null;
+		private Label headerLabel = null;
+		private Label countLabel = null;
+		private ProgressBar progressBar = null;
+		private BackgroundWorker backgroundWorker = null;
+		private Label labelWarning = null;
+		private Button buttonAdd = null;
+		private Button buttonRemove = null;
+		private Button buttonBrowse = null;
+		private Panel panelChoices = null;
+		private RadioButton delegatesAndSelfRadio = null;
+		private RadioButton delegatesOnlyRadio = null;
+		private RadioButton fullRadio = null;
+		private Button applyButton = null;
+		private Label labelHeader = null;
+		private Label labelFooter = null;
+		private MeetingRequestsDeliveryScope meetingRequestsScope = 0;
+		private bool hasDelegate = false;
+		/// <summary>
+		/// Private: instances can be created only from code inside this class.
+		/// </summary>
+		private DelegatesForm() {
+			try {
+				// Runs first so the controls exist before the branches below act on this form.
+				InitializeComponent();
+				try {
+					DelegateSearchRequest request = new DelegateSearchRequest(Phase.Third, SingletonHolder028.Invoke());
+					// When TryLoad returns false, none of the four branches runs and the form
+					// keeps the state InitializeComponent gave it.
+					if (request.TryLoad()) {
+						// These are separate ifs, not else-ifs. Each uses resource 4777 and the
+						// same first, third and fourth arguments, and only the second argument
+						// varies with the feature.
+						if (request.Feature == FeatureFlags.CONST_STR_ACTION1) {
+							DelegatesForm form = this;
+							string format = ResourceLookup.GetString(4777);
+							object[] args = {
+								SingletonHolder081.Invoke(),
+								InstanceHolder139.Invoke(),
+								SingletonHolder096.Invoke(),
+								SingletonHolder38.Invoke()
+							};
+							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+						}
+						if (request.Feature == FeatureFlags.CONST_STR_ACTION2) {
+							DelegatesForm form = this;
+							string format = ResourceLookup.GetString(4777);
+							object[] args = {
+								SingletonHolder081.Invoke(),
+								SingletonHolder0802.Invoke(),
+								SingletonHolder096.Invoke(),
+								SingletonHolder38.Invoke()
+							};
+							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+						}
+						if (request.Feature == FeatureFlags.CONST_STR_ACTION4) {
+							DelegatesForm form = this;
+							string format = ResourceLookup.GetString(4777);
+							object[] args = {
+								SingletonHolder081.Invoke(),
+								SingletonHolder1253.Invoke(),
+								SingletonHolder096.Invoke(),
+								SingletonHolder38.Invoke()
+							};
+							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+						}
+						if (request.Feature == FeatureFlags.CONST_STR_ACTION8) {
+							DelegatesForm form = this;
+							string format = ResourceLookup.GetString(4777);
+							object[] args = {
+								SingletonHolder081.Invoke(),
+								SingletonHolder0842.Invoke(),
+								SingletonHolder096.Invoke(),
+								SingletonHolder38.Invoke()
+							};
+							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+						}
+					}
+				} catch (Exception ex) {
+					// A failure in this block is logged and swallowed, so the call below still
+					// runs.
+					ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(4814), SingletonHolder602.Call(ex), SingletonHolder146.Call(ex), WorkspaceIndex.Call(ex)), SingletonHolder146.Call(ex), OrderBook.Invoke());
+				}
+				SingletonHolder0310.Invoke(this, 422);
+			} catch (Exception ex) {
+				// Also catches failures from InitializeComponent, so an error while building the
+				// form is logged rather than thrown to the caller.
+				ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(4814), SingletonHolder602.Call(ex), SingletonHolder146.Call(ex), WorkspaceIndex.Call(ex)), SingletonHolder146.Call(ex), OrderBook.Invoke());
+			}
+		}
+		protected override void Dispose(bool disposing) {
+			// Managed members are touched only on an explicit Dispose, not on the finalizer path.
+			// The field can still be null, hence the check.
+			if (disposing == true) {
+				if (components != null) {
+					SingletonHolder542.Call(components);
+				}
+			}
+			// Runs for both values of disposing.
+			Holder076.Invoke(this, disposing);
+		}
+	}
+}

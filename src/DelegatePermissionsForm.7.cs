@@ -1,0 +1,232 @@
+namespace Singletons
+{
+    using Microsoft.Exchange.WebServices.Data;
+    using System;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    internal sealed partial class DelegatePermissionsForm : Form
+    {
+        /// <summary>
+        /// Each folder is written only when its control has text; an empty control leaves that
+        /// folder's permissions untouched. The level comes from delegateUser.Permissions, and the
+        /// control's Tag matters only when that level is Custom.
+        /// </summary>
+        private void ApplyFolderPermissions(DelegateFolderHelper folderItem, DelegateUser targetUser)
+        {
+            FolderPermission folderPermission;
+            if (!string.Equals(this.calendarAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.calendarAccessCombo.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.CalendarFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Calendar, folderPermission);
+            }
+            if (!string.Equals(this.contactsAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.contactsAccessCombo.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.ContactsFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Contacts, folderPermission);
+            }
+            // calendarFolderBox carries the Inbox setting, so its Tag must match the Inbox level
+            // read below.
+            if (!string.Equals(this.calendarFolderBox.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.calendarFolderBox.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.InboxFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Inbox, folderPermission);
+            }
+            // inboxAccessCombo carries the Journal setting.
+            if (!string.Equals(this.inboxAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.inboxAccessCombo.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.JournalFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Journal, folderPermission);
+            }
+            // contactsFolderBox carries the Notes setting.
+            if (!string.Equals(this.contactsFolderBox.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.contactsFolderBox.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.NotesFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Notes, folderPermission);
+            }
+            // deletedAccessCombo carries the Tasks setting.
+            if (!string.Equals(this.deletedAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            {
+                folderPermission = this.deletedAccessCombo.Tag as FolderPermission;
+                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.TasksFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Tasks, folderPermission);
+            }
+        }
+
+        /// <summary>
+        /// Builds a single permission entry for the delegate and writes it to one folder, so each
+        /// call touches exactly one folder.
+        /// </summary>
+        private void SetFolderPermission(DelegateFolderHelper folderItem, DelegateFolderPermissionLevel permissionLevel, UserId delegateUserUserId, WellKnownFolderName folderName, FolderPermission permission)
+        {
+            Collection<FolderPermission> folderPermissionCollection = new Collection<FolderPermission>();
+            FolderPermission item = new FolderPermission();
+            item.UserId = delegateUserUserId;
+            switch (permissionLevel)
+            {
+                case DelegateFolderPermissionLevel.None:
+                    item.PermissionLevel = FolderPermissionLevel.None;
+                    break;
+
+                case DelegateFolderPermissionLevel.Author:
+                    item.PermissionLevel = FolderPermissionLevel.Author;
+                    break;
+
+                case DelegateFolderPermissionLevel.Editor:
+                    item.PermissionLevel = FolderPermissionLevel.Editor;
+                    break;
+
+                case DelegateFolderPermissionLevel.Reviewer:
+                    item.PermissionLevel = FolderPermissionLevel.Reviewer;
+                    break;
+
+                // PermissionLevel is not assigned here; the individual rights are copied from the
+                // edited permission instead.
+                case DelegateFolderPermissionLevel.Custom:
+                    // With no edited permission, the entry keeps only its UserId and whatever the
+                    // constructor set.
+                    if (permission == null)
+                    {
+                        break;
+                    }
+                    item.CanCreateItems = permission.CanCreateItems;
+                    item.CanCreateSubFolders = permission.CanCreateSubFolders;
+                    item.IsFolderOwner = permission.IsFolderOwner;
+                    item.IsFolderVisible = permission.IsFolderVisible;
+                    item.IsFolderContact = permission.IsFolderContact;
+                    item.EditItems = permission.EditItems;
+                    item.DeleteItems = permission.DeleteItems;
+                    item.ReadItems = permission.ReadItems;
+                    break;
+
+                // Any level not listed above falls back to no access rather than leaving the level
+                // unassigned.
+                default:
+                    item.PermissionLevel = FolderPermissionLevel.None;
+                    break;
+            }
+            folderPermissionCollection.Add(item);
+            DelegateFolderHelper.UpdateFolderPermissions(folderItem, folderName, folderPermissionCollection);
+        }
+
+        /// <summary>
+        /// ProgressBar.Value throws if the value is outside Minimum..Maximum, so the worker must
+        /// report percentages within that range.
+        /// </summary>
+        private void OnProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.loadProgress.Value = e.ProgressPercentage;
+        }
+
+        /// <summary>
+        /// Fills the bar whether the work finished, failed or was cancelled.
+        /// </summary>
+        private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.loadProgress.Value = this.loadProgress.Maximum;
+        }
+
+        /// <summary>
+        /// Opens the calendar permission editor seeded with the current custom permission; a null
+        /// result leaves everything as it was.
+        /// </summary>
+        private void OnApplyClicked(object sender, EventArgs e)
+        {
+            FolderPermission userPermission = OptionsForm.EditFolderPermission(this, this.originalMailboxes, this.delegateFolderItems, this.calendarAccessCombo.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.calendarAccessCombo.Text = Resources.Custom;
+                // Setting the level to Custom makes ApplyFolderPermissions copy the rights from
+                // the Tag stored next.
+                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.calendarAccessCombo.Tag = userPermission;
+                // The checkbox stays usable only for levels declared at or before NoneditingAuthor
+                // in the enum, and never for None.
+                this.delegateCheckBox2.Enabled = (userPermission.PermissionLevel > FolderPermissionLevel.NoneditingAuthor) ? false : (userPermission.PermissionLevel != FolderPermissionLevel.None);
+                // When the checkbox is disabled, the saved flag is cleared as well, so the user
+                // does not keep receiving meeting message copies through a setting the form no
+                // longer lets them change.
+                if (!this.delegateCheckBox2.Enabled)
+                {
+                    this.delegateUser.ReceiveCopiesOfMeetingMessages = false;
+                }
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        private void OnTasksChanged(object sender, EventArgs e)
+        {
+            // Same pattern as the calendar editor: a non-null result switches the folder to Custom
+            // and stores the rights in the control's Tag for ApplyFolderPermissions.
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Tasks, this.deletedAccessCombo.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.deletedAccessCombo.Text = Resources.Custom;
+                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.deletedAccessCombo.Tag = userPermission;
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        private void OnInboxChanged(object sender, EventArgs e)
+        {
+            // The Inbox permission is kept in calendarFolderBox, matching what
+            // ApplyFolderPermissions reads.
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Inbox, this.calendarFolderBox.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.calendarFolderBox.Text = Resources.Custom;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.calendarFolderBox.Tag = userPermission;
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        private void OnContactsChanged(object sender, EventArgs e)
+        {
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Contacts, this.contactsAccessCombo.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.contactsAccessCombo.Text = Resources.Custom;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.contactsAccessCombo.Tag = userPermission;
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        private void OnNotesChanged(object sender, EventArgs e)
+        {
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Notes, this.contactsFolderBox.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.contactsFolderBox.Text = Resources.Custom;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.contactsFolderBox.Tag = userPermission;
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        private void OnJournalChanged(object sender, EventArgs e)
+        {
+            // The Journal permission is kept in inboxAccessCombo, matching what
+            // ApplyFolderPermissions reads.
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Journal, this.inboxAccessCombo.Tag as FolderPermission);
+            if (userPermission != null)
+            {
+                this.inboxAccessCombo.Text = Resources.Custom;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.inboxAccessCombo.Tag = userPermission;
+                this.saveButton.Enabled = true;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

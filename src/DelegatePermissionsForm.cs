@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.Exchange.WebServices.Data;
+
+namespace Singletons {
+    internal sealed partial class DelegatePermissionsForm : Form
+    {
+        private bool initialized = false;
+        private bool readOnlyMode = false;
+
+        private Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegatesByMailbox;
+
+        private IContainer components;
+        private ImageList iconImages;
+        private GroupBox folderGroupBox2;
+        private PictureBox avatarPictureBox;
+        private Button saveButton;
+        private Button cancelButton;
+        private PictureBox iconPictureBox1;
+        private PictureBox iconPictureBox2;
+        private PictureBox iconPictureBox3;
+        private PictureBox iconPictureBox4;
+        private PictureBox iconPictureBox5;
+        private CheckBox delegateCheckBox2;
+        private ComboBox calendarAccessCombo;
+        private Label captionLabel1;
+        private Label captionLabel2;
+        private ComboBox calendarFolderBox;
+        private Label captionLabel3;
+        private ComboBox deletedAccessCombo;
+        private Label captionLabel4;
+        private ComboBox contactsAccessCombo;
+        private Label captionLabel5;
+        private ComboBox contactsFolderBox;
+        private Label captionLabel6;
+        private ComboBox inboxAccessCombo;
+        private CheckBox delegateCheckBox;
+        private GroupBox folderGroupBox;
+        private PictureBox folderPictureBox;
+        private Label ownerLabel;
+        private Label statusLabel;
+        private ProgressBar loadProgress;
+        private BackgroundWorker loadWorker;
+        private Button contributorButton;
+        private Button contactsAccessButton;
+        private Button authorButton;
+        private Button calendarAccessButton;
+        private Button ownerButton;
+        private Button reviewerButton;
+        private Label noteLabel;
+        private CheckBox confirmCheckBox;
+
+        private DelegateUser delegateUser = new DelegateUser();
+        List<DelegateFolderHelper> originalMailboxes = new List<DelegateFolderHelper>();
+        List<DelegateFolderHelper> delegateFolderItems = new List<DelegateFolderHelper>();
+
+        private DelegatePermissionsForm()
+        {
+            try
+            {
+                InitializeComponent();
+                SingletonHolder0310.Invoke(this, 388);
+            }
+
+            catch (Exception _errorMessage)
+            {
+                // The exception is logged and not rethrown, so a form whose setup failed part way
+                // is still returned to ShowPermissions and shown.
+                ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(8876), SingletonHolder602.Apply(_errorMessage), SingletonHolder146.Apply(_errorMessage), WorkspaceIndex.Apply(_errorMessage)), SingletonHolder146.Apply(_errorMessage), OrderBook.Invoke());
+            }
+        }
+
+        private static string delegateEmail = string.Empty;
+
+        /// <summary>
+        /// Returns true only when the user closes the dialog with OK. A failed request check,
+        /// Cancel, closing the window or any exception all give false.
+        /// </summary>
+        internal static bool ShowPermissions(IWin32Window owner, Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegates,
+            int folderCount, bool readOnly)
+        {
+            try
+            {
+                DelegateSearchRequest request = new DelegateSearchRequest(Phase.Third, SingletonHolder028.Invoke());
+
+                // The request is only refreshed when it has no cached result.
+                if (!request.IsCached())
+                {
+                    request.Source = SingletonHolder662.Invoke();
+                    request.Refresh();
+                }
+
+                // If the check fails, the method returns before any form is built.
+                if (!ErrorLogger.Check(request))
+                    return false;
+
+                DelegatePermissionsForm form = new DelegatePermissionsForm();
+
+                DelegateFolderHelper mailbox = null;
+                List<DelegateFolderHelper> folderItems = null;
+
+                // Only the last pair survives this loop, so with several mailboxes the title and
+                // folder names come from whichever entry the dictionary yields last. With an empty
+                // dictionary both stay null.
+                foreach (KeyValuePair<DelegateFolderHelper, List<DelegateFolderHelper>> entry in delegates)
+                {
+                    mailbox = entry.Key;
+                    folderItems = entry.Value;
+                }
+
+                if (delegates.Count == 1)
+                {
+                    if (mailbox != null)
+                        form.Text = SingletonHolder342.Invoke() + mailbox.DisplayName;
+                }
+                else
+                {
+                    form.Text = SingletonHolder342.Invoke() + SingletonHolder313.Invoke();
+                }
+
+                if (folderCount == 1)
+                {
+                    // folderItems[0] needs a non-empty list. An empty one throws, lands in the
+                    // catch below and returns false without showing the dialog.
+                    if (folderItems != null)
+                        form.folderGroupBox2.Text = folderItems[0].DisplayName + SingletonHolder14.Invoke();
+                }
+                else
+                {
+                    form.folderGroupBox2.Text = Holder080.Invoke();
+                    form.delegateCheckBox2.CheckState = CheckState.Indeterminate;
+                    form.delegateCheckBox.CheckState = CheckState.Indeterminate;
+                }
+
+                // This runs after the multi-folder branch, so read-only mode turns even
+                // indeterminate checkboxes to unchecked.
+                if (readOnly)
+                {
+                    form.delegateCheckBox2.CheckState = CheckState.Unchecked;
+                    form.delegateCheckBox.CheckState = CheckState.Unchecked;
+
+                    SingletonHolder182.Apply(form.calendarAccessCombo, InstanceHolder093.Invoke());
+                    SingletonHolder182.Apply(form.contactsAccessCombo, InstanceHolder093.Invoke());
+                    SingletonHolder182.Apply(form.calendarFolderBox, InstanceHolder093.Invoke());
+                    SingletonHolder182.Apply(form.inboxAccessCombo, InstanceHolder093.Invoke());
+                    SingletonHolder182.Apply(form.contactsFolderBox, InstanceHolder093.Invoke());
+                    SingletonHolder182.Apply(form.deletedAccessCombo, InstanceHolder093.Invoke());
+                }
+
+                // These are set after the controls are prepared and before ShowDialog, so anything
+                // that runs once the dialog opens sees them.
+                form.delegatesByMailbox = delegates;
+                form.delegateFolderItems = folderItems;
+                form.readOnlyMode = readOnly;
+
+                return form.ShowDialog() == DialogResult.OK;
+            }
+
+            catch (Exception _errorMessage)
+            {
+                ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(7151), SingletonHolder602.Apply(_errorMessage), SingletonHolder146.Apply(_errorMessage), WorkspaceIndex.Apply(_errorMessage)), SingletonHolder146.Apply(_errorMessage), OrderBook.Invoke());
+            }
+
+            // This is reached only after an exception has been logged.
+            return false;
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+using Microsoft.Exchange.WebServices.Data;
+
+
+namespace Singletons
+{
+    internal sealed partial class DelegatesForm : System.Windows.Forms.Form
+    {
+        private void LoadDelegates(List<DelegateFolderHelper> delegateItemList)
+        {
+            try
+            {
+                labelFooter.Visible = true;
+                labelFooter.Text = StatusMessages.UpdatingButton();
+                // Forces the footer to paint now, because the loop below runs on the UI thread and
+                // blocks repainting until it ends.
+                labelFooter.Refresh();
+                Cursor.Current = Cursors.WaitCursor;
+
+                calendarList.Enabled = false;
+                // Groups and items are both cleared, so each call rebuilds the list from scratch
+                // rather than appending.
+                calendarList.Groups.Clear();
+                calendarList.Items.Clear();
+
+                foreach (DelegateFolderHelper delegateListItem in delegateItemList)
+                {
+                    if (delegateListItem == null)
+                    {
+                        continue;
+                    }
+
+                    // Only User entries become mailbox groups; null and other kinds are skipped.
+                    if (delegateListItem.Kind != DelegateKinds.User)
+                    {
+                        continue;
+                    }
+
+                    // Children is read only after Resolve has run on the entry.
+                    DelegateFolderHelper.Resolve(delegateListItem);
+                    List<DelegateFolderHelper> permissionCollection = delegateListItem.Children;
+                    string mailboxName = delegateListItem.Name;
+
+                    ListViewGroup delegateItemGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimeter);
+                    delegateItemGroup.Tag = delegateListItem;
+
+                    if (!calendarList.Groups.Contains(delegateItemGroup))
+                    {
+                        calendarList.Groups.Add(delegateItemGroup);
+                    }
+
+                    // Each mailbox gets a default entry with image 2 ahead of its delegates, so a
+                    // mailbox with null Children still shows one row.
+                    ListViewItem permissionItem = new ListViewItem();
+                    DelegateFolderHelper defaultItem = new DelegateFolderHelper(StatusMessages.DefaultDelegate(), "", true, false, StandardUser.Default);
+
+                    permissionItem.Text = StatusMessages.DefaultDelegate();
+                    permissionItem.Group = calendarList.Groups[mailboxName];
+                    permissionItem.Tag = defaultItem;
+                    permissionItem.ImageIndex = 2;
+
+                    calendarList.Items.Add(permissionItem);
+                    
+                    if (permissionCollection != null)
+                    {
+                        foreach (DelegateFolderHelper permission in permissionCollection)
+                        {
+                            if (permission == null)
+                            {
+                                continue;
+                            }
+
+                            ListViewItem permissionDetailItem = new ListViewItem();
+
+                            permissionDetailItem.Text = permission.Name;
+                            permissionDetailItem.Group = calendarList.Groups[mailboxName];
+                            permissionDetailItem.Tag = permission;
+
+                            // Kinds other than User or Group keep the ListViewItem default
+                            // ImageIndex of -1 and show no icon.
+                            if (permission.Kind == DelegateKinds.User)
+                            {
+                                permissionDetailItem.ImageIndex = 0;
+                            }
+                            else if (permission.Kind == DelegateKinds.Group)
+                            {
+                                permissionDetailItem.ImageIndex = 1;
+                            }
+
+                            calendarList.Items.Add(permissionDetailItem);
+
+                        }
+
+                    }
+
+                    // The count includes the default entry, so a mailbox with three delegates
+                    // shows 4.
+                    calendarList.Groups[mailboxName].Header = string.Concat(new object[]
+                    {
+                        mailboxName,
+                        Session.Delimeter,
+                        ResourceLookup.GetString(4541),
+                        calendarList.Groups[mailboxName].Items.Count,
+                        ResourceLookup.GetString(4544)
+                    });
+
+                }
+                
+                // Nothing is selected after a reload, so the buttons start disabled.
+                addButton.Enabled = false;
+                buttonCancel.Enabled = false;
+                buttonAdd.Enabled = false;
+                buttonRemove.Enabled = false;
+                calendarList.Enabled = true;
+
+                labelFooter.Visible = false;
+                Cursor.Current = Cursors.Default;
+
+            }
+
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                ErrorLogger.ProcessException(string.Format(ResourceLookup.GetString(4547), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, StatusMessages.DelegateError());
+            }
+
+            return;
+        }
+
+        private void OnFormClosing(object sender, CancelEventArgs e)
+        {
+            // The close is cancelled and the form hidden, so the same instance and its state can
+            // be shown again.
+            e.Cancel = true;
+            Hide();
+        }
+
+        private void OnLoaded(object sender, EventArgs e)
+        {
+            DelegateSettings.Current.Refresh();
+        }
+
+        private void OnSelfOnlyChecked(object sender, EventArgs e)
+        {
+            // CheckedChanged also fires on the radio being unchecked; this guard means only the
+            // newly checked one writes the scope.
+            if (fullRadio.Checked)
+            {
+                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
+                applyButton.Enabled = true;
+            }
+        }
+
+        private void OnDelegatesOnlyChecked(object sender, EventArgs e)
+        {
+            if (delegatesOnlyRadio.Checked)
+            {
+                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesOnly;
+                applyButton.Enabled = true;
+            }
+        }
+
+        private void OnDelegatesAndSelfChecked(object sender, EventArgs e)
+        {
+            if (delegatesAndSelfRadio.Checked)
+            {
+                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndMe;
+                applyButton.Enabled = true;
+            }
+        }
+    }
+}
