@@ -123,7 +123,7 @@ namespace Singletons {
 				}
 			}
 			// Runs for both values of disposing.
-			Holder076.Invoke(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -95,9 +95,9 @@ namespace Singletons {
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
 			}
 			else if(calendarAccessCombo.Text == Resources.Custom) {
-				FolderPermission permission = calendarAccessCombo.SelectedItem as FolderPermission;
+				FolderPermission permission = calendarAccessCombo.Tag as FolderPermission;
 				// Enabled only for levels at or below NoneditingAuthor in enum order, excluding
-				// None. A selected item that isn't a FolderPermission disables the box.
+				// None. Without a custom permission in Tag the box is disabled.
 				if(permission != null)
 					delegateCheckBox2.Enabled = permission.PermissionLevel <= FolderPermissionLevel.NoneditingAuthor && permission.PermissionLevel != FolderPermissionLevel.None;
 				else

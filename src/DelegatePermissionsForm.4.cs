@@ -8,45 +8,43 @@ namespace Singletons
     internal sealed partial class DelegatePermissionsForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Handles the calendar combo's selection change. It writes the chosen level onto
-        /// delegateUser and marks the dialog as having unsaved changes.
+        /// Handles the Inbox row's selection change (calendarFolderBox). It writes the chosen
+        /// level onto delegateUser and marks the dialog as having unsaved changes.
         /// </summary>
         private void ApplyCalendarPermissions(object sender, System.EventArgs e)
         {
-            // SelectedItem must be non-null before this runs, or Equals throws. Items are compared
-            // as strings, exactly and case-sensitively, so the combo entries must match these
-            // spellings.
-            if (calendarFolderBox.SelectedItem.Equals("Reviewer"))
+            // The text is compared with the level names, as in OnDelegateSelected.
+            if (calendarFolderBox.Text == Resources.None)
             {
                 this.calendarAccessButton.Enabled = false;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (calendarFolderBox.SelectedItem.Equals("PublishingEditor"))
+            else if (calendarFolderBox.Text == Resources.Reviewer)
             {
                 this.calendarAccessButton.Enabled = false;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (calendarFolderBox.SelectedItem.Equals("Editor"))
+            else if (calendarFolderBox.Text == Resources.Author)
             {
                 this.calendarAccessButton.Enabled = false;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (calendarFolderBox.SelectedItem.Equals("Author"))
+            else if (calendarFolderBox.Text == Resources.Editor)
             {
                 this.calendarAccessButton.Enabled = false;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (calendarFolderBox.SelectedItem.Equals("Custom"))
+            else if (calendarFolderBox.Text == Resources.Custom)
             {
                 // This is the only branch that enables the custom-settings button. Every other
                 // level disables it, so leaving Custom turns it off again.
                 this.calendarAccessButton.Enabled = true;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (calendarFolderBox.SelectedItem.Equals("None"))
+            else if (calendarFolderBox.Text == Resources.Contributor)
             {
                 this.calendarAccessButton.Enabled = false;
-                this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             // Save is enabled even when no branch matched. Unmatched text leaves the stored level
@@ -59,40 +57,40 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Same pattern as the calendar handler, writing InboxFolderPermissionLevel and toggling
-        /// authorButton. Entries must be non-null strings with the listed spellings.
+        /// Same pattern for the Contacts row, writing ContactsFolderPermissionLevel and toggling
+        /// authorButton.
         /// </summary>
         private void ApplyInboxPermissions(object sender, System.EventArgs e)
         {
-            if (contactsAccessCombo.SelectedItem.Equals("Reviewer"))
+            if (contactsAccessCombo.Text == Resources.None)
             {
                 this.authorButton.Enabled = false;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (contactsAccessCombo.SelectedItem.Equals("PublishingEditor"))
+            else if (contactsAccessCombo.Text == Resources.Reviewer)
             {
                 this.authorButton.Enabled = false;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (contactsAccessCombo.SelectedItem.Equals("Editor"))
+            else if (contactsAccessCombo.Text == Resources.Author)
             {
                 this.authorButton.Enabled = false;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (contactsAccessCombo.SelectedItem.Equals("Author"))
+            else if (contactsAccessCombo.Text == Resources.Editor)
             {
                 this.authorButton.Enabled = false;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (contactsAccessCombo.SelectedItem.Equals("Custom"))
+            else if (contactsAccessCombo.Text == Resources.Custom)
             {
                 this.authorButton.Enabled = true;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (contactsAccessCombo.SelectedItem.Equals("None"))
+            else if (contactsAccessCombo.Text == Resources.Contributor)
             {
                 this.authorButton.Enabled = false;
-                this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;
@@ -103,40 +101,40 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Same pattern as the calendar handler, writing ContactsFolderPermissionLevel and toggling
+        /// Same pattern for the Notes row, writing NotesFolderPermissionLevel and toggling
         /// contactsAccessButton.
         /// </summary>
         private void ApplyContactsPermissions(object sender, System.EventArgs e)
         {
-            if (contactsFolderBox.SelectedItem.Equals("Reviewer"))
+            if (contactsFolderBox.Text == Resources.None)
             {
                 this.contactsAccessButton.Enabled = false;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (contactsFolderBox.SelectedItem.Equals("PublishingEditor"))
+            else if (contactsFolderBox.Text == Resources.Reviewer)
             {
                 this.contactsAccessButton.Enabled = false;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (contactsFolderBox.SelectedItem.Equals("Editor"))
+            else if (contactsFolderBox.Text == Resources.Author)
             {
                 this.contactsAccessButton.Enabled = false;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (contactsFolderBox.SelectedItem.Equals("Author"))
+            else if (contactsFolderBox.Text == Resources.Editor)
             {
                 this.contactsAccessButton.Enabled = false;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (contactsFolderBox.SelectedItem.Equals("Custom"))
+            else if (contactsFolderBox.Text == Resources.Custom)
             {
                 this.contactsAccessButton.Enabled = true;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (contactsFolderBox.SelectedItem.Equals("None"))
+            else if (contactsFolderBox.Text == Resources.Contributor)
             {
                 this.contactsAccessButton.Enabled = false;
-                this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;
@@ -147,40 +145,40 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Same pattern as the calendar handler, writing TasksFolderPermissionLevel and toggling
+        /// Same pattern for the Journal row, writing JournalFolderPermissionLevel and toggling
         /// contributorButton.
         /// </summary>
         private void ApplyTasksPermissions(object sender, System.EventArgs e)
         {
-            if (inboxAccessCombo.SelectedItem.Equals("Reviewer"))
+            if (inboxAccessCombo.Text == Resources.None)
             {
                 this.contributorButton.Enabled = false;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (inboxAccessCombo.SelectedItem.Equals("PublishingEditor"))
+            else if (inboxAccessCombo.Text == Resources.Reviewer)
             {
                 this.contributorButton.Enabled = false;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (inboxAccessCombo.SelectedItem.Equals("Editor"))
+            else if (inboxAccessCombo.Text == Resources.Author)
             {
                 this.contributorButton.Enabled = false;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (inboxAccessCombo.SelectedItem.Equals("Author"))
+            else if (inboxAccessCombo.Text == Resources.Editor)
             {
                 this.contributorButton.Enabled = false;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (inboxAccessCombo.SelectedItem.Equals("Custom"))
+            else if (inboxAccessCombo.Text == Resources.Custom)
             {
                 this.contributorButton.Enabled = true;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (inboxAccessCombo.SelectedItem.Equals("None"))
+            else if (inboxAccessCombo.Text == Resources.Contributor)
             {
                 this.contributorButton.Enabled = false;
-                this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;

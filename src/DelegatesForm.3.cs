@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using Microsoft.Exchange.WebServices.Data;
+using DelegateKinds = Singletons.EnumCatalog.DirectoryObjectKind;
 
 
 namespace Singletons

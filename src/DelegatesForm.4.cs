@@ -59,7 +59,7 @@ namespace Singletons
                     }
                     groupBoxProgress.Text = Localize.Completed;
                     headerLabel.Text = Localize.Completed;
-                    // The apply and check modes end the application; the save mode leaves the form
+                    // The apply mode ends the application; the check and save modes leave the form
                     // open.
                     Close();
                     Application.Exit();
@@ -113,8 +113,6 @@ namespace Singletons
                             break;
                         groupIndex++;
                     }
-                    Close();
-                    Application.Exit();
                 }
                 else if (doWorkEventArgs.Argument.ToString() == ResourceLookup.GetString(4198))
                 {

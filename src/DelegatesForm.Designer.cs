@@ -233,6 +233,7 @@ namespace Singletons
             // 
             this.calendarList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderName});
+            this.calendarList.CheckBoxes = true;
             this.calendarList.FullRowSelect = true;
             this.calendarList.GridLines = true;
             this.calendarList.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
@@ -245,6 +246,7 @@ namespace Singletons
             this.calendarList.UseCompatibleStateImageBehavior = false;
             this.calendarList.View = System.Windows.Forms.View.Details;
             this.calendarList.SelectedIndexChanged += new System.EventHandler(this.UpdateButtonStates);
+            this.calendarList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.UpdateButtonStates);
             this.calendarList.DoubleClick += new System.EventHandler(this.ForwardEvent);
             this.calendarList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnListViewKeyDown);
             // 

@@ -31,8 +31,9 @@ namespace Singletons
                 }
                 var permission = new FolderPermission();
                 var form = new OptionsForm();
-                form.comboEncoding.Items.Add("Free/Busy time");
-                form.comboEncoding.Items.Add("Free/Busy time, subject, location");
+                // The free/busy levels belong to calendars only.
+                form.comboEncoding.Items.Remove("Free/Busy time");
+                form.comboEncoding.Items.Remove("Free/Busy time, subject, location");
                 form.radioOptionG.Visible = false;
                 form.radioLeft.Visible = false;
                 // radioOptionA takes the position of the hidden radioOptionG so the layout keeps

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Microsoft.Exchange.WebServices.Data;
+
+namespace Singletons
+{
+    /// <summary>
+    /// One entry of a mailbox or delegate list, and the Exchange calls the forms make. A call
+    /// that fails is logged into the error list and gives null, false or nothing, so the pass
+    /// that made it goes on and shows the errors after it.
+    /// </summary>
+    internal sealed class DelegateFolderHelper
+    {
+        internal DelegateFolderHelper(string displayName, string emailAddress, bool isStandardUser, bool isOwner, StandardUser standardUser)
+        {
+            DisplayName = displayName;
+            EmailAddress = emailAddress;
+            IsStandardUser = isStandardUser;
+            IsOwner = isOwner;
+            StandardUser = standardUser;
+        }
+
+        internal string DisplayName { get; private set; }
+
+        internal string Name
+        {
+            get { return DisplayName; }
+        }
+
+        internal string EmailAddress { get; private set; }
+
+        internal string PrimarySmtpAddress
+        {
+            get { return EmailAddress; }
+        }
+
+        /// <summary>
+        /// The Default or Anonymous entry of a folder's permissions, named by StandardUser.
+        /// </summary>
+        internal bool IsStandardUser { get; private set; }
+
+        internal StandardUser StandardUser { get; private set; }
+
+        internal bool IsOwner { get; private set; }
+
+        internal bool IsReadOnly { get; set; }
+
+        internal EnumCatalog.DirectoryObjectKind Kind { get; set; }
+
+        /// <summary>
+        /// The mailbox's delegates, after Resolve.
+        /// </summary>
+        internal List<DelegateFolderHelper> Children { get; private set; }
+
+        private static ExchangeService Service()
+        {
+            ExchangeService service = new ExchangeService();
+            service.Url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), Properties.Settings.Default.ServiceUrl);
+            return service;
+        }
+
+        private static T Call<T>(DelegateFolderHelper mailbox, Func<ExchangeService, T> call, T failed)
+        {
+            return Call(mailbox.DisplayName, call, failed);
+        }
+
+        private static T Call<T>(string source, Func<ExchangeService, T> call, T failed)
+        {
+            try
+            {
+                return call(Service());
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(source + Session.Delimeter + ex.Message, ex.StackTrace, DateTime.Now);
+                return failed;
+            }
+        }
+
+        /// <summary>
+        /// Logs each response that did not succeed; true when all did.
+        /// </summary>
+        private static bool Succeeded(DelegateFolderHelper mailbox, Collection<DelegateUserResponse> responses)
+        {
+            if (responses == null)
+            {
+                return false;
+            }
+            bool succeeded = true;
+            foreach (DelegateUserResponse response in responses.Where(r => r.Result != ServiceResult.Success))
+            {
+                ErrorLogger.Log(mailbox.DisplayName + Session.Delimeter + response.ErrorMessage, response.ErrorMessage, DateTime.Now);
+                succeeded = false;
+            }
+            return succeeded;
+        }
+
+        internal static string GetUserEmailAddress()
+        {
+            return Service().SignedInUserSmtpAddress;
+        }
+
+        /// <summary>
+        /// The directory's users and groups whose name or address holds the text (all for null).
+        /// </summary>
+        internal static List<DelegateFolderHelper> FindEntries(string text)
+        {
+            Collection<NameResolution> found = Call(Properties.Settings.Default.ServiceUrl, service => service.ResolveName(text), new Collection<NameResolution>());
+            return found.Select(entry => new DelegateFolderHelper(entry.Name, entry.Address, false, false, StandardUser.Default)
+            {
+                Kind = entry.IsGroup ? EnumCatalog.DirectoryObjectKind.Group : EnumCatalog.DirectoryObjectKind.User
+            }).ToList();
+        }
+
+        /// <summary>
+        /// Fills the mailbox's Children with its delegates, named as the directory names them.
+        /// </summary>
+        internal static void Resolve(DelegateFolderHelper mailbox)
+        {
+            DelegateInformation information = Call(mailbox, service => service.GetDelegates(mailbox.EmailAddress, false), null);
+            if (information == null)
+            {
+                return;
+            }
+            List<DelegateFolderHelper> directory = FindEntries(null);
+            mailbox.Children = information.DelegateUserResponses.Select(response => response.DelegateUser.UserId.PrimarySmtpAddress)
+                .Select(address => directory.FirstOrDefault(entry => SameAddress(entry.EmailAddress, address)) ?? new DelegateFolderHelper(address, address, false, false, StandardUser.Default))
+                .ToList();
+        }
+
+        private static bool SameAddress(string first, string second)
+        {
+            return string.Equals(first, second, StringComparison.OrdinalIgnoreCase);
+        }
+
+        internal static DelegateInformation GetDelegates(DelegateFolderHelper mailbox)
+        {
+            return Call(mailbox, service => service.GetDelegates(mailbox.EmailAddress, true), null);
+        }
+
+        internal static DelegateInformation GetDelegateInformation(DelegateFolderHelper mailbox)
+        {
+            return GetDelegates(mailbox);
+        }
+
+        /// <summary>
+        /// One response per item that is no Default or Anonymous entry: Success with the
+        /// delegate, or Error for an item that is no delegate of the mailbox.
+        /// </summary>
+        internal static Collection<DelegateUserResponse> GetDelegates(DelegateFolderHelper mailbox, List<DelegateFolderHelper> items)
+        {
+            UserId[] userIds = items.Where(item => !item.IsStandardUser).Select(item => new UserId(item.EmailAddress)).ToArray();
+            return Call(mailbox, service => service.GetDelegates(mailbox.EmailAddress, true, userIds).DelegateUserResponses, null);
+        }
+
+        /// <summary>
+        /// The item's delegate record in the mailbox, or null when it is none.
+        /// </summary>
+        internal static DelegateUserResponse GetDelegate(DelegateFolderHelper mailbox, DelegateFolderHelper item)
+        {
+            Collection<DelegateUserResponse> responses = GetDelegates(mailbox, new List<DelegateFolderHelper> { item });
+            return responses != null && responses.Count == 1 && responses[0].Result == ServiceResult.Success ? responses[0] : null;
+        }
+
+        /// <summary>
+        /// Adds the users as new delegates, or updates them as existing ones; the scope, when
+        /// given, is stored with them. True when every user was saved.
+        /// </summary>
+        internal static bool SaveDelegates(DelegateFolderHelper mailbox, List<DelegateUser> users, bool addNew, MeetingRequestsDeliveryScope? scope)
+        {
+            return Succeeded(mailbox, Call(mailbox, service => addNew ? service.AddDelegates(mailbox.EmailAddress, scope, users) : service.UpdateDelegates(mailbox.EmailAddress, scope, users), null));
+        }
+
+        /// <summary>
+        /// The apply pass: Exchange stores the meeting-request scope only together with a
+        /// delegate, so the mailbox's delegate is saved again with the new scope.
+        /// </summary>
+        internal static bool AddDelegates(DelegateFolderHelper mailbox, List<DelegateUser> users, MeetingRequestsDeliveryScope scope)
+        {
+            return SaveDelegates(mailbox, users, false, scope);
+        }
+
+        /// <summary>
+        /// The save pass: each listed delegate is saved again as the mailbox holds it.
+        /// </summary>
+        internal static void ApplyDelegates(Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegatesByMailbox)
+        {
+            foreach (KeyValuePair<DelegateFolderHelper, List<DelegateFolderHelper>> entry in delegatesByMailbox)
+            {
+                Collection<DelegateUserResponse> responses = GetDelegates(entry.Key, entry.Value);
+                List<DelegateUser> users = responses == null ? new List<DelegateUser>() : responses.Where(r => r.Result == ServiceResult.Success).Select(r => r.DelegateUser).ToList();
+                if (users.Count > 0)
+                {
+                    SaveDelegates(entry.Key, users, false, null);
+                }
+            }
+        }
+
+        internal static bool RemoveDelegates(DelegateFolderHelper mailbox, List<DelegateFolderHelper> items)
+        {
+            return Succeeded(mailbox, Call(mailbox, service => service.RemoveDelegates(mailbox.EmailAddress, items.Select(item => new UserId(item.EmailAddress))), null));
+        }
+
+        /// <summary>
+        /// The item's entry in the folder's permissions; one with no rights when it has none.
+        /// </summary>
+        internal static FolderPermission GetFolderPermission(DelegateFolderHelper mailbox, DelegateFolderHelper item, WellKnownFolderName folder)
+        {
+            Collection<FolderPermission> permissions = Call(mailbox, service => service.GetFolderPermissions(mailbox.EmailAddress, folder), new Collection<FolderPermission>());
+            UserId userId = item.IsStandardUser ? new UserId(item.StandardUser) : new UserId(item.EmailAddress);
+            return permissions.FirstOrDefault(permission => item.IsStandardUser ? permission.UserId.StandardUser == item.StandardUser : SameAddress(permission.UserId.PrimarySmtpAddress, item.EmailAddress))
+                ?? new FolderPermission(userId, FolderPermissionLevel.None);
+        }
+
+        internal static FolderPermission FindFolderPermission(DelegateFolderHelper mailbox, DelegateFolderHelper item, WellKnownFolderName folder)
+        {
+            return GetFolderPermission(mailbox, item, folder);
+        }
+
+        /// <summary>
+        /// Each permission replaces the folder's entry for its user, or is added.
+        /// </summary>
+        internal static void UpdateFolderPermissions(DelegateFolderHelper mailbox, WellKnownFolderName folder, Collection<FolderPermission> permissions)
+        {
+            Call(mailbox, service =>
+            {
+                service.UpdateFolderPermissions(mailbox.EmailAddress, folder, permissions);
+                return true;
+            }, false);
+        }
+
+        internal static void SetCalendarPermissions(DelegateFolderHelper mailbox, WellKnownFolderName folder, Collection<FolderPermission> permissions)
+        {
+            UpdateFolderPermissions(mailbox, folder, permissions);
+        }
+
+        internal static void SetFolderPermissions(DelegateFolderHelper mailbox, WellKnownFolderName folder, Collection<FolderPermission> permissions)
+        {
+            UpdateFolderPermissions(mailbox, folder, permissions);
+        }
+
+        /// <summary>
+        /// Sends each delegate a message from the mailbox with its summary line.
+        /// </summary>
+        internal static void WriteSummary(DelegateFolderHelper mailbox, List<DelegateUser> users, List<string> lines, bool added)
+        {
+            string subject = (added ? Resources.strSummaryAdded : Resources.strSummaryChanged) + mailbox.DisplayName;
+            Call(mailbox, service =>
+            {
+                for (int i = 0; i < users.Count; i++)
+                {
+                    service.SendMessage(mailbox.EmailAddress, users[i].UserId.PrimarySmtpAddress, subject, lines[i]);
+                }
+                return true;
+            }, false);
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Exchange.WebServices.Data;
+
+namespace Singletons
+{
+    internal sealed partial class DelegatesForm : Form
+    {
+        /// <summary>
+        /// Lists the mailboxes' delegates and reads their meeting-request choice, as after each
+        /// edit.
+        /// </summary>
+        private void DelegatesForm_Load(object sender, EventArgs e)
+        {
+            LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+            ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+        }
+
+        private void DelegatesForm_Closed(object sender, EventArgs e)
+        {
+            ClearLists();
+        }
+
+        /// <summary>
+        /// Toepassen: the apply pass hands the chosen meeting-request scope to each mailbox.
+        /// </summary>
+        private void OnApplyClick(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Resize_FormSize(470);
+                groupBoxOptions.Enabled = false;
+                actionButton.Enabled = false;
+                applyButton.Visible = false;
+                groupBoxProgress.Visible = true;
+                Application.DoEvents();
+
+                backgroundWorker.RunWorkerAsync(ResourceLookup.GetString(4632));
+                while (backgroundWorker.IsBusy)
+                {
+                    Application.DoEvents();
+                }
+
+                if ((ErrorLogger.Errors != null) && (ErrorLogger.Errors.Count > 0))
+                {
+                    PermissionApplier.ShowErrors(this, ErrorLogger.Errors);
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex.Message, ex.StackTrace, DateTime.Now);
+            }
+        }
+
+        /// <summary>
+        /// Browse: picks more mailboxes from the directory, whose delegates the window then lists.
+        /// </summary>
+        private void OnBrowseClick(object sender, EventArgs e)
+        {
+            List<DelegateFolderHelper> picked = DelegatePicker.SelectDelegates(this, Resources.strSelectMailboxes, null, true, true, false);
+            if ((picked == null) || (picked.Count == 0))
+            {
+                return;
+            }
+            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+            mailboxes.AddRange(picked.Where(entry => !mailboxes.Any(mailbox => string.Equals(mailbox.EmailAddress, entry.EmailAddress, StringComparison.OrdinalIgnoreCase))));
+            groupBoxOptions.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+            ReloadLists();
+        }
+
+        /// <summary>
+        /// Add: gives each checked delegate, as it is, to every other listed mailbox that lacks it.
+        /// </summary>
+        private void OnAddClick(object sender, EventArgs e)
+        {
+            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+            foreach (ListViewItem item in CheckedDelegates())
+            {
+                DelegateUserResponse response = DelegateFolderHelper.GetDelegate((DelegateFolderHelper)item.Group.Tag, (DelegateFolderHelper)item.Tag);
+                if (response == null)
+                {
+                    continue;
+                }
+                foreach (DelegateFolderHelper mailbox in mailboxes.Where(mailbox => mailbox != item.Group.Tag && DelegateFolderHelper.GetDelegate(mailbox, (DelegateFolderHelper)item.Tag) == null))
+                {
+                    DelegateFolderHelper.SaveDelegates(mailbox, new List<DelegateUser> { response.DelegateUser }, true, null);
+                }
+            }
+            ReloadLists();
+        }
+
+        /// <summary>
+        /// Remove: takes the checked delegates away from their mailboxes.
+        /// </summary>
+        private void OnRemoveClick(object sender, EventArgs e)
+        {
+            foreach (IGrouping<DelegateFolderHelper, ListViewItem> mailbox in CheckedDelegates().GroupBy(item => (DelegateFolderHelper)item.Group.Tag))
+            {
+                DelegateFolderHelper.RemoveDelegates(mailbox.Key, mailbox.Select(item => (DelegateFolderHelper)item.Tag).ToList());
+            }
+            ReloadLists();
+        }
+
+        /// <summary>
+        /// The checked rows that are delegates, not Default entries.
+        /// </summary>
+        private List<ListViewItem> CheckedDelegates()
+        {
+            return calendarList.CheckedItems.Cast<ListViewItem>().Where(item => !((DelegateFolderHelper)item.Tag).IsStandardUser).ToList();
+        }
+
+        private void ReloadLists()
+        {
+            ClearLists();
+            LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+            ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+        }
+
+        private void Resize_FormSize(int height)
+        {
+            SingletonHolder0310.Invoke(this, height);
+        }
+
+        private void ClearLists()
+        {
+            calendarList.Items.Clear();
+            calendarList.Groups.Clear();
+        }
+    }
+}

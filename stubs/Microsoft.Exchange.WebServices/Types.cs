@@ -1,0 +1,515 @@
+// Stand-in for the EWS Managed API (Microsoft.Exchange.WebServices.Data), backed by a mailbox
+// store file instead of an Exchange server: see Service.cs. This file holds the enums and the
+// data classes that the service hands out and takes in.
+using System;
+using System.Collections.ObjectModel;
+
+namespace Microsoft.Exchange.WebServices.Data
+{
+    // The enum members keep this order: callers compare their values.
+
+    public enum ServiceResult
+    {
+        Success,
+        Warning,
+        Error,
+    }
+
+    public enum StandardUser
+    {
+        Default,
+        Anonymous,
+    }
+
+    public enum MeetingRequestsDeliveryScope
+    {
+        DelegatesOnly,
+        DelegatesAndMe,
+        DelegatesAndSendInformationToMe,
+        NoForward,
+    }
+
+    public enum DelegateFolderPermissionLevel
+    {
+        None,
+        Editor,
+        Reviewer,
+        Author,
+        Custom,
+    }
+
+    public enum FolderPermissionLevel
+    {
+        None,
+        Owner,
+        PublishingEditor,
+        Editor,
+        PublishingAuthor,
+        Author,
+        NoneditingAuthor,
+        Reviewer,
+        Contributor,
+        FreeBusyTimeOnly,
+        FreeBusyTimeAndSubjectAndLocation,
+        Custom,
+    }
+
+    public enum FolderPermissionReadAccess
+    {
+        None,
+        TimeOnly,
+        TimeAndSubjectAndLocation,
+        FullDetails,
+    }
+
+    public enum PermissionScope
+    {
+        None,
+        Owned,
+        All,
+    }
+
+    public enum WellKnownFolderName
+    {
+        Calendar,
+        Contacts,
+        Inbox,
+        Journal,
+        Notes,
+        Tasks,
+    }
+
+    /// <summary>
+    /// A user: either one with an SMTP address or one of the standard users.
+    /// </summary>
+    public class UserId
+    {
+        public UserId()
+        {
+        }
+
+        public UserId(string primarySmtpAddress)
+        {
+            PrimarySmtpAddress = primarySmtpAddress;
+        }
+
+        public UserId(StandardUser standardUser)
+        {
+            StandardUser = standardUser;
+        }
+
+        public string PrimarySmtpAddress { get; set; }
+
+        public StandardUser? StandardUser { get; set; }
+    }
+
+    /// <summary>
+    /// A delegate's level on each of the six delegate folders.
+    /// </summary>
+    public class DelegatePermissions
+    {
+        public DelegateFolderPermissionLevel CalendarFolderPermissionLevel { get; set; }
+
+        public DelegateFolderPermissionLevel TasksFolderPermissionLevel { get; set; }
+
+        public DelegateFolderPermissionLevel InboxFolderPermissionLevel { get; set; }
+
+        public DelegateFolderPermissionLevel ContactsFolderPermissionLevel { get; set; }
+
+        public DelegateFolderPermissionLevel NotesFolderPermissionLevel { get; set; }
+
+        public DelegateFolderPermissionLevel JournalFolderPermissionLevel { get; set; }
+
+        internal DelegateFolderPermissionLevel GetLevel(WellKnownFolderName folder)
+        {
+            switch (folder)
+            {
+                case WellKnownFolderName.Calendar:
+                    return CalendarFolderPermissionLevel;
+                case WellKnownFolderName.Contacts:
+                    return ContactsFolderPermissionLevel;
+                case WellKnownFolderName.Inbox:
+                    return InboxFolderPermissionLevel;
+                case WellKnownFolderName.Journal:
+                    return JournalFolderPermissionLevel;
+                case WellKnownFolderName.Notes:
+                    return NotesFolderPermissionLevel;
+                case WellKnownFolderName.Tasks:
+                    return TasksFolderPermissionLevel;
+                default:
+                    throw new ArgumentOutOfRangeException("folder");
+            }
+        }
+
+        internal void SetLevel(WellKnownFolderName folder, DelegateFolderPermissionLevel level)
+        {
+            switch (folder)
+            {
+                case WellKnownFolderName.Calendar:
+                    CalendarFolderPermissionLevel = level;
+                    break;
+                case WellKnownFolderName.Contacts:
+                    ContactsFolderPermissionLevel = level;
+                    break;
+                case WellKnownFolderName.Inbox:
+                    InboxFolderPermissionLevel = level;
+                    break;
+                case WellKnownFolderName.Journal:
+                    JournalFolderPermissionLevel = level;
+                    break;
+                case WellKnownFolderName.Notes:
+                    NotesFolderPermissionLevel = level;
+                    break;
+                case WellKnownFolderName.Tasks:
+                    TasksFolderPermissionLevel = level;
+                    break;
+                default:
+                    throw new ArgumentOutOfRangeException("folder");
+            }
+        }
+    }
+
+    /// <summary>
+    /// A delegate of a mailbox, with its folder levels and options.
+    /// </summary>
+    public class DelegateUser
+    {
+        private readonly UserId userId;
+        private readonly DelegatePermissions permissions = new DelegatePermissions();
+
+        public DelegateUser()
+        {
+            userId = new UserId();
+        }
+
+        public DelegateUser(string primarySmtpAddress)
+        {
+            userId = new UserId(primarySmtpAddress);
+        }
+
+        public DelegateUser(StandardUser standardUser)
+        {
+            userId = new UserId(standardUser);
+        }
+
+        public UserId UserId
+        {
+            get { return userId; }
+        }
+
+        public DelegatePermissions Permissions
+        {
+            get { return permissions; }
+        }
+
+        public bool ReceiveCopiesOfMeetingMessages { get; set; }
+
+        public bool ViewPrivateItems { get; set; }
+    }
+
+    /// <summary>
+    /// The outcome of a delegate operation for one user.
+    /// </summary>
+    public class DelegateUserResponse
+    {
+        internal DelegateUserResponse(ServiceResult result, DelegateUser delegateUser, string errorMessage)
+        {
+            Result = result;
+            DelegateUser = delegateUser;
+            ErrorMessage = errorMessage;
+        }
+
+        public ServiceResult Result { get; private set; }
+
+        public DelegateUser DelegateUser { get; private set; }
+
+        public string ErrorMessage { get; private set; }
+    }
+
+    /// <summary>
+    /// A mailbox's delegates, as GetDelegates returns them.
+    /// </summary>
+    public class DelegateInformation
+    {
+        internal DelegateInformation(Collection<DelegateUserResponse> delegateUserResponses, MeetingRequestsDeliveryScope meetingRequestsDeliveryScope)
+        {
+            DelegateUserResponses = delegateUserResponses;
+            MeetingRequestsDeliveryScope = meetingRequestsDeliveryScope;
+        }
+
+        public Collection<DelegateUserResponse> DelegateUserResponses { get; private set; }
+
+        public MeetingRequestsDeliveryScope MeetingRequestsDeliveryScope { get; private set; }
+    }
+
+    /// <summary>
+    /// One user's permission entry on a folder: a level and the rights it stands for.
+    /// Setting a level other than Custom sets the rights from the level table; changing a
+    /// single right makes the level Custom.
+    /// </summary>
+    public class FolderPermission
+    {
+        private FolderPermissionLevel permissionLevel;
+        private bool canCreateItems;
+        private bool canCreateSubFolders;
+        private bool isFolderOwner;
+        private bool isFolderVisible;
+        private bool isFolderContact;
+        private PermissionScope editItems;
+        private PermissionScope deleteItems;
+        private FolderPermissionReadAccess readItems;
+
+        public FolderPermission()
+        {
+        }
+
+        public FolderPermission(UserId userId, FolderPermissionLevel permissionLevel)
+        {
+            UserId = userId;
+            PermissionLevel = permissionLevel;
+        }
+
+        public UserId UserId { get; set; }
+
+        public FolderPermissionLevel PermissionLevel
+        {
+            get
+            {
+                return permissionLevel;
+            }
+            set
+            {
+                permissionLevel = value;
+                if (value != FolderPermissionLevel.Custom)
+                {
+                    ApplyLevelRights(value);
+                }
+            }
+        }
+
+        public bool CanCreateItems
+        {
+            get
+            {
+                return canCreateItems;
+            }
+            set
+            {
+                if (canCreateItems != value)
+                {
+                    canCreateItems = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public bool CanCreateSubFolders
+        {
+            get
+            {
+                return canCreateSubFolders;
+            }
+            set
+            {
+                if (canCreateSubFolders != value)
+                {
+                    canCreateSubFolders = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public bool IsFolderOwner
+        {
+            get
+            {
+                return isFolderOwner;
+            }
+            set
+            {
+                if (isFolderOwner != value)
+                {
+                    isFolderOwner = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public bool IsFolderVisible
+        {
+            get
+            {
+                return isFolderVisible;
+            }
+            set
+            {
+                if (isFolderVisible != value)
+                {
+                    isFolderVisible = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public bool IsFolderContact
+        {
+            get
+            {
+                return isFolderContact;
+            }
+            set
+            {
+                if (isFolderContact != value)
+                {
+                    isFolderContact = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public PermissionScope EditItems
+        {
+            get
+            {
+                return editItems;
+            }
+            set
+            {
+                if (editItems != value)
+                {
+                    editItems = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public PermissionScope DeleteItems
+        {
+            get
+            {
+                return deleteItems;
+            }
+            set
+            {
+                if (deleteItems != value)
+                {
+                    deleteItems = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        public FolderPermissionReadAccess ReadItems
+        {
+            get
+            {
+                return readItems;
+            }
+            set
+            {
+                if (readItems != value)
+                {
+                    readItems = value;
+                    permissionLevel = FolderPermissionLevel.Custom;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the level and every right exactly as given, as the store holds them.
+        /// </summary>
+        internal void Assign(
+            FolderPermissionLevel level,
+            FolderPermissionReadAccess read,
+            PermissionScope delete,
+            bool visible,
+            bool contact,
+            bool owner,
+            bool createItems,
+            bool createSubFolders,
+            PermissionScope edit)
+        {
+            permissionLevel = level;
+            readItems = read;
+            deleteItems = delete;
+            isFolderVisible = visible;
+            isFolderContact = contact;
+            isFolderOwner = owner;
+            canCreateItems = createItems;
+            canCreateSubFolders = createSubFolders;
+            editItems = edit;
+        }
+
+        // The level table: read, delete, visible, contact, owner, createItems,
+        // createSubFolders, edit.
+        private void ApplyLevelRights(FolderPermissionLevel level)
+        {
+            switch (level)
+            {
+                case FolderPermissionLevel.Owner:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.All, true, true, true, true, true, PermissionScope.All);
+                    break;
+                case FolderPermissionLevel.PublishingEditor:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.All, true, false, false, true, true, PermissionScope.All);
+                    break;
+                case FolderPermissionLevel.Editor:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.All, true, false, false, true, false, PermissionScope.All);
+                    break;
+                case FolderPermissionLevel.PublishingAuthor:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.Owned, true, false, false, true, true, PermissionScope.Owned);
+                    break;
+                case FolderPermissionLevel.Author:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.Owned, true, false, false, true, false, PermissionScope.Owned);
+                    break;
+                case FolderPermissionLevel.NoneditingAuthor:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.Owned, true, false, false, true, false, PermissionScope.None);
+                    break;
+                case FolderPermissionLevel.Reviewer:
+                    Assign(level, FolderPermissionReadAccess.FullDetails, PermissionScope.None, true, false, false, false, false, PermissionScope.None);
+                    break;
+                case FolderPermissionLevel.Contributor:
+                    Assign(level, FolderPermissionReadAccess.None, PermissionScope.None, true, false, false, true, false, PermissionScope.None);
+                    break;
+                case FolderPermissionLevel.FreeBusyTimeAndSubjectAndLocation:
+                    Assign(level, FolderPermissionReadAccess.TimeAndSubjectAndLocation, PermissionScope.None, false, false, false, false, false, PermissionScope.None);
+                    break;
+                case FolderPermissionLevel.FreeBusyTimeOnly:
+                    Assign(level, FolderPermissionReadAccess.TimeOnly, PermissionScope.None, false, false, false, false, false, PermissionScope.None);
+                    break;
+                default:
+                    Assign(level, FolderPermissionReadAccess.None, PermissionScope.None, false, false, false, false, false, PermissionScope.None);
+                    break;
+            }
+        }
+    }
+
+    /// <summary>
+    /// A directory entry that matched a name lookup.
+    /// </summary>
+    public class NameResolution
+    {
+        internal NameResolution(string name, string address, bool isGroup)
+        {
+            Name = name;
+            Address = address;
+            IsGroup = isGroup;
+        }
+
+        public string Name { get; private set; }
+
+        public string Address { get; private set; }
+
+        public bool IsGroup { get; private set; }
+    }
+
+    /// <summary>
+    /// The error the service raises for an unknown mailbox or an unusable store file.
+    /// </summary>
+    public class ServiceResponseException : Exception
+    {
+        public ServiceResponseException(string message)
+            : base(message)
+        {
+        }
+    }
+}
