@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 using Microsoft.Exchange.WebServices.Data;
 
@@ -57,7 +58,7 @@ namespace Singletons
         private static ExchangeService Service()
         {
             ExchangeService service = new ExchangeService();
-            service.Url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), Properties.Settings.Default.ServiceUrl);
+            service.Url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar), Properties.Settings.Default.ServiceUrl);
             return service;
         }
 

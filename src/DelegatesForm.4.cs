@@ -59,10 +59,6 @@ namespace Singletons
                     }
                     groupBoxProgress.Text = Localize.Completed;
                     headerLabel.Text = Localize.Completed;
-                    // The apply mode ends the application; the check and save modes leave the form
-                    // open.
-                    Close();
-                    Application.Exit();
                 }
                 else if (doWorkEventArgs.Argument.ToString() == ResourceLookup.GetString(4001))
                 {

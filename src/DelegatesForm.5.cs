@@ -24,7 +24,8 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Toepassen: the apply pass hands the chosen meeting-request scope to each mailbox.
+        /// Toepassen: the apply pass hands the chosen meeting-request scope to each mailbox; the
+        /// check pass then reads it back, shows the errors and gives the window back.
         /// </summary>
         private void OnApplyClick(object sender, EventArgs e)
         {
@@ -35,7 +36,6 @@ namespace Singletons
                 actionButton.Enabled = false;
                 applyButton.Visible = false;
                 groupBoxProgress.Visible = true;
-                Application.DoEvents();
 
                 backgroundWorker.RunWorkerAsync(ResourceLookup.GetString(4632));
                 while (backgroundWorker.IsBusy)
@@ -43,10 +43,7 @@ namespace Singletons
                     Application.DoEvents();
                 }
 
-                if ((ErrorLogger.Errors != null) && (ErrorLogger.Errors.Count > 0))
-                {
-                    PermissionApplier.ShowErrors(this, ErrorLogger.Errors);
-                }
+                ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
             }
             catch (Exception ex)
             {
