@@ -201,7 +201,11 @@ namespace Singletons
 									delegateUser.Permissions.TasksFolderPermissionLevel;
 							}
 
-							delegateToSave.ViewPrivateItems = delegateUser.ViewPrivateItems;
+							// An indeterminate box leaves each delegate's own value.
+							if (delegateCheckBox.CheckState != CheckState.Indeterminate)
+							{
+								delegateToSave.ViewPrivateItems = delegateUser.ViewPrivateItems;
+							}
 							delegatesToSave.Add(delegateToSave);
 
 							// The summary reads only the controls, so every delegate gets the same
