@@ -27,8 +27,8 @@ namespace Singletons.Tests
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is DelegatesForm);
 
             DelegatesForm window = OpenMain(Anna);
-            Assert.True(window.Visible);
             Assert.Equal(Anna, Field<GroupBox>(window, "groupBoxOptions").Text);
+            Assert.Equal(4, Field<ListView>(window, "calendarList").Items.Count);
         }
 
         [Fact]
@@ -44,7 +44,6 @@ namespace Singletons.Tests
             Assert.Equal(Anna + Session.Delimeter + "4541" + 4 + "4544", list.Groups[Anna].Header);
             Assert.True(list.CheckBoxes);
             Assert.Empty(ErrorLogger.Errors);
-            Assert.True(form.Visible);
         }
 
         [Fact]
@@ -69,7 +68,7 @@ namespace Singletons.Tests
             Field<RadioButton>(form, "delegatesAndSelfRadio").Checked = true;
             Assert.True(Field<Button>(form, "applyButton").Enabled);
 
-            Field<Button>(form, "applyButton").PerformClick();
+            Click(form, "applyButton");
 
             Assert.Equal("DelegatesAndMe", (string)MailboxXml(Anna).Attribute("scope"));
             Assert.Equal("DelegatesAndMe", (string)MailboxXml(Pieter).Attribute("scope"));
@@ -83,6 +82,8 @@ namespace Singletons.Tests
         {
             DelegatesForm form = OpenMain(Anna);
             ListView list = Field<ListView>(form, "calendarList");
+            // A list keeps its selection once it has had its window, as it has on the screen.
+            Assert.NotEqual(System.IntPtr.Zero, list.Handle);
             Invoke(form, "OnListViewKeyDown", list, new KeyEventArgs(Keys.Control | Keys.A));
             Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.True(item.Selected));
 
@@ -90,7 +91,7 @@ namespace Singletons.Tests
             eva.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             DelegateFolderHelper.SaveDelegates(Mailbox(Anna), new List<DelegateUser> { eva }, true, null);
             Row(form, Anna, "Sanne Jansen").Checked = true;
-            Field<Button>(form, "addButton").PerformClick();
+            Click(form, "addButton");
 
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Sanne Jansen", "Daan Visser", "Lotte de Boer", "Eva Smit" }, Rows(form, Anna));
             Assert.Equal("Editor", Level(Anna, "Calendar", Sanne));
@@ -107,7 +108,7 @@ namespace Singletons.Tests
             Assert.True(Field<Button>(form, "buttonRemove").Enabled);
             Assert.False(Field<Button>(form, "buttonAdd").Enabled);
 
-            Field<Button>(form, "buttonRemove").PerformClick();
+            Click(form, "buttonRemove");
             Assert.Null(DelegateXml(Anna, Daan));
             Assert.Equal("None", Level(Anna, "Calendar", Daan));
             Assert.DoesNotContain("Daan Visser", Rows(form, Anna));
@@ -115,7 +116,7 @@ namespace Singletons.Tests
             Row(form, Pieter, "Team Secretariaat").Checked = true;
             Assert.True(Field<Button>(form, "buttonAdd").Enabled);
             Assert.False(Field<Button>(form, "buttonRemove").Enabled);
-            Field<Button>(form, "buttonAdd").PerformClick();
+            Click(form, "buttonAdd");
             Assert.Equal("true", (string)DelegateXml(Anna, Group).Attribute("receiveCopiesOfMeetingMessages"));
             Assert.Equal("Author", Level(Anna, "Calendar", Group));
             Assert.Equal("Reviewer", Level(Anna, "Inbox", Group));
@@ -135,7 +136,7 @@ namespace Singletons.Tests
                 picker.okButton.PerformClick();
             });
 
-            Field<Button>(form, "buttonBrowse").PerformClick();
+            Click(form, "buttonBrowse");
 
             Assert.Equal(Resources.strMultipleFolders, Field<GroupBox>(form, "groupBoxOptions").Text);
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Team Secretariaat", "Anna de Vries" }, Rows(form, "Pieter Bakker"));
@@ -144,9 +145,12 @@ namespace Singletons.Tests
         [Fact]
         public void CloseDiscardsAnUnappliedChoiceAndClosesTheWindow()
         {
+            // Shown as the dialog it is, without its loading pass, whose worker must not meet
+            // drawing on the screen's thread under Mono.
             DelegatesForm form = NewMain(Anna);
+            form.Load -= (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), form, "DelegatesForm_Load");
             MeetingRequestsDeliveryScope chosen = MeetingRequestsDeliveryScope.NoForward;
-            WhenShown(f => f is DelegatesForm && Field<Button>(f, "actionButton").Enabled, f =>
+            WhenShown(f => f is DelegatesForm, f =>
             {
                 Field<RadioButton>(f, "delegatesOnlyRadio").Checked = true;
                 chosen = DelegateSettings.Current.MeetingRequestsDeliveryScope;

@@ -97,14 +97,28 @@ namespace Singletons.Tests
         }
 
         /// <summary>
-        /// The main window as ConfirmFolderSelection shows it past the licence check, shown
-        /// modeless so that the test can go on.
+        /// The main window as ConfirmFolderSelection opens it past the licence check, loaded
+        /// without being drawn: the passes write to the screens from their worker threads, which
+        /// Windows allows but which under Mono must not meet drawing on the screen's thread.
         /// </summary>
         internal static DelegatesForm OpenMain(params string[] addresses)
         {
-            DelegatesForm form = NewMain(addresses);
-            form.Show();
+            return Loaded(NewMain(addresses));
+        }
+
+        internal static T Loaded<T>(T form) where T : Form
+        {
+            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
             return form;
+        }
+
+        /// <summary>
+        /// Clicks an enabled button as a user does.
+        /// </summary>
+        internal static void Click(Form form, string button)
+        {
+            Assert.True(Field<Button>(form, button).Enabled, button);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Button>(form, button), new object[] { EventArgs.Empty });
         }
 
         internal static DelegatesForm NewMain(params string[] addresses)
@@ -140,8 +154,7 @@ namespace Singletons.Tests
             SetField(form, "delegatesByMailbox", delegates);
             SetField(form, "delegateFolderItems", items);
             SetField(form, "readOnlyMode", readOnly);
-            form.Show();
-            return form;
+            return Loaded(form);
         }
 
         /// <summary>
@@ -187,8 +200,7 @@ namespace Singletons.Tests
             Field<List<DelegateFolderHelper>>(form, "originalMailboxes").Add(mailbox);
             Field<List<DelegateFolderHelper>>(form, "delegateFolderItems").Add(item);
             Invoke(form, "UpdateFolderState");
-            form.Show();
-            return form;
+            return Loaded(form);
         }
 
         internal static T New<T>()
@@ -253,7 +265,7 @@ namespace Singletons.Tests
 
         internal static void Save(DelegatePermissionsForm form)
         {
-            Field<Button>(form, "saveButton").PerformClick();
+            Click(form, "saveButton");
         }
     }
 }
