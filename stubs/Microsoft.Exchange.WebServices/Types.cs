@@ -2,6 +2,7 @@
 // store file instead of an Exchange server: see Service.cs. This file holds the enums and the
 // data classes that the service hands out and takes in.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace Microsoft.Exchange.WebServices.Data
@@ -289,129 +290,59 @@ namespace Microsoft.Exchange.WebServices.Data
 
         public bool CanCreateItems
         {
-            get
-            {
-                return canCreateItems;
-            }
-            set
-            {
-                if (canCreateItems != value)
-                {
-                    canCreateItems = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return canCreateItems; }
+            set { SetRight(ref canCreateItems, value); }
         }
 
         public bool CanCreateSubFolders
         {
-            get
-            {
-                return canCreateSubFolders;
-            }
-            set
-            {
-                if (canCreateSubFolders != value)
-                {
-                    canCreateSubFolders = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return canCreateSubFolders; }
+            set { SetRight(ref canCreateSubFolders, value); }
         }
 
         public bool IsFolderOwner
         {
-            get
-            {
-                return isFolderOwner;
-            }
-            set
-            {
-                if (isFolderOwner != value)
-                {
-                    isFolderOwner = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return isFolderOwner; }
+            set { SetRight(ref isFolderOwner, value); }
         }
 
         public bool IsFolderVisible
         {
-            get
-            {
-                return isFolderVisible;
-            }
-            set
-            {
-                if (isFolderVisible != value)
-                {
-                    isFolderVisible = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return isFolderVisible; }
+            set { SetRight(ref isFolderVisible, value); }
         }
 
         public bool IsFolderContact
         {
-            get
-            {
-                return isFolderContact;
-            }
-            set
-            {
-                if (isFolderContact != value)
-                {
-                    isFolderContact = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return isFolderContact; }
+            set { SetRight(ref isFolderContact, value); }
         }
 
         public PermissionScope EditItems
         {
-            get
-            {
-                return editItems;
-            }
-            set
-            {
-                if (editItems != value)
-                {
-                    editItems = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return editItems; }
+            set { SetRight(ref editItems, value); }
         }
 
         public PermissionScope DeleteItems
         {
-            get
-            {
-                return deleteItems;
-            }
-            set
-            {
-                if (deleteItems != value)
-                {
-                    deleteItems = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
-            }
+            get { return deleteItems; }
+            set { SetRight(ref deleteItems, value); }
         }
 
         public FolderPermissionReadAccess ReadItems
         {
-            get
+            get { return readItems; }
+            set { SetRight(ref readItems, value); }
+        }
+
+        // A right set to another value than it has makes the level Custom.
+        private void SetRight<T>(ref T right, T value)
+        {
+            if (!EqualityComparer<T>.Default.Equals(right, value))
             {
-                return readItems;
-            }
-            set
-            {
-                if (readItems != value)
-                {
-                    readItems = value;
-                    permissionLevel = FolderPermissionLevel.Custom;
-                }
+                right = value;
+                permissionLevel = FolderPermissionLevel.Custom;
             }
         }
 
