@@ -115,29 +115,19 @@ namespace Microsoft.Exchange.WebServices.Data
 
         public Collection<DelegateUserResponse> AddDelegates(string mailbox, MeetingRequestsDeliveryScope? scope, IEnumerable<DelegateUser> delegates)
         {
-            if (delegates == null)
-            {
-                throw new ArgumentNullException("delegates");
-            }
-            XDocument store = MailboxStore.Load(Url);
-            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
-            Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
-            bool changed = false;
-            foreach (DelegateUser user in delegates)
+            return ChangeDelegates(mailbox, scope, delegates, "delegates", (store, mailboxElement, user) =>
             {
                 string address = user == null ? null : user.UserId.PrimarySmtpAddress;
                 XElement entry = MailboxStore.FindDirectoryEntry(store, address);
                 if (entry == null)
                 {
                     string message = string.Format(CultureInfo.InvariantCulture, "'{0}' is not in the directory.", address);
-                    responses.Add(new DelegateUserResponse(ServiceResult.Error, null, message));
-                    continue;
+                    return new DelegateUserResponse(ServiceResult.Error, null, message);
                 }
                 if (MailboxStore.FindDelegate(mailboxElement, address) != null)
                 {
                     string message = string.Format(CultureInfo.InvariantCulture, "'{0}' already is a delegate of '{1}'.", address, mailbox);
-                    responses.Add(new DelegateUserResponse(ServiceResult.Error, null, message));
-                    continue;
+                    return new DelegateUserResponse(ServiceResult.Error, null, message);
                 }
                 string storedAddress = (string)entry.Attribute("address");
                 XElement delegateElement = new XElement("delegate", new XAttribute("address", storedAddress));
@@ -152,76 +142,38 @@ namespace Microsoft.Exchange.WebServices.Data
                     mailboxElement.AddFirst(delegateElement);
                 }
                 MailboxStore.WriteDelegateLevels(mailboxElement, storedAddress, user.Permissions);
-                changed = true;
                 DelegateUser added = MailboxStore.ReadDelegate(mailboxElement, delegateElement, true);
-                responses.Add(new DelegateUserResponse(ServiceResult.Success, added, null));
-            }
-            if (MailboxStore.WriteScope(mailboxElement, scope))
-            {
-                changed = true;
-            }
-            if (changed)
-            {
-                MailboxStore.Save(store, Url);
-            }
-            return responses;
+                return new DelegateUserResponse(ServiceResult.Success, added, null);
+            });
         }
 
         public Collection<DelegateUserResponse> UpdateDelegates(string mailbox, MeetingRequestsDeliveryScope? scope, IEnumerable<DelegateUser> delegates)
         {
-            if (delegates == null)
-            {
-                throw new ArgumentNullException("delegates");
-            }
-            XDocument store = MailboxStore.Load(Url);
-            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
-            Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
-            bool changed = false;
-            foreach (DelegateUser user in delegates)
+            return ChangeDelegates(mailbox, scope, delegates, "delegates", (store, mailboxElement, user) =>
             {
                 string address = user == null ? null : user.UserId.PrimarySmtpAddress;
                 XElement delegateElement = MailboxStore.FindDelegate(mailboxElement, address);
                 if (delegateElement == null)
                 {
-                    responses.Add(NotADelegate(address, mailbox));
-                    continue;
+                    return NotADelegate(address, mailbox);
                 }
                 string storedAddress = (string)delegateElement.Attribute("address");
                 MailboxStore.WriteDelegateOptions(delegateElement, user);
                 MailboxStore.WriteDelegateLevels(mailboxElement, storedAddress, user.Permissions);
-                changed = true;
                 DelegateUser updated = MailboxStore.ReadDelegate(mailboxElement, delegateElement, true);
-                responses.Add(new DelegateUserResponse(ServiceResult.Success, updated, null));
-            }
-            if (MailboxStore.WriteScope(mailboxElement, scope))
-            {
-                changed = true;
-            }
-            if (changed)
-            {
-                MailboxStore.Save(store, Url);
-            }
-            return responses;
+                return new DelegateUserResponse(ServiceResult.Success, updated, null);
+            });
         }
 
         public Collection<DelegateUserResponse> RemoveDelegates(string mailbox, IEnumerable<UserId> userIds)
         {
-            if (userIds == null)
-            {
-                throw new ArgumentNullException("userIds");
-            }
-            XDocument store = MailboxStore.Load(Url);
-            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
-            Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
-            bool changed = false;
-            foreach (UserId userId in userIds)
+            return ChangeDelegates(mailbox, null, userIds, "userIds", (store, mailboxElement, userId) =>
             {
                 string address = userId == null ? null : userId.PrimarySmtpAddress;
                 XElement delegateElement = MailboxStore.FindDelegate(mailboxElement, address);
                 if (delegateElement == null)
                 {
-                    responses.Add(NotADelegate(address, mailbox));
-                    continue;
+                    return NotADelegate(address, mailbox);
                 }
                 DelegateUser removed = MailboxStore.ReadDelegate(mailboxElement, delegateElement, true);
                 string storedAddress = (string)delegateElement.Attribute("address");
@@ -230,8 +182,33 @@ namespace Microsoft.Exchange.WebServices.Data
                     MailboxStore.RemovePermissions(mailboxElement, folder, storedAddress);
                 }
                 delegateElement.Remove();
+                return new DelegateUserResponse(ServiceResult.Success, removed, null);
+            });
+        }
+
+        /// <summary>
+        /// Applies the change to each item of one mailbox, one response each; stores the scope
+        /// when given, and writes the store when anything changed.
+        /// </summary>
+        private Collection<DelegateUserResponse> ChangeDelegates<T>(string mailbox, MeetingRequestsDeliveryScope? scope, IEnumerable<T> items, string itemsName, Func<XDocument, XElement, T, DelegateUserResponse> change)
+        {
+            if (items == null)
+            {
+                throw new ArgumentNullException(itemsName);
+            }
+            XDocument store = MailboxStore.Load(Url);
+            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
+            Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
+            bool changed = false;
+            foreach (T item in items)
+            {
+                DelegateUserResponse response = change(store, mailboxElement, item);
+                responses.Add(response);
+                changed |= response.Result == ServiceResult.Success;
+            }
+            if (MailboxStore.WriteScope(mailboxElement, scope))
+            {
                 changed = true;
-                responses.Add(new DelegateUserResponse(ServiceResult.Success, removed, null));
             }
             if (changed)
             {
