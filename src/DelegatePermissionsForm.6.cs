@@ -82,7 +82,8 @@ namespace Singletons
 						}
 					}
 
-					folderGroupBox.Text = string.Concat(Resources.MailboxPrefix, mailbox.DisplayName);
+					// The controls are written on the form's thread, which draws them.
+					Invoke((MethodInvoker)delegate { folderGroupBox.Text = string.Concat(Resources.MailboxPrefix, mailbox.DisplayName); });
 
 					// The predicate is bound to context, whose Index the loop advances, so it is
 					// built once per mailbox and reused.
@@ -97,9 +98,12 @@ namespace Singletons
 						var item = delegateFolderItems[context.Index];
 
 						processedCount = checked(processedCount + 1);
-						statusLabel.Text = string.Format(ResourceLookup.GetString(4643), processedCount, totalCount);
-						loadProgress.Maximum = totalCount;
-						ownerLabel.Text = string.Concat(Resources.DelegatePrefix, item.DisplayName);
+						Invoke((MethodInvoker)delegate
+						{
+							statusLabel.Text = string.Format(ResourceLookup.GetString(4643), processedCount, totalCount);
+							loadProgress.Maximum = totalCount;
+							ownerLabel.Text = string.Concat(Resources.DelegatePrefix, item.DisplayName);
+						});
 
 						// Default and Anonymous never join delegatesToSave. Only the last of each
 						// kind is kept, and it gets folder permissions after the save.
@@ -239,8 +243,11 @@ namespace Singletons
 					{
 						if (readOnlyMode)
 						{
-							folderGroupBox.Text = Resources.SavingStatus;
-							ownerLabel.Text = Resources.SavingStatus;
+							Invoke((MethodInvoker)delegate
+							{
+								folderGroupBox.Text = Resources.SavingStatus;
+								ownerLabel.Text = Resources.SavingStatus;
+							});
 							addedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, true,
 								new MeetingRequestsDeliveryScope?(
 									MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe));
@@ -255,8 +262,11 @@ namespace Singletons
 								DelegateFolderHelper.SaveDelegates(mailbox, newDelegates, true,
 																   meetingRequestsDeliveryScope);
 							}
-							folderGroupBox.Text = Resources.SavingStatus;
-							ownerLabel.Text = Resources.SavingStatus;
+							Invoke((MethodInvoker)delegate
+							{
+								folderGroupBox.Text = Resources.SavingStatus;
+								ownerLabel.Text = Resources.SavingStatus;
+							});
 							updatedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, false,
 																			  meetingRequestsDeliveryScope);
 						}

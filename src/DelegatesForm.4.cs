@@ -32,13 +32,17 @@ namespace Singletons
                     var mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
                     for (var i = 0; i < mailboxes.Count; i++)
                     {
-                        groupBoxProgress.Text = Localize.LoadingMailbox + mailboxes[i].Name;
-                        headerLabel.Text = Localize.ApplyingDelegates;
-                        countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, mailboxes.Count);
-                        // Progress is reported as an index, not a percentage. For 5 mailboxes the
-                        // third reports 2 against a maximum of 5, so the value stays below the
-                        // maximum.
-                        progressBar.Maximum = mailboxes.Count;
+                        // The controls are written on the form's thread, which draws them.
+                        Invoke((MethodInvoker)delegate
+                        {
+                            groupBoxProgress.Text = Localize.LoadingMailbox + mailboxes[i].Name;
+                            headerLabel.Text = Localize.ApplyingDelegates;
+                            countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, mailboxes.Count);
+                            // Progress is reported as an index, not a percentage. For 5 mailboxes the
+                            // third reports 2 against a maximum of 5, so the value stays below the
+                            // maximum.
+                            progressBar.Maximum = mailboxes.Count;
+                        });
                         backgroundWorker.ReportProgress(i);
                         var delegateInformation = DelegateFolderHelper.GetDelegates(mailboxes[i]);
                         if (delegateInformation == null)
@@ -57,13 +61,15 @@ namespace Singletons
                             break;
                         }
                     }
-                    groupBoxProgress.Text = Localize.Completed;
-                    headerLabel.Text = Localize.Completed;
+                    Invoke((MethodInvoker)delegate
+                    {
+                        groupBoxProgress.Text = Localize.Completed;
+                        headerLabel.Text = Localize.Completed;
+                    });
                 }
                 else if (doWorkEventArgs.Argument.ToString() == ResourceLookup.GetString(4001))
                 {
-                    // With no groups, settings are reloaded and the scope is reset without
-                    // closing.
+                    // With no groups, settings are reloaded and the scope is reset.
                     if (calendarList == null || calendarList.Groups == null)
                     {
                         Properties.Settings.Default.Reload();
@@ -79,10 +85,13 @@ namespace Singletons
                         if (listViewGroup.Items.Count > 1)
                         {
                             var mailbox = listViewGroup.Tag as DelegateFolderHelper;
-                            groupBoxProgress.Text = Localize.CheckingCalendars;
-                            headerLabel.Text = Localize.Calendar + listViewGroup.Header;
-                            countLabel.Text = string.Format(ResourceLookup.GetString(4643), groupIndex + 1, groupCount);
-                            progressBar.Maximum = groupCount;
+                            Invoke((MethodInvoker)delegate
+                            {
+                                groupBoxProgress.Text = Localize.CheckingCalendars;
+                                headerLabel.Text = Localize.Calendar + listViewGroup.Header;
+                                countLabel.Text = string.Format(ResourceLookup.GetString(4643), groupIndex + 1, groupCount);
+                                progressBar.Maximum = groupCount;
+                            });
                             backgroundWorker.ReportProgress(groupIndex);
                             var delegateInformation = DelegateFolderHelper.GetDelegates(mailbox);
                             if (delegateInformation != null)
@@ -125,21 +134,27 @@ namespace Singletons
                         // assignments.
                         if (mailbox == null || delegateItem == null || delegateItem.IsOwner)
                             continue;
-                        groupBoxProgress.Text = Localize.Mailbox + mailbox.Name;
-                        headerLabel.Text = Localize.Delegate + delegateItem.Name;
-                        countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, calendarList.Items.Count);
-                        progressBar.Maximum = calendarList.Items.Count;
+                        Invoke((MethodInvoker)delegate
+                        {
+                            groupBoxProgress.Text = Localize.Mailbox + mailbox.Name;
+                            headerLabel.Text = Localize.Delegate + delegateItem.Name;
+                            countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, calendarList.Items.Count);
+                            progressBar.Maximum = calendarList.Items.Count;
+                        });
                         backgroundWorker.ReportProgress(i);
                         if (!delegatesByMailbox.ContainsKey(mailbox))
                             delegatesByMailbox.Add(mailbox, new List<DelegateFolderHelper>());
                         delegatesByMailbox[mailbox].Add(delegateItem);
                     }
-                    groupBoxProgress.Text = Localize.SavingDelegates;
-                    headerLabel.Text = Localize.SavingDelegates;
+                    Invoke((MethodInvoker)delegate
+                    {
+                        groupBoxProgress.Text = Localize.SavingDelegates;
+                        headerLabel.Text = Localize.SavingDelegates;
+                    });
                     // Called even when nothing was collected, in which case the dictionary is
                     // empty.
                     DelegateFolderHelper.ApplyDelegates(delegatesByMailbox);
-                    groupBoxProgress.Text = string.Empty;
+                    Invoke((MethodInvoker)delegate { groupBoxProgress.Text = string.Empty; });
                 }
             }
             catch (Exception ex)

@@ -98,8 +98,7 @@ namespace Singletons.Tests
 
         /// <summary>
         /// The main window as ConfirmFolderSelection opens it past the licence check, loaded
-        /// without being drawn: the passes write to the screens from their worker threads, which
-        /// Windows allows but which under Mono must not meet drawing on the screen's thread.
+        /// with its window made but not shown.
         /// </summary>
         internal static DelegatesForm OpenMain(params string[] addresses)
         {
@@ -108,6 +107,8 @@ namespace Singletons.Tests
 
         internal static T Loaded<T>(T form) where T : Form
         {
+            // The passes hand their writes to the controls to the window's thread.
+            Assert.NotEqual(IntPtr.Zero, form.Handle);
             typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
             return form;
         }
