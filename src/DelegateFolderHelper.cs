@@ -58,6 +58,7 @@ namespace Singletons
         private static ExchangeService Service()
         {
             ExchangeService service = new ExchangeService();
+            service.UseDefaultCredentials = true;
             service.Url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar), Properties.Settings.Default.ServiceUrl);
             return service;
         }
@@ -98,9 +99,14 @@ namespace Singletons
             return succeeded;
         }
 
+        /// <summary>
+        /// The address of the signed-in Windows account, resolved in the directory; null when
+        /// the account resolves to no single mailbox.
+        /// </summary>
         internal static string GetUserEmailAddress()
         {
-            return Service().SignedInUserSmtpAddress;
+            NameResolutionCollection found = Call(Environment.UserName, service => service.ResolveName(Environment.UserName), null);
+            return found != null && found.Count == 1 ? found[0].Mailbox.Address : null;
         }
 
         /// <summary>
@@ -108,11 +114,10 @@ namespace Singletons
         /// </summary>
         internal static List<DelegateFolderHelper> FindEntries(string text)
         {
-            Collection<NameResolution> found = Call(Properties.Settings.Default.ServiceUrl, service => service.ResolveName(text), new Collection<NameResolution>());
-            return found.Select(entry => new DelegateFolderHelper(entry.Name, entry.Address, false, false, StandardUser.Default)
+            return Call(Properties.Settings.Default.ServiceUrl, service => service.ResolveName(text).Select(entry => new DelegateFolderHelper(entry.Mailbox.Name, entry.Mailbox.Address, false, false, StandardUser.Default)
             {
-                Kind = entry.IsGroup ? EnumCatalog.DirectoryObjectKind.Group : EnumCatalog.DirectoryObjectKind.User
-            }).ToList();
+                Kind = entry.Mailbox.MailboxType == MailboxType.PublicGroup ? EnumCatalog.DirectoryObjectKind.Group : EnumCatalog.DirectoryObjectKind.User
+            }).ToList(), new List<DelegateFolderHelper>());
         }
 
         /// <summary>
@@ -134,6 +139,19 @@ namespace Singletons
         private static bool SameAddress(string first, string second)
         {
             return string.Equals(first, second, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool SameUser(UserId first, UserId second)
+        {
+            return first.StandardUser.HasValue || second.StandardUser.HasValue ? first.StandardUser == second.StandardUser : SameAddress(first.PrimarySmtpAddress, second.PrimarySmtpAddress);
+        }
+
+        /// <summary>
+        /// The mailbox's folder with its permission entries.
+        /// </summary>
+        private static Folder BindFolder(ExchangeService service, DelegateFolderHelper mailbox, WellKnownFolderName folder)
+        {
+            return Folder.Bind(service, new FolderId(folder, mailbox.EmailAddress), new PropertySet(FolderSchema.Permissions));
         }
 
         internal static DelegateInformation GetDelegates(DelegateFolderHelper mailbox)
@@ -209,10 +227,9 @@ namespace Singletons
         /// </summary>
         internal static FolderPermission GetFolderPermission(DelegateFolderHelper mailbox, DelegateFolderHelper item, WellKnownFolderName folder)
         {
-            Collection<FolderPermission> permissions = Call(mailbox, service => service.GetFolderPermissions(mailbox.EmailAddress, folder), new Collection<FolderPermission>());
+            List<FolderPermission> permissions = Call(mailbox, service => BindFolder(service, mailbox, folder).Permissions.ToList(), new List<FolderPermission>());
             UserId userId = item.IsStandardUser ? new UserId(item.StandardUser) : new UserId(item.EmailAddress);
-            return permissions.FirstOrDefault(permission => item.IsStandardUser ? permission.UserId.StandardUser == item.StandardUser : SameAddress(permission.UserId.PrimarySmtpAddress, item.EmailAddress))
-                ?? new FolderPermission(userId, FolderPermissionLevel.None);
+            return permissions.FirstOrDefault(permission => SameUser(permission.UserId, userId)) ?? new FolderPermission(userId, FolderPermissionLevel.None);
         }
 
         internal static FolderPermission FindFolderPermission(DelegateFolderHelper mailbox, DelegateFolderHelper item, WellKnownFolderName folder)
@@ -227,7 +244,17 @@ namespace Singletons
         {
             Call(mailbox, service =>
             {
-                service.UpdateFolderPermissions(mailbox.EmailAddress, folder, permissions);
+                Folder target = BindFolder(service, mailbox, folder);
+                foreach (FolderPermission permission in permissions)
+                {
+                    FolderPermission existing = target.Permissions.FirstOrDefault(entry => SameUser(entry.UserId, permission.UserId));
+                    if (existing != null)
+                    {
+                        target.Permissions.Remove(existing);
+                    }
+                    target.Permissions.Add(permission);
+                }
+                target.Update();
                 return true;
             }, false);
         }
@@ -252,7 +279,12 @@ namespace Singletons
             {
                 for (int i = 0; i < users.Count; i++)
                 {
-                    service.SendMessage(mailbox.EmailAddress, users[i].UserId.PrimarySmtpAddress, subject, lines[i]);
+                    EmailMessage message = new EmailMessage(service);
+                    message.From = new EmailAddress(mailbox.EmailAddress);
+                    message.ToRecipients.Add(users[i].UserId.PrimarySmtpAddress);
+                    message.Subject = subject;
+                    message.Body = new MessageBody(BodyType.Text, lines[i]);
+                    message.Send();
                 }
                 return true;
             }, false);

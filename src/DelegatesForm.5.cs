@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Exchange.WebServices.Data;
@@ -80,12 +81,61 @@ namespace Singletons
                 {
                     continue;
                 }
+                // EWS adds no delegate with a Custom level: as the permissions dialog does, such a
+                // folder gets the delegate's permission entry after the add.
+                List<WellKnownFolderName> customFolders = TakeCustomLevels(response.DelegateUser.Permissions);
                 foreach (DelegateFolderHelper mailbox in mailboxes.Where(mailbox => mailbox != item.Group.Tag && DelegateFolderHelper.GetDelegate(mailbox, (DelegateFolderHelper)item.Tag) == null))
                 {
-                    DelegateFolderHelper.SaveDelegates(mailbox, new List<DelegateUser> { response.DelegateUser }, true, null);
+                    if (DelegateFolderHelper.SaveDelegates(mailbox, new List<DelegateUser> { response.DelegateUser }, true, null))
+                    {
+                        foreach (WellKnownFolderName folder in customFolders)
+                        {
+                            FolderPermission permission = DelegateFolderHelper.GetFolderPermission((DelegateFolderHelper)item.Group.Tag, (DelegateFolderHelper)item.Tag, folder);
+                            DelegateFolderHelper.SetFolderPermissions(mailbox, folder, new Collection<FolderPermission> { permission });
+                        }
+                    }
                 }
             }
             ReloadLists();
+        }
+
+        /// <summary>
+        /// Sets each Custom level to None and gives the folders that had one.
+        /// </summary>
+        private static List<WellKnownFolderName> TakeCustomLevels(DelegatePermissions levels)
+        {
+            List<WellKnownFolderName> folders = new List<WellKnownFolderName>();
+            if (levels.CalendarFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Calendar);
+            }
+            if (levels.TasksFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Tasks);
+            }
+            if (levels.InboxFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Inbox);
+            }
+            if (levels.ContactsFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Contacts);
+            }
+            if (levels.NotesFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Notes);
+            }
+            if (levels.JournalFolderPermissionLevel == DelegateFolderPermissionLevel.Custom)
+            {
+                levels.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.None;
+                folders.Add(WellKnownFolderName.Journal);
+            }
+            return folders;
         }
 
         /// <summary>

@@ -19,7 +19,11 @@ namespace OutlookDelegationManager
             List<DelegateFolderHelper> mailboxes = new List<DelegateFolderHelper>();
             foreach (string address in args.Length > 0 ? args : new string[] { DelegateFolderHelper.GetUserEmailAddress() })
             {
-                mailboxes.Add(new DelegateFolderHelper(address, address, false, true, StandardUser.Default));
+                // With no address for the signed-in user, the list stays empty.
+                if (address != null)
+                {
+                    mailboxes.Add(new DelegateFolderHelper(address, address, false, true, StandardUser.Default));
+                }
             }
             DelegatesForm.ConfirmFolderSelection(mailboxes);
         }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Microsoft.Exchange.WebServices.Data;
 using Xunit;
 
@@ -29,6 +30,20 @@ namespace Singletons.Tests
             DelegatesForm window = OpenMain(Anna);
             Assert.Equal(Anna, Field<GroupBox>(window, "groupBoxOptions").Text);
             Assert.Equal(4, Field<ListView>(window, "calendarList").Items.Count);
+        }
+
+        [Fact]
+        public void AStartWithoutMailboxesTakesTheSignedInAccountsMailboxOrNoneAndStopsAtTheLicenceCheck()
+        {
+            XDocument store = XDocument.Load(StorePath);
+            store.Root.Element("directory").Elements("user").First().SetAttributeValue("account", System.Environment.UserName);
+            store.Save(StorePath);
+            Assert.Equal(Anna, DelegateFolderHelper.GetUserEmailAddress());
+
+            File.Delete(StorePath);
+            Assert.Null(DelegateFolderHelper.GetUserEmailAddress());
+            typeof(OutlookDelegationManager.Program).GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+            Assert.Equal(1, MessageBoxes());
         }
 
         [Fact]
@@ -125,6 +140,18 @@ namespace Singletons.Tests
         }
 
         [Fact]
+        public void AddGivesACustomLevelAsTheSamePermissionEntry()
+        {
+            DelegatesForm form = OpenMain(Pieter, Anna);
+            Row(form, Anna, "Lotte de Boer").Checked = true;
+            Click(form, "buttonAdd");
+
+            Assert.Equal("Reviewer", Level(Pieter, "Calendar", Lotte));
+            Assert.Equal(Entry(Anna, "Contacts", Lotte).ToString(), Entry(Pieter, "Contacts", Lotte).ToString());
+            Assert.Empty(ErrorLogger.Errors);
+        }
+
+        [Fact]
         public void BrowseAddsTheMailboxesPickedFromTheDirectory()
         {
             DelegatesForm form = OpenMain(Anna);
@@ -145,8 +172,8 @@ namespace Singletons.Tests
         [Fact]
         public void CloseDiscardsAnUnappliedChoiceAndClosesTheWindow()
         {
-            // Shown as the dialog it is, without its loading pass, whose worker must not meet
-            // drawing on the screen's thread under Mono.
+            // Shown as the dialog it is, without its loading pass, which the clicks below would
+            // meet halfway.
             DelegatesForm form = NewMain(Anna);
             form.Load -= (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), form, "DelegatesForm_Load");
             MeetingRequestsDeliveryScope chosen = MeetingRequestsDeliveryScope.NoForward;

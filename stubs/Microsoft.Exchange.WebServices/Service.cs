@@ -2,9 +2,9 @@
 // store file instead of an Exchange server. The service URL is a file URI; its local path is a
 // plain XML file that is read on every call and written on every change:
 //
-//   <store signedInUser="...">
+//   <store>
 //     <directory>
-//       <user name="..." address="..." />
+//       <user name="..." address="..." account="Windows account name" />
 //       <group name="..." address="..." />
 //     </directory>
 //     <mailbox address="..." scope="DelegatesOnly">
@@ -43,23 +43,32 @@ namespace Microsoft.Exchange.WebServices.Data
 
         public Uri Url { get; set; }
 
-        public string SignedInUserSmtpAddress
+        /// <summary>
+        /// Signs in as the logged-on Windows user; a service that does not sign in is refused.
+        /// </summary>
+        public bool UseDefaultCredentials { get; set; }
+
+        private XDocument Load()
         {
-            get
+            if (!UseDefaultCredentials)
             {
-                XDocument store = MailboxStore.Load(Url);
-                return (string)store.Root.Attribute("signedInUser");
+                throw new ServiceResponseException("The request failed: (401) Unauthorized.");
             }
+            return MailboxStore.Load(Url);
         }
 
-        public Collection<NameResolution> ResolveName(string nameToResolve)
+        /// <summary>
+        /// The directory entries whose name, address or account name holds the text (all for
+        /// null or empty).
+        /// </summary>
+        public NameResolutionCollection ResolveName(string nameToResolve)
         {
-            XDocument store = MailboxStore.Load(Url);
-            Collection<NameResolution> result = new Collection<NameResolution>();
+            XDocument store = Load();
+            List<NameResolution> result = new List<NameResolution>();
             XElement directory = store.Root.Element("directory");
             if (directory == null)
             {
-                return result;
+                return new NameResolutionCollection(result);
             }
             foreach (XElement entry in directory.Elements())
             {
@@ -70,20 +79,22 @@ namespace Microsoft.Exchange.WebServices.Data
                 }
                 string name = (string)entry.Attribute("name") ?? string.Empty;
                 string address = (string)entry.Attribute("address") ?? string.Empty;
+                string account = (string)entry.Attribute("account") ?? string.Empty;
                 if (string.IsNullOrEmpty(nameToResolve)
                     || name.IndexOf(nameToResolve, StringComparison.OrdinalIgnoreCase) >= 0
-                    || address.IndexOf(nameToResolve, StringComparison.OrdinalIgnoreCase) >= 0)
+                    || address.IndexOf(nameToResolve, StringComparison.OrdinalIgnoreCase) >= 0
+                    || account.IndexOf(nameToResolve, StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    result.Add(new NameResolution(name, address, isGroup));
+                    result.Add(new NameResolution(new EmailAddress(name, address, isGroup ? MailboxType.PublicGroup : MailboxType.Mailbox)));
                 }
             }
-            return result;
+            return new NameResolutionCollection(result);
         }
 
-        public DelegateInformation GetDelegates(string mailbox, bool includePermissions, params UserId[] userIds)
+        public DelegateInformation GetDelegates(Mailbox mailbox, bool includePermissions, params UserId[] userIds)
         {
-            XDocument store = MailboxStore.Load(Url);
-            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
+            XDocument store = Load();
+            XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox.Address);
             Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
             if (userIds == null || userIds.Length == 0)
             {
@@ -101,7 +112,7 @@ namespace Microsoft.Exchange.WebServices.Data
                     XElement delegateElement = MailboxStore.FindDelegate(mailboxElement, address);
                     if (delegateElement == null)
                     {
-                        responses.Add(NotADelegate(address, mailbox));
+                        responses.Add(NotADelegate(address, mailbox.Address));
                     }
                     else
                     {
@@ -113,9 +124,14 @@ namespace Microsoft.Exchange.WebServices.Data
             return new DelegateInformation(responses, MailboxStore.ReadScope(mailboxElement));
         }
 
-        public Collection<DelegateUserResponse> AddDelegates(string mailbox, MeetingRequestsDeliveryScope? scope, IEnumerable<DelegateUser> delegates)
+        public Collection<DelegateUserResponse> AddDelegates(Mailbox mailbox, MeetingRequestsDeliveryScope? meetingRequestsDeliveryScope, IEnumerable<DelegateUser> delegateUsers)
         {
-            return ChangeDelegates(mailbox, scope, delegates, "delegates", (store, mailboxElement, user) =>
+            // As the library does, before anything is sent.
+            if (delegateUsers != null && delegateUsers.Any(user => MailboxStore.Folders.Any(folder => user.Permissions.GetLevel(folder) == DelegateFolderPermissionLevel.Custom)))
+            {
+                throw new ServiceResponseException("A new delegate cannot be given a Custom folder level.");
+            }
+            return ChangeDelegates(mailbox.Address, meetingRequestsDeliveryScope, delegateUsers, "delegateUsers", (store, mailboxElement, user) =>
             {
                 string address = user == null ? null : user.UserId.PrimarySmtpAddress;
                 XElement entry = MailboxStore.FindDirectoryEntry(store, address);
@@ -126,7 +142,7 @@ namespace Microsoft.Exchange.WebServices.Data
                 }
                 if (MailboxStore.FindDelegate(mailboxElement, address) != null)
                 {
-                    string message = string.Format(CultureInfo.InvariantCulture, "'{0}' already is a delegate of '{1}'.", address, mailbox);
+                    string message = string.Format(CultureInfo.InvariantCulture, "'{0}' already is a delegate of '{1}'.", address, mailbox.Address);
                     return new DelegateUserResponse(ServiceResult.Error, null, message);
                 }
                 string storedAddress = (string)entry.Attribute("address");
@@ -147,15 +163,15 @@ namespace Microsoft.Exchange.WebServices.Data
             });
         }
 
-        public Collection<DelegateUserResponse> UpdateDelegates(string mailbox, MeetingRequestsDeliveryScope? scope, IEnumerable<DelegateUser> delegates)
+        public Collection<DelegateUserResponse> UpdateDelegates(Mailbox mailbox, MeetingRequestsDeliveryScope? meetingRequestsDeliveryScope, IEnumerable<DelegateUser> delegateUsers)
         {
-            return ChangeDelegates(mailbox, scope, delegates, "delegates", (store, mailboxElement, user) =>
+            return ChangeDelegates(mailbox.Address, meetingRequestsDeliveryScope, delegateUsers, "delegateUsers", (store, mailboxElement, user) =>
             {
                 string address = user == null ? null : user.UserId.PrimarySmtpAddress;
                 XElement delegateElement = MailboxStore.FindDelegate(mailboxElement, address);
                 if (delegateElement == null)
                 {
-                    return NotADelegate(address, mailbox);
+                    return NotADelegate(address, mailbox.Address);
                 }
                 string storedAddress = (string)delegateElement.Attribute("address");
                 MailboxStore.WriteDelegateOptions(delegateElement, user);
@@ -165,15 +181,15 @@ namespace Microsoft.Exchange.WebServices.Data
             });
         }
 
-        public Collection<DelegateUserResponse> RemoveDelegates(string mailbox, IEnumerable<UserId> userIds)
+        public Collection<DelegateUserResponse> RemoveDelegates(Mailbox mailbox, IEnumerable<UserId> userIds)
         {
-            return ChangeDelegates(mailbox, null, userIds, "userIds", (store, mailboxElement, userId) =>
+            return ChangeDelegates(mailbox.Address, null, userIds, "userIds", (store, mailboxElement, userId) =>
             {
                 string address = userId == null ? null : userId.PrimarySmtpAddress;
                 XElement delegateElement = MailboxStore.FindDelegate(mailboxElement, address);
                 if (delegateElement == null)
                 {
-                    return NotADelegate(address, mailbox);
+                    return NotADelegate(address, mailbox.Address);
                 }
                 DelegateUser removed = MailboxStore.ReadDelegate(mailboxElement, delegateElement, true);
                 string storedAddress = (string)delegateElement.Attribute("address");
@@ -196,7 +212,7 @@ namespace Microsoft.Exchange.WebServices.Data
             {
                 throw new ArgumentNullException(itemsName);
             }
-            XDocument store = MailboxStore.Load(Url);
+            XDocument store = Load();
             XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
             Collection<DelegateUserResponse> responses = new Collection<DelegateUserResponse>();
             bool changed = false;
@@ -217,9 +233,13 @@ namespace Microsoft.Exchange.WebServices.Data
             return responses;
         }
 
-        public Collection<FolderPermission> GetFolderPermissions(string mailbox, WellKnownFolderName folder)
+        /// <summary>
+        /// The folder's permission entries, the Default and Anonymous ones first (with no rights
+        /// where the store has none).
+        /// </summary>
+        internal List<FolderPermission> LoadPermissions(string mailbox, WellKnownFolderName folder)
         {
-            XDocument store = MailboxStore.Load(Url);
+            XDocument store = Load();
             XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
             XElement folderElement = MailboxStore.FindFolder(mailboxElement, folder, false);
             List<FolderPermission> entries = new List<FolderPermission>();
@@ -230,7 +250,7 @@ namespace Microsoft.Exchange.WebServices.Data
                     entries.Add(MailboxStore.ReadPermission(permission));
                 }
             }
-            Collection<FolderPermission> result = new Collection<FolderPermission>();
+            List<FolderPermission> result = new List<FolderPermission>();
             foreach (StandardUser standardUser in new[] { StandardUser.Default, StandardUser.Anonymous })
             {
                 FolderPermission entry = entries.FirstOrDefault(p => p.UserId.StandardUser == standardUser);
@@ -246,21 +266,18 @@ namespace Microsoft.Exchange.WebServices.Data
             return result;
         }
 
-        public void UpdateFolderPermissions(string mailbox, WellKnownFolderName folder, IEnumerable<FolderPermission> permissions)
+        /// <summary>
+        /// Writes the folder's permission entries: the given ones take the place of those the
+        /// store holds.
+        /// </summary>
+        internal void SavePermissions(string mailbox, WellKnownFolderName folder, IEnumerable<FolderPermission> permissions)
         {
-            if (permissions == null)
-            {
-                throw new ArgumentNullException("permissions");
-            }
-            XDocument store = MailboxStore.Load(Url);
+            XDocument store = Load();
             XElement mailboxElement = MailboxStore.FindMailbox(store, mailbox);
-            bool changed = false;
+            XElement folderElement = MailboxStore.FindFolder(mailboxElement, folder, true);
+            folderElement.Elements("permission").Remove();
             foreach (FolderPermission permission in permissions)
             {
-                if (permission == null)
-                {
-                    continue;
-                }
                 string user = MailboxStore.UserKey(permission.UserId);
                 if (user == null)
                 {
@@ -271,27 +288,28 @@ namespace Microsoft.Exchange.WebServices.Data
                 {
                     user = (string)entry.Attribute("address");
                 }
-                XElement folderElement = MailboxStore.FindFolder(mailboxElement, folder, true);
                 MailboxStore.PutPermission(folderElement, user, permission);
-                changed = true;
             }
-            if (changed)
-            {
-                MailboxStore.Save(store, Url);
-            }
+            MailboxStore.Save(store, Url);
         }
 
-        public void SendMessage(string fromMailbox, string toAddress, string subject, string body)
+        /// <summary>
+        /// Keeps the message in the sender's mailbox, once for each recipient.
+        /// </summary>
+        internal void SendMessage(string fromMailbox, IEnumerable<EmailAddress> recipients, string subject, string body)
         {
-            XDocument store = MailboxStore.Load(Url);
+            XDocument store = Load();
             XElement mailboxElement = MailboxStore.FindMailbox(store, fromMailbox);
             string sent = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture);
-            mailboxElement.Add(new XElement(
-                "message",
-                new XAttribute("to", toAddress ?? string.Empty),
-                new XAttribute("subject", subject ?? string.Empty),
-                new XAttribute("sent", sent),
-                body ?? string.Empty));
+            foreach (EmailAddress recipient in recipients)
+            {
+                mailboxElement.Add(new XElement(
+                    "message",
+                    new XAttribute("to", recipient.Address ?? string.Empty),
+                    new XAttribute("subject", subject ?? string.Empty),
+                    new XAttribute("sent", sent),
+                    body ?? string.Empty));
+            }
             MailboxStore.Save(store, Url);
         }
 
@@ -299,6 +317,64 @@ namespace Microsoft.Exchange.WebServices.Data
         {
             string message = string.Format(CultureInfo.InvariantCulture, "'{0}' is not a delegate of '{1}'.", address, mailbox);
             return new DelegateUserResponse(ServiceResult.Error, null, message);
+        }
+    }
+
+    /// <summary>
+    /// A folder of a mailbox, bound with its permission entries.
+    /// </summary>
+    public class Folder
+    {
+        private readonly ExchangeService service;
+        private readonly FolderId id;
+
+        private Folder(ExchangeService service, FolderId id)
+        {
+            this.service = service;
+            this.id = id;
+            Permissions = new FolderPermissionCollection(service.LoadPermissions(id.Mailbox.Address, id.FolderName));
+        }
+
+        public static Folder Bind(ExchangeService service, FolderId id, PropertySet propertySet)
+        {
+            return new Folder(service, id);
+        }
+
+        public FolderPermissionCollection Permissions { get; private set; }
+
+        public void Update()
+        {
+            service.SavePermissions(id.Mailbox.Address, id.FolderName, Permissions);
+        }
+    }
+
+    /// <summary>
+    /// A message that Send keeps in the store, in the mailbox it is from.
+    /// </summary>
+    public class EmailMessage
+    {
+        private readonly ExchangeService service;
+        private readonly EmailAddressCollection toRecipients = new EmailAddressCollection();
+
+        public EmailMessage(ExchangeService service)
+        {
+            this.service = service;
+        }
+
+        public EmailAddress From { get; set; }
+
+        public EmailAddressCollection ToRecipients
+        {
+            get { return toRecipients; }
+        }
+
+        public string Subject { get; set; }
+
+        public MessageBody Body { get; set; }
+
+        public void Send()
+        {
+            service.SendMessage(From == null ? null : From.Address, toRecipients, Subject, Body == null ? null : Body.Text);
         }
     }
 

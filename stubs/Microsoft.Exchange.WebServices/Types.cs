@@ -2,6 +2,7 @@
 // store file instead of an Exchange server: see Service.cs. This file holds the enums and the
 // data classes that the service hands out and takes in.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -414,23 +415,207 @@ namespace Microsoft.Exchange.WebServices.Data
         }
     }
 
-    /// <summary>
-    /// A directory entry that matched a name lookup.
-    /// </summary>
-    public class NameResolution
+    public enum MailboxType
     {
-        internal NameResolution(string name, string address, bool isGroup)
+        Mailbox,
+        PublicGroup,
+    }
+
+    public enum BodyType
+    {
+        Text,
+    }
+
+    /// <summary>
+    /// A mailbox named by its SMTP address.
+    /// </summary>
+    public class Mailbox
+    {
+        private Mailbox(string address)
+        {
+            Address = address;
+        }
+
+        internal string Address { get; private set; }
+
+        public static implicit operator Mailbox(string smtpAddress)
+        {
+            return new Mailbox(smtpAddress);
+        }
+    }
+
+    /// <summary>
+    /// An address of a user or group, as a name lookup finds it or a message names it.
+    /// </summary>
+    public class EmailAddress
+    {
+        public EmailAddress(string smtpAddress)
+        {
+            Address = smtpAddress;
+        }
+
+        internal EmailAddress(string name, string address, MailboxType mailboxType)
         {
             Name = name;
             Address = address;
-            IsGroup = isGroup;
+            MailboxType = mailboxType;
         }
 
         public string Name { get; private set; }
 
         public string Address { get; private set; }
 
-        public bool IsGroup { get; private set; }
+        public MailboxType? MailboxType { get; private set; }
+    }
+
+    public sealed class EmailAddressCollection : IEnumerable<EmailAddress>
+    {
+        private readonly List<EmailAddress> addresses = new List<EmailAddress>();
+
+        public EmailAddress Add(string smtpAddress)
+        {
+            EmailAddress address = new EmailAddress(smtpAddress);
+            addresses.Add(address);
+            return address;
+        }
+
+        public IEnumerator<EmailAddress> GetEnumerator()
+        {
+            return addresses.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    public class MessageBody
+    {
+        public MessageBody(BodyType bodyType, string text)
+        {
+            Text = text;
+        }
+
+        internal string Text { get; private set; }
+    }
+
+    /// <summary>
+    /// A directory entry that matched a name lookup.
+    /// </summary>
+    public sealed class NameResolution
+    {
+        internal NameResolution(EmailAddress mailbox)
+        {
+            Mailbox = mailbox;
+        }
+
+        public EmailAddress Mailbox { get; private set; }
+    }
+
+    public sealed class NameResolutionCollection : IEnumerable<NameResolution>
+    {
+        private readonly List<NameResolution> resolutions;
+
+        internal NameResolutionCollection(List<NameResolution> resolutions)
+        {
+            this.resolutions = resolutions;
+        }
+
+        public int Count
+        {
+            get { return resolutions.Count; }
+        }
+
+        public NameResolution this[int index]
+        {
+            get { return resolutions[index]; }
+        }
+
+        public IEnumerator<NameResolution> GetEnumerator()
+        {
+            return resolutions.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// A well-known folder of a mailbox.
+    /// </summary>
+    public sealed class FolderId
+    {
+        public FolderId(WellKnownFolderName folderName, Mailbox mailbox)
+        {
+            FolderName = folderName;
+            Mailbox = mailbox;
+        }
+
+        internal WellKnownFolderName FolderName { get; private set; }
+
+        internal Mailbox Mailbox { get; private set; }
+    }
+
+    public abstract class PropertyDefinitionBase
+    {
+    }
+
+    public class PropertyDefinition : PropertyDefinitionBase
+    {
+        internal PropertyDefinition()
+        {
+        }
+    }
+
+    public class FolderSchema
+    {
+        public static readonly PropertyDefinition Permissions = new PropertyDefinition();
+    }
+
+    /// <summary>
+    /// The properties a bind loads; the stand-in always loads a folder's permissions.
+    /// </summary>
+    public sealed class PropertySet
+    {
+        public PropertySet(params PropertyDefinitionBase[] additionalProperties)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A folder's permission entries, as a bind loads them and Update writes them back.
+    /// </summary>
+    public sealed class FolderPermissionCollection : IEnumerable<FolderPermission>
+    {
+        private readonly List<FolderPermission> permissions;
+
+        internal FolderPermissionCollection(IEnumerable<FolderPermission> permissions)
+        {
+            this.permissions = new List<FolderPermission>(permissions);
+        }
+
+        public void Add(FolderPermission permission)
+        {
+            permissions.Add(permission);
+        }
+
+        public bool Remove(FolderPermission permission)
+        {
+            return permissions.Remove(permission);
+        }
+
+        public IEnumerator<FolderPermission> GetEnumerator()
+        {
+            return permissions.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 
     /// <summary>
@@ -438,7 +623,7 @@ namespace Microsoft.Exchange.WebServices.Data
     /// </summary>
     public class ServiceResponseException : Exception
     {
-        public ServiceResponseException(string message)
+        internal ServiceResponseException(string message)
             : base(message)
         {
         }
