@@ -116,6 +116,25 @@ namespace Singletons.Tests
         }
 
         [Fact]
+        public void APassRunsWhileTheWindowIsDrawn()
+        {
+            AddUsers(300, true);
+            DelegatesForm form = NewMain(Anna);
+            form.Show();
+            ListView list = Field<ListView>(form, "calendarList");
+            for (int round = 0; round < 2; round++)
+            {
+                list.Items[1].Checked = true;
+                list.Items[1].Selected = true;
+                Click(form, "addButton");
+            }
+
+            Assert.True(form.Visible);
+            Assert.Equal(304, list.Items.Count);
+            Assert.Empty(ErrorLogger.Errors);
+        }
+
+        [Fact]
         public void RemoveTakesCheckedDelegatesAwayAndAddGivesThemToTheOtherMailboxes()
         {
             DelegatesForm form = OpenMain(Anna, Pieter);

@@ -16,6 +16,20 @@ namespace Singletons.Tests
         }
 
         [Fact]
+        public void SavingRunsWhileTheDialogIsDrawn()
+        {
+            List<DelegateFolderHelper> users = AddUsers(800, false);
+            DelegatePermissionsForm form = OpenPermissions(new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> { { Mailbox(Anna), users } }, users.Count, true);
+            form.Show();
+            Choose(form, "calendarAccessCombo", Resources.Reviewer);
+            Save(form);
+
+            Assert.True(form.Visible);
+            Assert.Equal(803, MailboxXml(Anna).Elements("delegate").Count());
+            Assert.Empty(ErrorLogger.Errors);
+        }
+
+        [Fact]
         public void AddingGivesThePickedUsersTheChosenLevelsInEveryListedMailbox()
         {
             List<DelegateFolderHelper> picked = DelegateFolderHelper.FindEntries("Eva");

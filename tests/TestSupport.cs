@@ -81,6 +81,28 @@ namespace Singletons.Tests
             return MailboxXml(mailbox).Elements("delegate").SingleOrDefault(d => (string)d.Attribute("address") == user);
         }
 
+        /// <summary>
+        /// Adds that many users to the directory, as delegates of Anna too when asked, and gives
+        /// their entries: a pass over them runs long enough to meet the drawing of its screen.
+        /// </summary>
+        internal List<DelegateFolderHelper> AddUsers(int count, bool asAnnasDelegates)
+        {
+            XDocument store = XDocument.Load(StorePath);
+            List<DelegateFolderHelper> users = new List<DelegateFolderHelper>();
+            for (int i = 0; i < count; i++)
+            {
+                string address = "user" + i + "@contoso.example";
+                store.Root.Element("directory").Add(new XElement("user", new XAttribute("name", "User " + i), new XAttribute("address", address)));
+                if (asAnnasDelegates)
+                {
+                    store.Root.Elements("mailbox").First().Add(new XElement("delegate", new XAttribute("address", address)));
+                }
+                users.Add(Entry(address));
+            }
+            store.Save(StorePath);
+            return users;
+        }
+
         internal static DelegateFolderHelper Mailbox(string address)
         {
             return new DelegateFolderHelper(address, address, false, true, StandardUser.Default);
