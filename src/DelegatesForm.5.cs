@@ -83,15 +83,15 @@ namespace Singletons
                 }
                 // EWS adds no delegate with a Custom level: as the permissions dialog does, such a
                 // folder gets the delegate's permission entry after the add.
-                List<WellKnownFolderName> customFolders = TakeCustomLevels(response.DelegateUser.Permissions);
+                Dictionary<WellKnownFolderName, FolderPermission> customPermissions = TakeCustomLevels(response.DelegateUser.Permissions)
+                    .ToDictionary(folder => folder, folder => DelegateFolderHelper.GetFolderPermission((DelegateFolderHelper)item.Group.Tag, (DelegateFolderHelper)item.Tag, folder));
                 foreach (DelegateFolderHelper mailbox in mailboxes.Where(mailbox => mailbox != item.Group.Tag && DelegateFolderHelper.GetDelegate(mailbox, (DelegateFolderHelper)item.Tag) == null))
                 {
                     if (DelegateFolderHelper.SaveDelegates(mailbox, new List<DelegateUser> { response.DelegateUser }, true, null))
                     {
-                        foreach (WellKnownFolderName folder in customFolders)
+                        foreach (KeyValuePair<WellKnownFolderName, FolderPermission> custom in customPermissions)
                         {
-                            FolderPermission permission = DelegateFolderHelper.GetFolderPermission((DelegateFolderHelper)item.Group.Tag, (DelegateFolderHelper)item.Tag, folder);
-                            DelegateFolderHelper.SetFolderPermissions(mailbox, folder, new Collection<FolderPermission> { permission });
+                            DelegateFolderHelper.SetFolderPermissions(mailbox, custom.Key, new Collection<FolderPermission> { custom.Value });
                         }
                     }
                 }
