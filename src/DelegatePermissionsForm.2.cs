@@ -189,6 +189,7 @@ namespace Singletons {
                 if (form.ShowDialog() == DialogResult.OK) {
                     accepted = true;
                 }
+                form.Dispose();
                 result = accepted;
             } catch (Exception e) {
                 // This catches failures from server lookups and from the dialog itself. The

@@ -155,7 +155,9 @@ namespace Singletons {
                 form.delegateFolderItems = folderItems;
                 form.readOnlyMode = readOnly;
 
-                return form.ShowDialog() == DialogResult.OK;
+                bool accepted = form.ShowDialog(owner) == DialogResult.OK;
+                form.Dispose();
+                return accepted;
             }
 
             catch (Exception _errorMessage)

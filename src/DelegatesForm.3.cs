@@ -127,6 +127,8 @@ namespace Singletons
 
             catch (Exception ex)
             {
+                calendarList.Enabled = true;
+                labelFooter.Visible = false;
                 Cursor.Current = Cursors.Default;
                 ErrorLogger.ProcessException(string.Format(ResourceLookup.GetString(4547), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, StatusMessages.DelegateError());
             }

@@ -57,6 +57,7 @@ namespace Singletons
                     return Result;
                 }
 
+                f.Dispose();
                 MessageBox.Show(null, Resources.strNoFoldersFound, Resources.strOutlookDelegationManager, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 
                 return false;

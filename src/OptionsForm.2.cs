@@ -130,6 +130,7 @@ namespace Singletons
                 // Cancel, or any result other than OK, discards all edits.
                 if (editor.ShowDialog(parent) != DialogResult.OK)
                 {
+                    editor.Dispose();
                     return null;
                 }
                 // The combo text is matched back to a level by its display name. If the text
@@ -231,6 +232,7 @@ namespace Singletons
                         newPermission.ReadItems = FolderPermissionReadAccess.FullDetails;
                     }
                 }
+                editor.Dispose();
                 return newPermission;
             }
             catch (Exception exc)

@@ -204,8 +204,10 @@ namespace Singletons
                             permission.ReadItems = FolderPermissionReadAccess.None;
                         }
                     }
+                    form.Dispose();
                     return permission;
                 }
+                form.Dispose();
                 permission = null;
                 return permission;
             }
