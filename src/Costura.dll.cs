@@ -61,57 +61,57 @@ namespace Singletons {
 							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
-								SingletonHolder081.Invoke(),
-								InstanceHolder139.Invoke(),
-								SingletonHolder096.Invoke(),
-								SingletonHolder38.Invoke()
+								Resources.strOutlookDelegationManager,
+								FeatureFlags.CONST_STR_ACTION1.ToString(),
+								Application.ProductVersion,
+								string.Empty
 							};
-							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+							ControlCalls.SetText(form, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION2) {
 							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
-								SingletonHolder081.Invoke(),
-								SingletonHolder0802.Invoke(),
-								SingletonHolder096.Invoke(),
-								SingletonHolder38.Invoke()
+								Resources.strOutlookDelegationManager,
+								FeatureFlags.CONST_STR_ACTION2.ToString(),
+								Application.ProductVersion,
+								string.Empty
 							};
-							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+							ControlCalls.SetText(form, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION4) {
 							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
-								SingletonHolder081.Invoke(),
-								SingletonHolder1253.Invoke(),
-								SingletonHolder096.Invoke(),
-								SingletonHolder38.Invoke()
+								Resources.strOutlookDelegationManager,
+								FeatureFlags.CONST_STR_ACTION4.ToString(),
+								Application.ProductVersion,
+								string.Empty
 							};
-							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+							ControlCalls.SetText(form, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION8) {
 							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
-								SingletonHolder081.Invoke(),
-								SingletonHolder0842.Invoke(),
-								SingletonHolder096.Invoke(),
-								SingletonHolder38.Invoke()
+								Resources.strOutlookDelegationManager,
+								FeatureFlags.CONST_STR_ACTION8.ToString(),
+								Application.ProductVersion,
+								string.Empty
 							};
-							SingletonHolder25.Call(form, Holder025.Invoke(format, args));
+							ControlCalls.SetText(form, TextCalls.Format(format, args));
 						}
 					}
 				} catch (Exception ex) {
 					// A failure in this block is logged and swallowed, so the call below still
 					// runs.
-					ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(4814), SingletonHolder602.Call(ex), SingletonHolder146.Call(ex), WorkspaceIndex.Call(ex)), SingletonHolder146.Call(ex), OrderBook.Invoke());
+					ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(4814), ExceptionCalls.GetMessage(ex), ExceptionCalls.GetStackTrace(ex), ExceptionCalls.GetSource(ex)), ExceptionCalls.GetStackTrace(ex), DateTimeCalls.Now());
 				}
-				SingletonHolder0310.Invoke(this, 422);
+				FormCalls.SetHeight(this, 422);
 			} catch (Exception ex) {
 				// Also catches failures from InitializeComponent, so an error while building the
 				// form is logged rather than thrown to the caller.
-				ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(4814), SingletonHolder602.Call(ex), SingletonHolder146.Call(ex), WorkspaceIndex.Call(ex)), SingletonHolder146.Call(ex), OrderBook.Invoke());
+				ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(4814), ExceptionCalls.GetMessage(ex), ExceptionCalls.GetStackTrace(ex), ExceptionCalls.GetSource(ex)), ExceptionCalls.GetStackTrace(ex), DateTimeCalls.Now());
 			}
 		}
 		protected override void Dispose(bool disposing) {
@@ -119,7 +119,7 @@ namespace Singletons {
 			// The field can still be null, hence the check.
 			if (disposing == true) {
 				if (components != null) {
-					SingletonHolder542.Call(components);
+					ComponentCalls.Dispose(components);
 				}
 			}
 			// Runs for both values of disposing.

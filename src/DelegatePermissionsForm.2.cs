@@ -34,16 +34,16 @@ namespace Singletons {
                 bool accepted = false;
                 DelegatePermissionsForm form = new DelegatePermissionsForm();
                 DelegateUser user = null;
-                form.Text = string.Concat(SingletonHolder342.Get(), mailbox.DisplayName);
+                form.Text = string.Concat(Resources.strDelegatesOf, mailbox.DisplayName);
                 if (isStandardUser) {
                     // Only the Default user has the confirm checkbox disabled; Anonymous leaves it
                     // as it is in the designer.
                     if (delegateItem.StandardUser == StandardUser.Default) {
-                        form.folderGroupBox2.Text = SingletonHolder1164.Get();
+                        form.folderGroupBox2.Text = StatusMessages.DefaultDelegate();
                         user = new DelegateUser(StandardUser.Default);
                         form.confirmCheckBox.Enabled = false;
                     } else {
-                        form.folderGroupBox2.Text = SingletonHolder135.Get();
+                        form.folderGroupBox2.Text = Resources.strAnonymous;
                         user = new DelegateUser(StandardUser.Anonymous);
                     }
                 } else {
@@ -58,7 +58,7 @@ namespace Singletons {
                         user = response.DelegateUser;
                     }
                 }
-                form.folderGroupBox2.Text = string.Concat(form.folderGroupBox2.Text, SingletonHolder14.Get());
+                form.folderGroupBox2.Text = string.Concat(form.folderGroupBox2.Text, Resources.strPermissionsSuffix);
                 form.delegateUser = user;
                 // Keeps the starting meeting-copies value apart from the checkbox, which the user
                 // can change.
@@ -72,7 +72,7 @@ namespace Singletons {
                 if (isStandardUser) {
                     FolderPermission calendarPermission = DelegateFolderHelper.FindFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                     StandardUser? calendarUser = calendarPermission.UserId.StandardUser;
-                    form.calendarAccessCombo.Text = calendarUser.HasValue ? GetPermissionLevelName(calendarPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.calendarAccessCombo.Text = calendarUser.HasValue ? GetPermissionLevelName(calendarPermission.PermissionLevel) : string.Empty;
                     form.calendarAccessCombo.Tag = calendarPermission;
                 } else {
                     switch (user.Permissions.CalendarFolderPermissionLevel) {
@@ -82,29 +82,29 @@ namespace Singletons {
                         case DelegateFolderPermissionLevel.None:
                             FolderPermission freeBusyPermission = DelegateFolderHelper.FindFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             if (freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation || freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeOnly) {
-                                form.calendarAccessCombo.Text = SingletonHolder0402.Get();
+                                form.calendarAccessCombo.Text = Resources.Custom;
                             } else {
-                                form.calendarAccessCombo.Text = SingletonHolder1373.Get();
+                                form.calendarAccessCombo.Text = Resources.None;
                             }
                             // Tag is taken with GetFolderPermission even though the read-access
                             // test above used FindFolderPermission.
                             form.calendarAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             break;
                         case DelegateFolderPermissionLevel.Reviewer:
-                            form.calendarAccessCombo.Text = SingletonHolder02.Get();
+                            form.calendarAccessCombo.Text = Resources.Reviewer;
                             break;
                         case DelegateFolderPermissionLevel.Author:
-                            form.calendarAccessCombo.Text = SingletonHolder0332.Get();
+                            form.calendarAccessCombo.Text = Resources.Author;
                             break;
                         case DelegateFolderPermissionLevel.Editor:
-                            form.calendarAccessCombo.Text = SingletonHolder024.Get();
+                            form.calendarAccessCombo.Text = Resources.Editor;
                             break;
                         case DelegateFolderPermissionLevel.Custom:
                             form.calendarAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
-                            form.calendarAccessCombo.Text = SingletonHolder0402.Get();
+                            form.calendarAccessCombo.Text = Resources.Custom;
                             break;
                         default:
-                            form.calendarAccessCombo.Text = InstanceHolder093.Get();
+                            form.calendarAccessCombo.Text = string.Empty;
                             break;
                     }
                 }
@@ -112,7 +112,7 @@ namespace Singletons {
                 if (isStandardUser) {
                     FolderPermission contactsPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Contacts);
                     StandardUser? contactsUser = contactsPermission.UserId.StandardUser;
-                    form.contactsAccessCombo.Text = contactsUser.HasValue ? GetPermissionLevelName(contactsPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.contactsAccessCombo.Text = contactsUser.HasValue ? GetPermissionLevelName(contactsPermission.PermissionLevel) : string.Empty;
                     form.contactsAccessCombo.Tag = contactsPermission;
                 } else {
                     // For delegates, Tag holds a folder permission only at the Custom level; other
@@ -127,7 +127,7 @@ namespace Singletons {
                     FolderPermission inboxPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Inbox);
                     StandardUser? inboxUser = inboxPermission.UserId.StandardUser;
                     // The Inbox level is shown in calendarFolderBox.
-                    form.calendarFolderBox.Text = inboxUser.HasValue ? GetPermissionLevelName(inboxPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.calendarFolderBox.Text = inboxUser.HasValue ? GetPermissionLevelName(inboxPermission.PermissionLevel) : string.Empty;
                     form.calendarFolderBox.Tag = inboxPermission;
                 } else {
                     form.calendarFolderBox.Text = GetPermissionLevelName(user.Permissions.InboxFolderPermissionLevel);
@@ -140,7 +140,7 @@ namespace Singletons {
                     FolderPermission journalPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Journal);
                     StandardUser? journalUser = journalPermission.UserId.StandardUser;
                     // The Journal level is shown in inboxAccessCombo.
-                    form.inboxAccessCombo.Text = journalUser.HasValue ? GetPermissionLevelName(journalPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.inboxAccessCombo.Text = journalUser.HasValue ? GetPermissionLevelName(journalPermission.PermissionLevel) : string.Empty;
                     form.inboxAccessCombo.Tag = journalPermission;
                 } else {
                     form.inboxAccessCombo.Text = GetPermissionLevelName(user.Permissions.JournalFolderPermissionLevel);
@@ -153,7 +153,7 @@ namespace Singletons {
                     FolderPermission notesPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Notes);
                     StandardUser? notesUser = notesPermission.UserId.StandardUser;
                     // The Notes level is shown in contactsFolderBox.
-                    form.contactsFolderBox.Text = notesUser.HasValue ? GetPermissionLevelName(notesPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.contactsFolderBox.Text = notesUser.HasValue ? GetPermissionLevelName(notesPermission.PermissionLevel) : string.Empty;
                     form.contactsFolderBox.Tag = notesPermission;
                 } else {
                     form.contactsFolderBox.Text = GetPermissionLevelName(user.Permissions.NotesFolderPermissionLevel);
@@ -166,7 +166,7 @@ namespace Singletons {
                     FolderPermission tasksPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Tasks);
                     StandardUser? tasksUser = tasksPermission.UserId.StandardUser;
                     // The Tasks level is shown in deletedAccessCombo.
-                    form.deletedAccessCombo.Text = tasksUser.HasValue ? GetPermissionLevelName(tasksPermission.PermissionLevel) : InstanceHolder093.Get();
+                    form.deletedAccessCombo.Text = tasksUser.HasValue ? GetPermissionLevelName(tasksPermission.PermissionLevel) : string.Empty;
                     form.deletedAccessCombo.Tag = tasksPermission;
                 } else {
                     form.deletedAccessCombo.Text = GetPermissionLevelName(user.Permissions.TasksFolderPermissionLevel);
@@ -194,7 +194,7 @@ namespace Singletons {
             } catch (Exception e) {
                 // This catches failures from server lookups and from the dialog itself. The
                 // message, stack trace and source are written to the log.
-                ErrorLogger.Log(string.Format(ResourceLookup.GetString(7151), e.Message, e.StackTrace, e.Source), e.StackTrace, OrderBook.Get());
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(7151), e.Message, e.StackTrace, e.Source), e.StackTrace, DateTimeCalls.Now());
                 result = false;
             }
             return result;

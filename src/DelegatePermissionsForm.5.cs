@@ -12,42 +12,42 @@ namespace Singletons
         {
             // An indeterminate state leaves delegateUser unchanged, but both controls below are
             // still enabled.
-            if (PacketReader.Invoke(delegateCheckBox) != CheckState.Indeterminate)
-                SingletonHolder17.Invoke(delegateUser, StreamDecoder.Invoke(delegateCheckBox));
+            if (ControlCalls.GetCheckState(delegateCheckBox) != CheckState.Indeterminate)
+                DelegateUserCalls.SetViewPrivateItems(delegateUser, ControlCalls.GetChecked(delegateCheckBox));
 
-            TransformStack.Invoke(confirmCheckBox, true);
-            TransformStack.Invoke(saveButton, true);
+            ControlCalls.SetEnabled(confirmCheckBox, true);
+            ControlCalls.SetEnabled(saveButton, true);
         }
 
         private void OnFormLoad(object sender, EventArgs e)
         {
-            SingletonHolder0310.Execute(this, 430);
-            TransformStack.Invoke(saveButton, false);
-            TransformStack.Invoke(cancelButton, false);
-            TransformStack.Invoke(folderGroupBox2, false);
-            TransformStack.Invoke(confirmCheckBox, false);
-            InstanceHolder130.Invoke(confirmCheckBox);
-            Holder089.Invoke(folderGroupBox, true);
-            InstanceHolder017.Execute();
-            Holder004.Invoke(loadWorker);
+            FormCalls.SetHeight(this, 430);
+            ControlCalls.SetEnabled(saveButton, false);
+            ControlCalls.SetEnabled(cancelButton, false);
+            ControlCalls.SetEnabled(folderGroupBox2, false);
+            ControlCalls.SetEnabled(confirmCheckBox, false);
+            ControlCalls.Hide(confirmCheckBox);
+            ControlCalls.SetVisible(folderGroupBox, true);
+            FormCalls.DoEvents();
+            WorkerCalls.RunWorkerAsync(loadWorker);
 
             // This loop keeps OnFormLoad from returning until the check on loadWorker turns false,
             // so the error list below is read only after that point.
-            while (SingletonHolder1134.Invoke(loadWorker))
+            while (WorkerCalls.IsBusy(loadWorker))
             {
-                InstanceHolder017.Execute();
+                FormCalls.DoEvents();
             }
 
             List<string> list = ErrorLogger.Errors;
         
             // Errors may be null or empty, and then nothing is reported.
-            if (list != null && Holder109.Invoke(list) > 0)
+            if (list != null && TextCalls.Count(list) > 0)
             {
                 PermissionApplier.Report(this, list);
             }
 
             // This runs whether or not errors were reported.
-            InstanceHolder033.Execute(this, DialogResult.OK);
+            FormCalls.SetDialogResult(this, DialogResult.OK);
         }
     }
 }

@@ -61,14 +61,14 @@ namespace Singletons {
             try
             {
                 InitializeComponent();
-                SingletonHolder0310.Invoke(this, 388);
+                FormCalls.SetHeight(this, 388);
             }
 
             catch (Exception _errorMessage)
             {
                 // The exception is logged and not rethrown, so a form whose setup failed part way
                 // is still returned to ShowPermissions and shown.
-                ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(8876), SingletonHolder602.Apply(_errorMessage), SingletonHolder146.Apply(_errorMessage), WorkspaceIndex.Apply(_errorMessage)), SingletonHolder146.Apply(_errorMessage), OrderBook.Invoke());
+                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(8876), ExceptionCalls.GetMessage(_errorMessage), ExceptionCalls.GetStackTrace(_errorMessage), ExceptionCalls.GetSource(_errorMessage)), ExceptionCalls.GetStackTrace(_errorMessage), DateTimeCalls.Now());
             }
         }
 
@@ -113,11 +113,11 @@ namespace Singletons {
                 if (delegates.Count == 1)
                 {
                     if (mailbox != null)
-                        form.Text = SingletonHolder342.Invoke() + mailbox.DisplayName;
+                        form.Text = Resources.strDelegatesOf + mailbox.DisplayName;
                 }
                 else
                 {
-                    form.Text = SingletonHolder342.Invoke() + SingletonHolder313.Invoke();
+                    form.Text = Resources.strDelegatesOf + Resources.strMultipleFolders;
                 }
 
                 if (folderCount == 1)
@@ -125,11 +125,11 @@ namespace Singletons {
                     // folderItems[0] needs a non-empty list. An empty one throws, lands in the
                     // catch below and returns false without showing the dialog.
                     if (folderItems != null)
-                        form.folderGroupBox2.Text = folderItems[0].DisplayName + SingletonHolder14.Invoke();
+                        form.folderGroupBox2.Text = folderItems[0].DisplayName + Resources.strPermissionsSuffix;
                 }
                 else
                 {
-                    form.folderGroupBox2.Text = Holder080.Invoke();
+                    form.folderGroupBox2.Text = Resources.strMultipleDelegates;
                     form.delegateCheckBox2.CheckState = CheckState.Indeterminate;
                     form.delegateCheckBox.CheckState = CheckState.Indeterminate;
                 }
@@ -141,12 +141,12 @@ namespace Singletons {
                     form.delegateCheckBox2.CheckState = CheckState.Unchecked;
                     form.delegateCheckBox.CheckState = CheckState.Unchecked;
 
-                    SingletonHolder182.Apply(form.calendarAccessCombo, InstanceHolder093.Invoke());
-                    SingletonHolder182.Apply(form.contactsAccessCombo, InstanceHolder093.Invoke());
-                    SingletonHolder182.Apply(form.calendarFolderBox, InstanceHolder093.Invoke());
-                    SingletonHolder182.Apply(form.inboxAccessCombo, InstanceHolder093.Invoke());
-                    SingletonHolder182.Apply(form.contactsFolderBox, InstanceHolder093.Invoke());
-                    SingletonHolder182.Apply(form.deletedAccessCombo, InstanceHolder093.Invoke());
+                    ControlCalls.SetText(form.calendarAccessCombo, string.Empty);
+                    ControlCalls.SetText(form.contactsAccessCombo, string.Empty);
+                    ControlCalls.SetText(form.calendarFolderBox, string.Empty);
+                    ControlCalls.SetText(form.inboxAccessCombo, string.Empty);
+                    ControlCalls.SetText(form.contactsFolderBox, string.Empty);
+                    ControlCalls.SetText(form.deletedAccessCombo, string.Empty);
                 }
 
                 // These are set after the controls are prepared and before ShowDialog, so anything
@@ -162,7 +162,7 @@ namespace Singletons {
 
             catch (Exception _errorMessage)
             {
-                ErrorLogger.Log(SingletonHolder302.Invoke(ResourceLookup.GetString(7151), SingletonHolder602.Apply(_errorMessage), SingletonHolder146.Apply(_errorMessage), WorkspaceIndex.Apply(_errorMessage)), SingletonHolder146.Apply(_errorMessage), OrderBook.Invoke());
+                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(7151), ExceptionCalls.GetMessage(_errorMessage), ExceptionCalls.GetStackTrace(_errorMessage), ExceptionCalls.GetSource(_errorMessage)), ExceptionCalls.GetStackTrace(_errorMessage), DateTimeCalls.Now());
             }
 
             // This is reached only after an exception has been logged.

@@ -167,7 +167,7 @@ namespace Singletons
 
         private void Resize_FormSize(int height)
         {
-            SingletonHolder0310.Invoke(this, height);
+            FormCalls.SetHeight(this, height);
         }
 
         private void ClearLists()

@@ -5,227 +5,114 @@ using System.Windows.Forms;
 namespace Singletons
 {
     /// <summary>
-    /// Sets the accept button of a form.
+    /// The form calls of the forms: their window properties and dialog results.
     /// </summary>
-    internal static class Holder090
+    internal static class FormCalls
     {
-        internal static void Invoke(Form form, IButtonControl button)
+        internal static void SetAcceptButton(Form form, IButtonControl button)
         {
             form.AcceptButton = button;
         }
-    }
 
-    /// <summary>
-    /// Sets the auto scale dimensions of a form.
-    /// </summary>
-    internal static class SingletonHolder1002
-    {
-        internal static void Invoke(Form form, SizeF dimensions)
+        internal static void SetAutoScaleDimensions(Form form, SizeF dimensions)
         {
             form.AutoScaleDimensions = dimensions;
         }
-    }
 
-    /// <summary>
-    /// Sets the auto scale mode of a form.
-    /// </summary>
-    internal static class SingletonHolder0512
-    {
-        internal static void Invoke(Form form, AutoScaleMode mode)
+        internal static void SetAutoScaleMode(Form form, AutoScaleMode mode)
         {
             form.AutoScaleMode = mode;
         }
-    }
 
-    /// <summary>
-    /// Sets the cancel button of a form.
-    /// </summary>
-    internal static class TemplateEngine
-    {
-        internal static void Invoke(Form form, IButtonControl button)
+        internal static void SetCancelButton(Form form, IButtonControl button)
         {
             form.CancelButton = button;
         }
-    }
 
-    /// <summary>
-    /// Sets the client size of a form.
-    /// </summary>
-    internal static class SingletonHolder493
-    {
-        internal static void Invoke(Form form, Size size)
+        internal static void SetClientSize(Form form, Size size)
         {
             form.ClientSize = size;
         }
-    }
 
-    /// <summary>
-    /// Sets the border style of a form.
-    /// </summary>
-    internal static class SingletonHolder23
-    {
-        internal static void Invoke(Form form, FormBorderStyle style)
+        internal static void SetFormBorderStyle(Form form, FormBorderStyle style)
         {
             form.FormBorderStyle = style;
         }
-    }
 
-    /// <summary>
-    /// Sets the icon of a form.
-    /// </summary>
-    internal static class SingletonHolder068
-    {
-        internal static void Invoke(Form form, Icon icon)
+        internal static void SetIcon(Form form, Icon icon)
         {
             form.Icon = icon;
         }
-    }
 
-    /// <summary>
-    /// Sets the maximize box of a form.
-    /// </summary>
-    internal static class MinimizeBoxAssignment
-    {
-        internal static void Invoke(Form form, bool value)
+        internal static void SetMaximizeBox(Form form, bool value)
         {
             form.MaximizeBox = value;
         }
-    }
 
-    /// <summary>
-    /// Sets the minimize box of a form.
-    /// </summary>
-    internal static class SingletonHolder1332
-    {
-        internal static void Invoke(Form form, bool value)
+        internal static void SetMinimizeBox(Form form, bool value)
         {
             form.MinimizeBox = value;
         }
-    }
 
-    /// <summary>
-    /// Sets the taskbar presence of a form.
-    /// </summary>
-    internal static class SingletonHolder134
-    {
-        internal static void Invoke(Form form, bool value)
+        internal static void SetShowInTaskbar(Form form, bool value)
         {
             form.ShowInTaskbar = value;
         }
-    }
 
-    /// <summary>
-    /// Sets the size grip style of a form.
-    /// </summary>
-    internal static class SingletonHolder502
-    {
-        internal static void Invoke(Form form, SizeGripStyle style)
+        internal static void SetSizeGripStyle(Form form, SizeGripStyle style)
         {
             form.SizeGripStyle = style;
         }
-    }
 
-    /// <summary>
-    /// Sets the start position of a form.
-    /// </summary>
-    internal static class SingletonHolder613
-    {
-        internal static void Invoke(Form form, FormStartPosition position)
+        internal static void SetStartPosition(Form form, FormStartPosition position)
         {
             form.StartPosition = position;
         }
-    }
 
-    /// <summary>
-    /// Sets the height of a form.
-    /// </summary>
-    internal static class SingletonHolder0310
-    {
-        internal static void Invoke(Form form, int height)
+        internal static void SetHeight(Form form, int height)
         {
             form.Height = height;
         }
 
-        internal static void Execute(Form form, int height)
-        {
-            form.Height = height;
-        }
-    }
-
-    /// <summary>
-    /// Sets the dialog result of a form.
-    /// </summary>
-    internal static class InstanceHolder033
-    {
-        internal static void Execute(Form form, DialogResult result)
+        internal static void SetDialogResult(Form form, DialogResult result)
         {
             form.DialogResult = result;
         }
-    }
 
-    /// <summary>
-    /// Sets the dialog result of a button.
-    /// </summary>
-    internal static class InstanceHolder036
-    {
-        internal static void Call(Button button, DialogResult result)
+        internal static void SetDialogResult(Button button, DialogResult result)
         {
             button.DialogResult = result;
         }
-    }
 
-    /// <summary>
-    /// Disposes a component container.
-    /// </summary>
-    internal static class SingletonHolder542
-    {
-        internal static void Call(IContainer container)
+        internal static void DoEvents()
         {
-            container.Dispose();
+            Application.DoEvents();
         }
     }
 
     /// <summary>
-    /// Sets the progress reporting of a background worker.
+    /// The background worker calls of the forms.
     /// </summary>
-    internal static class SingletonHolder1113
+    internal static class WorkerCalls
     {
-        internal static void Call(BackgroundWorker worker, bool value)
+        internal static BackgroundWorker Create()
+        {
+            return new BackgroundWorker();
+        }
+
+        internal static void SetWorkerReportsProgress(BackgroundWorker worker, bool value)
         {
             worker.WorkerReportsProgress = value;
         }
-    }
 
-    /// <summary>
-    /// Starts a background worker.
-    /// </summary>
-    internal static class Holder004
-    {
-        internal static void Invoke(BackgroundWorker worker)
+        internal static void RunWorkerAsync(BackgroundWorker worker)
         {
             worker.RunWorkerAsync();
         }
-    }
 
-    /// <summary>
-    /// Tells whether a background worker is running.
-    /// </summary>
-    internal static class SingletonHolder1134
-    {
-        internal static bool Invoke(BackgroundWorker worker)
+        internal static bool IsBusy(BackgroundWorker worker)
         {
             return worker.IsBusy;
-        }
-    }
-
-    /// <summary>
-    /// Processes the waiting window messages.
-    /// </summary>
-    internal static class InstanceHolder017
-    {
-        internal static void Execute()
-        {
-            Application.DoEvents();
         }
     }
 }

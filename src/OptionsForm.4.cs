@@ -14,160 +14,160 @@ namespace Singletons
         {
             // The presets are tested in order, and the first match wins and returns. If two
             // compared values were ever equal, the later preset could never be reached.
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder1304.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Owner))
             {
                 // Every preset writes all seven checkboxes, not just the ones it turns on. This
                 // way no state is left over from the preset picked before. Keep all seven writes
                 // in any preset added later.
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioMedium, true);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioMedium, true);
                 // This first preset turns on all seven features. The presets that follow turn off
                 // more of them as the list goes on: 5, 4, 4, 3, 2, 1, 2, 0, 0 and 0 stay on.
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, true);
-                SingletonHolder1254.Execute(checkIncludeHidden, true);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, true);
-                SingletonHolder1254.Execute(checkOptionF, true);
-                SingletonHolder1254.Execute(checkOptionFour, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, true);
+                ControlCalls.SetChecked(checkIncludeHidden, true);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, true);
+                ControlCalls.SetChecked(checkOptionF, true);
+                ControlCalls.SetChecked(checkOptionFour, true);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder1213.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.PublishingEditor))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioMedium, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, true);
-                SingletonHolder1254.Execute(checkOptionF, true);
-                SingletonHolder1254.Execute(checkOptionFour, true);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioMedium, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, true);
+                ControlCalls.SetChecked(checkOptionF, true);
+                ControlCalls.SetChecked(checkOptionFour, true);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder712.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Editor))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioMedium, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, true);
-                SingletonHolder1254.Execute(checkOptionFour, true);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioMedium, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, true);
+                ControlCalls.SetChecked(checkOptionFour, true);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder282.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.PublishingAuthor))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
+                ControlCalls.SetChecked(radioOptionA, true);
                 // From this preset on, the second group moves from radioMedium to radioLarge. It
                 // moves to radioOptionD at the seventh preset.
-                SingletonHolder079.Execute(radioLarge, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, true);
-                SingletonHolder1254.Execute(checkOptionF, true);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioLarge, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, true);
+                ControlCalls.SetChecked(checkOptionF, true);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), InstanceHolder142.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Author))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioLarge, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, true);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioLarge, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, true);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder1203.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.NoneditingAuthor))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioLarge, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioLarge, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder054.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Reviewer))
             {
-                SingletonHolder079.Execute(radioOptionA, true);
-                SingletonHolder079.Execute(radioOptionD, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, false);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionA, true);
+                ControlCalls.SetChecked(radioOptionD, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, false);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), XmlSerializerCache.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Contributor))
             {
                 // This preset has the same radio pair as the last preset. The two differ only in
                 // checkOptionA and checkConfirmExit, which are on here and off there.
-                SingletonHolder079.Execute(radioOptionC, true);
-                SingletonHolder079.Execute(radioOptionD, true);
-                SingletonHolder1254.Execute(checkOptionA, true);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, true);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionC, true);
+                ControlCalls.SetChecked(radioOptionD, true);
+                ControlCalls.SetChecked(checkOptionA, true);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, true);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), Holder032.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation))
             {
                 // This preset and the next two switch every feature off. They differ only in which
                 // button is picked in the first group: radioLeft, radioOptionG or radioOptionC.
-                SingletonHolder079.Execute(radioLeft, true);
-                SingletonHolder079.Execute(radioOptionD, true);
-                SingletonHolder1254.Execute(checkOptionA, false);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, false);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioLeft, true);
+                ControlCalls.SetChecked(radioOptionD, true);
+                ControlCalls.SetChecked(checkOptionA, false);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, false);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), SingletonHolder098.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.FreeBusyTimeOnly))
             {
-                SingletonHolder079.Execute(radioOptionG, true);
-                SingletonHolder079.Execute(radioOptionD, true);
-                SingletonHolder1254.Execute(checkOptionA, false);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, false);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionG, true);
+                ControlCalls.SetChecked(radioOptionD, true);
+                ControlCalls.SetChecked(checkOptionA, false);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, false);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
                 return;
             }
-            if (IconLibrary.Evaluate(InstanceHolder007.Execute(comboEncoding), InstanceHolder037.Evaluate()))
+            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.None))
             {
                 // This preset is last, so it needs no return. A preset added after it would also
                 // run whenever this one matches, unless a return is added here.
-                SingletonHolder079.Execute(radioOptionC, true);
-                SingletonHolder079.Execute(radioOptionD, true);
-                SingletonHolder1254.Execute(checkOptionA, false);
-                SingletonHolder1254.Execute(checkAutoSave, false);
-                SingletonHolder1254.Execute(checkIncludeHidden, false);
-                SingletonHolder1254.Execute(checkConfirmExit, false);
-                SingletonHolder1254.Execute(checkBackup, false);
-                SingletonHolder1254.Execute(checkOptionF, false);
-                SingletonHolder1254.Execute(checkOptionFour, false);
+                ControlCalls.SetChecked(radioOptionC, true);
+                ControlCalls.SetChecked(radioOptionD, true);
+                ControlCalls.SetChecked(checkOptionA, false);
+                ControlCalls.SetChecked(checkAutoSave, false);
+                ControlCalls.SetChecked(checkIncludeHidden, false);
+                ControlCalls.SetChecked(checkConfirmExit, false);
+                ControlCalls.SetChecked(checkBackup, false);
+                ControlCalls.SetChecked(checkOptionF, false);
+                ControlCalls.SetChecked(checkOptionFour, false);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    InstanceHolder037.GetValue();
+                    PermissionLevelNames.None;
             else if (radioOptionG.Checked
                 && radioOptionD.Checked
                 && !checkOptionA.Checked
@@ -38,7 +38,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem =
-                    SingletonHolder098.GetValue();
+                    PermissionLevelNames.FreeBusyTimeOnly;
             else if (radioLeft.Checked
                 && radioOptionD.Checked
                 && !checkOptionA.Checked
@@ -49,7 +49,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    Holder032.GetValue();
+                    PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation;
             else if (radioOptionC.Checked
                 && radioOptionD.Checked
                 && checkOptionA.Checked
@@ -60,7 +60,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem =
-                    XmlSerializerCache.GetValue();
+                    PermissionLevelNames.Contributor;
             else if (radioOptionA.Checked
                 && radioOptionD.Checked
                 && checkOptionA.Checked
@@ -71,7 +71,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    SingletonHolder054.GetValue();
+                    PermissionLevelNames.Reviewer;
             else if (radioOptionA.Checked
                 && radioLarge.Checked
                 && checkOptionA.Checked
@@ -82,7 +82,7 @@ namespace Singletons
                 && !checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    SingletonHolder1203.GetValue();
+                    PermissionLevelNames.NoneditingAuthor;
             else if (radioOptionA.Checked
                 && radioLarge.Checked
                 && checkOptionA.Checked
@@ -93,7 +93,7 @@ namespace Singletons
                 && checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    InstanceHolder142.GetValue();
+                    PermissionLevelNames.Author;
             else if (radioOptionA.Checked
                 && radioLarge.Checked
                 && checkOptionA.Checked
@@ -104,7 +104,7 @@ namespace Singletons
                 && checkOptionF.Checked
                 && !checkOptionFour.Checked)
                 comboEncoding.SelectedItem =
-                    SingletonHolder282.GetValue();
+                    PermissionLevelNames.PublishingAuthor;
             else if (radioOptionA.Checked
                 && radioMedium.Checked
                 && checkOptionA.Checked
@@ -115,7 +115,7 @@ namespace Singletons
                 && checkOptionF.Checked
                 && checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    SingletonHolder712.GetValue();
+                    PermissionLevelNames.Editor;
             else if (radioOptionA.Checked
                 && radioMedium.Checked
                 && checkOptionA.Checked
@@ -126,7 +126,7 @@ namespace Singletons
                 && checkOptionF.Checked
                 && checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    SingletonHolder1213.GetValue();
+                    PermissionLevelNames.PublishingEditor;
             else if (radioOptionA.Checked
                 && radioMedium.Checked
                 && checkOptionA.Checked
@@ -137,16 +137,16 @@ namespace Singletons
                 && checkOptionF.Checked
                 && checkOptionFour.Checked)
                 comboEncoding.SelectedItem = 
-                    SingletonHolder1304.GetValue();
+                    PermissionLevelNames.Owner;
             else
             {
                 // The custom entry is added only on the first mismatch, so repeated refreshes
                 // never duplicate it. Once added, it stays in the list even when a later refresh
                 // matches a profile.
-                if (!comboEncoding.Items.Contains(ConfigLoader.GetValue()))
-                    comboEncoding.Items.Add(ConfigLoader.GetValue());
+                if (!comboEncoding.Items.Contains(PermissionLevelNames.Custom))
+                    comboEncoding.Items.Add(PermissionLevelNames.Custom);
                 comboEncoding.SelectedItem = 
-                    ConfigLoader.GetValue();
+                    PermissionLevelNames.Custom;
             }
             // Reattach only after the final SelectedItem assignment; this keeps exactly one
             // subscription as long as at most one existed on entry.

@@ -37,7 +37,7 @@ using System.Resources;
             this.InitializeComponent();
             // This must follow InitializeComponent, which creates comboEncoding; called earlier,
             // the field is still null and this line throws.
-            this.comboEncoding.Text = InstanceHolder037.c7a2c574d9d8ffbabe30e303d7310ad4b();
+            this.comboEncoding.Text = PermissionLevelNames.None;
         }
 
         protected override void Dispose(bool disposing) {

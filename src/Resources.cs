@@ -37,6 +37,15 @@ namespace Singletons
         internal const string MailboxPrefix = "Postvak: ";
         internal const string DelegatePrefix = "Gedelegeerde: ";
         internal const string SavingStatus = "Gedelegeerden worden opgeslagen...";
+        internal const string strDelegatesOf = "Gedelegeerden van ";
+        internal const string strPermissionsSuffix = " - machtigingen";
+        internal const string strMultipleDelegates = "Meerdere gedelegeerden";
+        internal const string strAnonymous = "Anoniem";
+        internal const string strViewPrivateItems = "Gedelegeerde kan privé-items zien";
+        internal const string strReceiveMeetingCopies = "Gedelegeerde ontvangt kopieën van vergaderingsberichten";
+        internal const string strSendSummary = "Samenvatting verzenden";
+        internal const string strOk = "OK";
+        internal const string strCancel = "Annuleren";
 
         internal static Image CalendarImage { get { return (Image)images.GetObject("CalendarImage"); } }
         internal static Image TasksImage { get { return (Image)images.GetObject("TasksImage"); } }

@@ -171,7 +171,7 @@ namespace Singletons.Tests
                 Field<CheckBox>(form, "delegateCheckBox").CheckState = CheckState.Unchecked;
                 foreach (string combo in LevelCombos)
                 {
-                    Field<ComboBox>(form, combo).Text = InstanceHolder093.Invoke();
+                    Field<ComboBox>(form, combo).Text = string.Empty;
                 }
             }
             SetField(form, "delegatesByMailbox", delegates);
