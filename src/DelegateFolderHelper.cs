@@ -25,17 +25,7 @@ namespace Singletons
 
         internal string DisplayName { get; private set; }
 
-        internal string Name
-        {
-            get { return DisplayName; }
-        }
-
         internal string EmailAddress { get; private set; }
-
-        internal string PrimarySmtpAddress
-        {
-            get { return EmailAddress; }
-        }
 
         /// <summary>
         /// The Default or Anonymous entry of a folder's permissions, named by StandardUser.
@@ -76,7 +66,7 @@ namespace Singletons
             }
             catch (Exception ex)
             {
-                ErrorLogger.Log(source + Session.Delimeter + ex.Message, ex.StackTrace, DateTime.Now);
+                ErrorLogger.Log(source + Session.Delimiter + ex.Message, ex.StackTrace, DateTime.Now);
                 return failed;
             }
         }
@@ -93,7 +83,7 @@ namespace Singletons
             bool succeeded = true;
             foreach (DelegateUserResponse response in responses.Where(r => r.Result != ServiceResult.Success))
             {
-                ErrorLogger.Log(mailbox.DisplayName + Session.Delimeter + response.ErrorMessage, response.ErrorMessage, DateTime.Now);
+                ErrorLogger.Log(mailbox.DisplayName + Session.Delimiter + response.ErrorMessage, response.ErrorMessage, DateTime.Now);
                 succeeded = false;
             }
             return succeeded;
@@ -157,11 +147,6 @@ namespace Singletons
         internal static DelegateInformation GetDelegates(DelegateFolderHelper mailbox)
         {
             return Call(mailbox, service => service.GetDelegates(mailbox.EmailAddress, true), null);
-        }
-
-        internal static DelegateInformation GetDelegateInformation(DelegateFolderHelper mailbox)
-        {
-            return GetDelegates(mailbox);
         }
 
         /// <summary>
@@ -232,11 +217,6 @@ namespace Singletons
             return permissions.FirstOrDefault(permission => SameUser(permission.UserId, userId)) ?? new FolderPermission(userId, FolderPermissionLevel.None);
         }
 
-        internal static FolderPermission FindFolderPermission(DelegateFolderHelper mailbox, DelegateFolderHelper item, WellKnownFolderName folder)
-        {
-            return GetFolderPermission(mailbox, item, folder);
-        }
-
         /// <summary>
         /// Each permission replaces the folder's entry for its user, or is added.
         /// </summary>
@@ -257,16 +237,6 @@ namespace Singletons
                 target.Update();
                 return true;
             }, false);
-        }
-
-        internal static void SetCalendarPermissions(DelegateFolderHelper mailbox, WellKnownFolderName folder, Collection<FolderPermission> permissions)
-        {
-            UpdateFolderPermissions(mailbox, folder, permissions);
-        }
-
-        internal static void SetFolderPermissions(DelegateFolderHelper mailbox, WellKnownFolderName folder, Collection<FolderPermission> permissions)
-        {
-            UpdateFolderPermissions(mailbox, folder, permissions);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Singletons {
                     // than from null.
                     DelegateUserResponse response = DelegateFolderHelper.GetDelegate(mailbox, delegateItem);
                     if (response == null || response.DelegateUser == null) {
-                        user = new DelegateUser(delegateItem.PrimarySmtpAddress);
+                        user = new DelegateUser(delegateItem.EmailAddress);
                     } else {
                         user = response.DelegateUser;
                     }
@@ -70,7 +70,7 @@ namespace Singletons {
                 // permission list rather than DelegateUser.Permissions. An entry whose UserId has
                 // no StandardUser shows the fallback text.
                 if (isStandardUser) {
-                    FolderPermission calendarPermission = DelegateFolderHelper.FindFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
+                    FolderPermission calendarPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                     StandardUser? calendarUser = calendarPermission.UserId.StandardUser;
                     form.calendarAccessCombo.Text = calendarUser.HasValue ? GetPermissionLevelName(calendarPermission.PermissionLevel) : string.Empty;
                     form.calendarAccessCombo.Tag = calendarPermission;
@@ -80,14 +80,12 @@ namespace Singletons {
                         // (TimeOnly or TimeAndSubjectAndLocation) gets the same label as Custom,
                         // and the folder permission is kept in Tag.
                         case DelegateFolderPermissionLevel.None:
-                            FolderPermission freeBusyPermission = DelegateFolderHelper.FindFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
+                            FolderPermission freeBusyPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             if (freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation || freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeOnly) {
                                 form.calendarAccessCombo.Text = Resources.Custom;
                             } else {
                                 form.calendarAccessCombo.Text = Resources.None;
                             }
-                            // Tag is taken with GetFolderPermission even though the read-access
-                            // test above used FindFolderPermission.
                             form.calendarAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             break;
                         case DelegateFolderPermissionLevel.Reviewer:

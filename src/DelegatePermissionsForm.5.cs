@@ -43,7 +43,7 @@ namespace Singletons
             // Errors may be null or empty, and then nothing is reported.
             if (list != null && TextCalls.Count(list) > 0)
             {
-                PermissionApplier.Report(this, list);
+                ErrorDialog.ShowErrors(this, list);
             }
 
             // This runs whether or not errors were reported.

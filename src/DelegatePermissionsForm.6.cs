@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Exchange.WebServices.Data;
-using OutlookDelegationManager.Properties;
 
 #endregion
 
@@ -29,7 +28,7 @@ namespace Singletons
 					return;
 				}
 
-				ErrorLogger.Messages = new List<string>();
+				ErrorLogger.Errors = new List<string>();
 
 				var processedCount = 0;
 				var totalCount = 0;
@@ -52,7 +51,7 @@ namespace Singletons
 					delegateFolderItems = mailboxEntry.Value;
 					var summaryLines = new List<string>();
 
-					var delegateInformation = DelegateFolderHelper.GetDelegateInformation(mailbox);
+					var delegateInformation = DelegateFolderHelper.GetDelegates(mailbox);
 					// Stays null when no delegate information came back, and that null scope is
 					// passed to the saves below.
 					var meetingRequestsDeliveryScope = new MeetingRequestsDeliveryScope?();
@@ -83,7 +82,7 @@ namespace Singletons
 					}
 
 					// The controls are written on the form's thread, which draws them.
-					Invoke((MethodInvoker)delegate { folderGroupBox.Text = string.Concat(Resources.MailboxPrefix, mailbox.DisplayName); });
+					Invoke((MethodInvoker)delegate { folderGroupBox.Text = string.Concat(Localize.Mailbox, mailbox.DisplayName); });
 
 					// The predicate is bound to context, whose Index the loop advances, so it is
 					// built once per mailbox and reused.
@@ -102,7 +101,7 @@ namespace Singletons
 						{
 							statusLabel.Text = string.Format(ResourceLookup.GetString(4643), processedCount, totalCount);
 							loadProgress.Maximum = totalCount;
-							ownerLabel.Text = string.Concat(Resources.DelegatePrefix, item.DisplayName);
+							ownerLabel.Text = string.Concat(Localize.Delegate, item.DisplayName);
 						});
 
 						// Default and Anonymous never join delegatesToSave. Only the last of each
@@ -245,8 +244,8 @@ namespace Singletons
 						{
 							Invoke((MethodInvoker)delegate
 							{
-								folderGroupBox.Text = Resources.SavingStatus;
-								ownerLabel.Text = Resources.SavingStatus;
+								folderGroupBox.Text = Localize.SavingDelegates;
+								ownerLabel.Text = Localize.SavingDelegates;
 							});
 							addedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, true,
 								new MeetingRequestsDeliveryScope?(
@@ -264,8 +263,8 @@ namespace Singletons
 							}
 							Invoke((MethodInvoker)delegate
 							{
-								folderGroupBox.Text = Resources.SavingStatus;
-								ownerLabel.Text = Resources.SavingStatus;
+								folderGroupBox.Text = Localize.SavingDelegates;
+								ownerLabel.Text = Localize.SavingDelegates;
 							});
 							updatedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, false,
 																			  meetingRequestsDeliveryScope);
@@ -296,8 +295,8 @@ namespace Singletons
 
 					// None and Remove add an explicit zero-rights entry for each saved delegate on
 					// Calendar.
-					if (calendarAccessCombo.Text == Resources.AccessNone ||
-						calendarAccessCombo.Text == Resources.AccessRemove)
+					if (calendarAccessCombo.Text == Resources.None ||
+						calendarAccessCombo.Text == Resources.Contributor)
 					{
 						var calendarPermissions = new Collection<FolderPermission>();
 						foreach (var savedDelegate in delegatesToSave)
@@ -316,7 +315,7 @@ namespace Singletons
 						}
 						if (calendarPermissions.Count > 0)
 						{
-							DelegateFolderHelper.SetCalendarPermissions(mailbox, WellKnownFolderName.Calendar,
+							DelegateFolderHelper.UpdateFolderPermissions(mailbox, WellKnownFolderName.Calendar,
 																		calendarPermissions);
 						}
 					}
@@ -334,7 +333,7 @@ namespace Singletons
 
 					foreach (var customFolder in customFolders)
 					{
-						if (customFolder.Key.Text != Resources.AccessCustom)
+						if (customFolder.Key.Text != Resources.Custom)
 						{
 							continue;
 						}
@@ -376,11 +375,11 @@ namespace Singletons
 						// Calendar permissions go through their own helper.
 						if (customFolder.Value == WellKnownFolderName.Calendar)
 						{
-							DelegateFolderHelper.SetCalendarPermissions(mailbox, customFolder.Value, permissions);
+							DelegateFolderHelper.UpdateFolderPermissions(mailbox, customFolder.Value, permissions);
 						}
 						else
 						{
-							DelegateFolderHelper.SetFolderPermissions(mailbox, customFolder.Value, permissions);
+							DelegateFolderHelper.UpdateFolderPermissions(mailbox, customFolder.Value, permissions);
 						}
 					}
 				}

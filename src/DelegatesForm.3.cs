@@ -46,9 +46,9 @@ namespace Singletons
                     // Children is read only after Resolve has run on the entry.
                     DelegateFolderHelper.Resolve(delegateListItem);
                     List<DelegateFolderHelper> permissionCollection = delegateListItem.Children;
-                    string mailboxName = delegateListItem.Name;
+                    string mailboxName = delegateListItem.DisplayName;
 
-                    ListViewGroup delegateItemGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimeter);
+                    ListViewGroup delegateItemGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimiter);
                     delegateItemGroup.Tag = delegateListItem;
 
                     if (!calendarList.Groups.Contains(delegateItemGroup))
@@ -79,7 +79,7 @@ namespace Singletons
 
                             ListViewItem permissionDetailItem = new ListViewItem();
 
-                            permissionDetailItem.Text = permission.Name;
+                            permissionDetailItem.Text = permission.DisplayName;
                             permissionDetailItem.Group = calendarList.Groups[mailboxName];
                             permissionDetailItem.Tag = permission;
 
@@ -105,7 +105,7 @@ namespace Singletons
                     calendarList.Groups[mailboxName].Header = string.Concat(new object[]
                     {
                         mailboxName,
-                        Session.Delimeter,
+                        Session.Delimiter,
                         ResourceLookup.GetString(4541),
                         calendarList.Groups[mailboxName].Items.Count,
                         ResourceLookup.GetString(4544)
@@ -146,7 +146,7 @@ namespace Singletons
 
         private void OnLoaded(object sender, EventArgs e)
         {
-            DelegateSettings.Current.Refresh();
+            Properties.Settings.Default.Reload();
         }
 
         private void OnSelfOnlyChecked(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace Singletons
             // newly checked one writes the scope.
             if (fullRadio.Checked)
             {
-                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
+                Properties.Settings.Default.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
                 applyButton.Enabled = true;
             }
         }
@@ -164,7 +164,7 @@ namespace Singletons
         {
             if (delegatesOnlyRadio.Checked)
             {
-                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesOnly;
+                Properties.Settings.Default.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesOnly;
                 applyButton.Enabled = true;
             }
         }
@@ -173,7 +173,7 @@ namespace Singletons
         {
             if (delegatesAndSelfRadio.Checked)
             {
-                DelegateSettings.Current.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndMe;
+                Properties.Settings.Default.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndMe;
                 applyButton.Enabled = true;
             }
         }

@@ -35,7 +35,7 @@ namespace Singletons
                         // The controls are written on the form's thread, which draws them.
                         Invoke((MethodInvoker)delegate
                         {
-                            groupBoxProgress.Text = Localize.LoadingMailbox + mailboxes[i].Name;
+                            groupBoxProgress.Text = Localize.Mailbox + mailboxes[i].DisplayName;
                             headerLabel.Text = Localize.ApplyingDelegates;
                             countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, mailboxes.Count);
                             // Progress is reported as an index, not a percentage. For 5 mailboxes the
@@ -57,7 +57,7 @@ namespace Singletons
                             // Adds back to the same mailbox only the first delegate that receives
                             // meeting copies; the break stops after that, so each mailbox gets at
                             // most one.
-                            DelegateFolderHelper.AddDelegates(mailboxes[i], delegateUsers, Properties.Settings.Default.ShowDelegatesFullName);
+                            DelegateFolderHelper.AddDelegates(mailboxes[i], delegateUsers, Properties.Settings.Default.MeetingRequestsDeliveryScope);
                             break;
                         }
                     }
@@ -136,8 +136,8 @@ namespace Singletons
                             continue;
                         Invoke((MethodInvoker)delegate
                         {
-                            groupBoxProgress.Text = Localize.Mailbox + mailbox.Name;
-                            headerLabel.Text = Localize.Delegate + delegateItem.Name;
+                            groupBoxProgress.Text = Localize.Mailbox + mailbox.DisplayName;
+                            headerLabel.Text = Localize.Delegate + delegateItem.DisplayName;
                             countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, calendarList.Items.Count);
                             progressBar.Maximum = calendarList.Items.Count;
                         });

@@ -48,7 +48,7 @@ namespace Singletons
             }
             catch (Exception ex)
             {
-                ErrorLogger.LogError(ex.Message, ex.StackTrace, DateTime.Now);
+                ErrorLogger.Log(ex.Message, ex.StackTrace, DateTime.Now);
             }
         }
 
@@ -91,7 +91,7 @@ namespace Singletons
                     {
                         foreach (KeyValuePair<WellKnownFolderName, FolderPermission> custom in customPermissions)
                         {
-                            DelegateFolderHelper.SetFolderPermissions(mailbox, custom.Key, new Collection<FolderPermission> { custom.Value });
+                            DelegateFolderHelper.UpdateFolderPermissions(mailbox, custom.Key, new Collection<FolderPermission> { custom.Value });
                         }
                     }
                 }

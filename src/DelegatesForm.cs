@@ -64,7 +64,7 @@ namespace Singletons
             }
             catch (Exception ex)
             {
-                ErrorLogger.LogError(string.Format(ResourceLookup.GetString(3916), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(3916), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, DateTime.Now);
 
                 return false;
             }
@@ -104,7 +104,7 @@ namespace Singletons
 
                     if ((ErrorLogger.Errors != null) && (ErrorLogger.Errors.Count > 0))
                     {
-                        PermissionApplier.ShowErrors(this, ErrorLogger.Errors);
+                        ErrorDialog.ShowErrors(this, ErrorLogger.Errors);
                     }
 
                     this.Resize_FormSize(422);
@@ -146,7 +146,7 @@ namespace Singletons
             }
             catch (Exception e1)
             {
-                ErrorLogger.LogError(string.Format(ResourceLookup.GetString(4016), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4016), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
             }
         }
 
@@ -190,7 +190,7 @@ namespace Singletons
             }
             catch (Exception e1)
             {
-                ErrorLogger.LogError(string.Format(ResourceLookup.GetString(4111), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4111), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
             }
         }
 
@@ -217,7 +217,7 @@ namespace Singletons
 
                     if ((ErrorLogger.Errors != null) && (ErrorLogger.Errors.Count > 0))
                     {
-                        PermissionApplier.ShowErrors(this, ErrorLogger.Errors);
+                        ErrorDialog.ShowErrors(this, ErrorLogger.Errors);
                     }
 
                     // The lists are rebuilt only after the worker has finished. ProcessRequests
@@ -237,7 +237,7 @@ namespace Singletons
             }
             catch (Exception e1)
             {
-                ErrorLogger.LogError(string.Format(ResourceLookup.GetString(4211), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4211), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
             }
         }
     }

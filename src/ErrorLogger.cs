@@ -25,12 +25,6 @@ namespace Singletons
         /// </summary>
         internal static List<string> Errors { get; set; }
 
-        internal static List<string> Messages
-        {
-            get { return Errors; }
-            set { Errors = value; }
-        }
-
         internal static string UserEmailAddress { get; set; }
 
         /// <summary>
@@ -46,13 +40,8 @@ namespace Singletons
                     Errors = new List<string>();
                 }
                 Errors.Add(message);
-                File.AppendAllText(LogFile, string.Concat(time, Session.Delimeter, message, Environment.NewLine, detail, Environment.NewLine));
+                File.AppendAllText(LogFile, string.Concat(time, Session.Delimiter, message, Environment.NewLine, detail, Environment.NewLine));
             }
-        }
-
-        internal static void LogError(string message, string detail, DateTime time)
-        {
-            Log(message, detail, time);
         }
 
         /// <summary>

@@ -29,8 +29,3 @@ namespace OutlookDelegationManager
         }
     }
 }
-
-// DelegatePermissionsForm.6 imports this namespace; the settings live in Singletons.Properties.
-namespace OutlookDelegationManager.Properties
-{
-}

@@ -18,12 +18,6 @@ namespace Singletons
         internal static string Custom { get { return ResourceLookup.GetString(8012); } }
         internal static string Contributor { get { return ResourceLookup.GetString(8049); } }
 
-        // The level texts that the save pass compares the calendar and custom rows with; the
-        // last item of the lists removes the delegate's access.
-        internal static string AccessNone { get { return None; } }
-        internal static string AccessRemove { get { return Contributor; } }
-        internal static string AccessCustom { get { return Custom; } }
-
         internal const string strOutlookDelegationManager = "Outlook Delegation Manager";
         internal const string strReadingDelegates = "Gedelegeerden worden gelezen...";
         internal const string strConnecting = "Verbinden met Exchange...";
@@ -34,9 +28,6 @@ namespace Singletons
         internal const string strSelectMailboxes = "Postvakken selecteren";
         internal const string strSummaryAdded = "U bent gedelegeerde van ";
         internal const string strSummaryChanged = "Uw machtigingen als gedelegeerde van ";
-        internal const string MailboxPrefix = "Postvak: ";
-        internal const string DelegatePrefix = "Gedelegeerde: ";
-        internal const string SavingStatus = "Gedelegeerden worden opgeslagen...";
         internal const string strDelegatesOf = "Gedelegeerden van ";
         internal const string strPermissionsSuffix = " - machtigingen";
         internal const string strMultipleDelegates = "Meerdere gedelegeerden";
@@ -61,7 +52,6 @@ namespace Singletons
     /// </summary>
     internal static class Localize
     {
-        internal const string LoadingMailbox = "Postvak: ";
         internal const string ApplyingDelegates = "Keuze voor vergaderaanvragen wordt toegepast...";
         internal const string CheckingCalendars = "Agenda's worden gecontroleerd...";
         internal const string Calendar = "Agenda: ";
@@ -125,6 +115,6 @@ namespace Singletons
         /// <summary>
         /// Stands between a mailbox name and the rest of its group header.
         /// </summary>
-        internal const string Delimeter = " - ";
+        internal const string Delimiter = " - ";
     }
 }

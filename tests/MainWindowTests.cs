@@ -56,7 +56,7 @@ namespace Singletons.Tests
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Sanne Jansen", "Daan Visser", "Lotte de Boer" }, Rows(form, Anna));
             Assert.Equal(new[] { 2, 0, 0, 0 }, list.Groups[Anna].Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
             Assert.Equal(new[] { 2, 1, 0 }, list.Groups[Pieter].Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
-            Assert.Equal(Anna + Session.Delimeter + "4541" + 4 + "4544", list.Groups[Anna].Header);
+            Assert.Equal(Anna + Session.Delimiter + "4541" + 4 + "4544", list.Groups[Anna].Header);
             Assert.True(list.CheckBoxes);
             Assert.Empty(ErrorLogger.Errors);
         }
@@ -199,14 +199,14 @@ namespace Singletons.Tests
             WhenShown(f => f is DelegatesForm, f =>
             {
                 Field<RadioButton>(f, "delegatesOnlyRadio").Checked = true;
-                chosen = DelegateSettings.Current.MeetingRequestsDeliveryScope;
+                chosen = Properties.Settings.Default.MeetingRequestsDeliveryScope;
                 Field<Button>(f, "actionButton").PerformClick();
             });
 
             Assert.Equal(DialogResult.Cancel, form.ShowDialog());
 
             Assert.Equal(MeetingRequestsDeliveryScope.DelegatesOnly, chosen);
-            Assert.Equal(MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe, DelegateSettings.Current.MeetingRequestsDeliveryScope);
+            Assert.Equal(MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe, Properties.Settings.Default.MeetingRequestsDeliveryScope);
             Assert.False(form.Visible);
             Assert.Equal("DelegatesAndSendInformationToMe", (string)MailboxXml(Anna).Attribute("scope"));
         }
@@ -216,7 +216,7 @@ namespace Singletons.Tests
         {
             DelegatesForm form = OpenMain(Anna, "nobody@contoso.example");
 
-            Assert.Contains(ErrorLogger.Errors, error => error.StartsWith("nobody@contoso.example" + Session.Delimeter));
+            Assert.Contains(ErrorLogger.Errors, error => error.StartsWith("nobody@contoso.example" + Session.Delimiter));
             Assert.Equal(1, MessageBoxes());
             Assert.Contains("nobody@contoso.example", File.ReadAllText(ErrorLogger.LogFile));
             Assert.Equal(new[] { StatusMessages.DefaultDelegate() }, Rows(form, "nobody@contoso.example"));

@@ -25,14 +25,6 @@ namespace Singletons.Properties
         }
 
         /// <summary>
-        /// The stored scope, under the name the apply pass reads it by.
-        /// </summary>
-        public MeetingRequestsDeliveryScope ShowDelegatesFullName
-        {
-            get { return MeetingRequestsDeliveryScope; }
-        }
-
-        /// <summary>
         /// The Exchange service URL; a relative one is taken from the program's folder.
         /// </summary>
         [ApplicationScopedSetting]
@@ -40,25 +32,6 @@ namespace Singletons.Properties
         public string ServiceUrl
         {
             get { return (string)this["ServiceUrl"]; }
-        }
-
-        /// <summary>
-        /// Drops changes that were not saved.
-        /// </summary>
-        internal void Refresh()
-        {
-            Reload();
-        }
-    }
-}
-
-namespace Singletons
-{
-    internal static class DelegateSettings
-    {
-        internal static Properties.Settings Current
-        {
-            get { return Properties.Settings.Default; }
         }
     }
 }

@@ -7,16 +7,11 @@ namespace Singletons
     /// <summary>
     /// Shows the errors that a pass collected.
     /// </summary>
-    internal static class PermissionApplier
+    internal static class ErrorDialog
     {
         internal static void ShowErrors(IWin32Window owner, List<string> errors)
         {
             MessageBox.Show(owner, string.Join(Environment.NewLine, errors), Resources.strOutlookDelegationManager, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        internal static void Report(IWin32Window owner, List<string> errors)
-        {
-            ShowErrors(owner, errors);
         }
     }
 
