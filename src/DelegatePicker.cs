@@ -42,10 +42,10 @@ namespace Singletons
                 item.Tag = entry;
             }
             okButton.SetBounds(190, 268, 78, 23);
-            okButton.Text = "OK";
+            okButton.Text = Resources.strOk;
             okButton.DialogResult = DialogResult.OK;
             cancelButton.SetBounds(274, 268, 78, 23);
-            cancelButton.Text = "Annuleren";
+            cancelButton.Text = Resources.strCancel;
             cancelButton.DialogResult = DialogResult.Cancel;
             AcceptButton = okButton;
             CancelButton = cancelButton;
