@@ -15,8 +15,8 @@ namespace Singletons
         /// </summary>
         private void DelegatesForm_Load(object sender, EventArgs e)
         {
-            LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
-            ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+            LoadDelegates((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
+            ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
         }
 
         private void DelegatesForm_Closed(object sender, EventArgs e)
@@ -32,9 +32,9 @@ namespace Singletons
         {
             try
             {
-                this.Resize_FormSize(470);
-                groupBoxOptions.Enabled = false;
-                actionButton.Enabled = false;
+                this.SetFormHeight(470);
+                groupBoxMailboxes.Enabled = false;
+                buttonClose.Enabled = false;
                 applyButton.Visible = false;
                 groupBoxProgress.Visible = true;
 
@@ -44,7 +44,7 @@ namespace Singletons
                     Application.DoEvents();
                 }
 
-                ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+                ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
             }
             catch (Exception ex)
             {
@@ -62,9 +62,9 @@ namespace Singletons
             {
                 return;
             }
-            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
             mailboxes.AddRange(picked.Where(entry => !mailboxes.Any(mailbox => string.Equals(mailbox.EmailAddress, entry.EmailAddress, StringComparison.OrdinalIgnoreCase))));
-            groupBoxOptions.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+            groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
             ReloadLists();
         }
 
@@ -73,7 +73,7 @@ namespace Singletons
         /// </summary>
         private void OnAddClick(object sender, EventArgs e)
         {
-            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+            List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
             foreach (ListViewItem item in CheckedDelegates())
             {
                 DelegateUserResponse response = DelegateFolderHelper.GetDelegate((DelegateFolderHelper)item.Group.Tag, (DelegateFolderHelper)item.Tag);
@@ -155,25 +155,25 @@ namespace Singletons
         /// </summary>
         private List<ListViewItem> CheckedDelegates()
         {
-            return calendarList.CheckedItems.Cast<ListViewItem>().Where(item => !((DelegateFolderHelper)item.Tag).IsStandardUser).ToList();
+            return delegateList.CheckedItems.Cast<ListViewItem>().Where(item => !((DelegateFolderHelper)item.Tag).IsStandardUser).ToList();
         }
 
         private void ReloadLists()
         {
             ClearLists();
-            LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
-            ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+            LoadDelegates((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
+            ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
         }
 
-        private void Resize_FormSize(int height)
+        private void SetFormHeight(int height)
         {
             FormCalls.SetHeight(this, height);
         }
 
         private void ClearLists()
         {
-            calendarList.Items.Clear();
-            calendarList.Groups.Clear();
+            delegateList.Items.Clear();
+            delegateList.Groups.Clear();
         }
     }
 }

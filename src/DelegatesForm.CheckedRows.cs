@@ -8,14 +8,14 @@ namespace Singletons
 {
     internal sealed partial class DelegatesForm : Form
     {
-        private void GroupItemsClick(object sender, EventArgs e)
+        private void OnEditClick(object sender, EventArgs e)
         {
             try
             {
                 bool flag;
-                if (calendarList.CheckedItems.Count == 1)
+                if (delegateList.CheckedItems.Count == 1)
                 {
-                    flag = DelegatePermissionsForm.ShowDelegateEditor((DelegateFolderHelper)calendarList.CheckedItems[0].Group.Tag, (DelegateFolderHelper)calendarList.CheckedItems[0].Tag);
+                    flag = DelegatePermissionsForm.ShowDelegateEditor((DelegateFolderHelper)delegateList.CheckedItems[0].Group.Tag, (DelegateFolderHelper)delegateList.CheckedItems[0].Tag);
                 }
                 else
                 {
@@ -24,14 +24,14 @@ namespace Singletons
                     Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> managerList = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
                     int num2 = 0;
                     int num4 = 0;
-                    while (num4 < calendarList.CheckedItems.Count)
+                    while (num4 < delegateList.CheckedItems.Count)
                     {
                         // Items lacking an owner or calendar tag are skipped and left out of the
                         // count passed on.
-                        if (calendarList.CheckedItems[num4].Group.Tag != null && calendarList.CheckedItems[num4].Tag != null)
+                        if (delegateList.CheckedItems[num4].Group.Tag != null && delegateList.CheckedItems[num4].Tag != null)
                         {
-                            DelegateFolderHelper orgPerson = calendarList.CheckedItems[num4].Tag as DelegateFolderHelper;
-                            DelegateFolderHelper orgPerson2 = calendarList.CheckedItems[num4].Group.Tag as DelegateFolderHelper;
+                            DelegateFolderHelper orgPerson = delegateList.CheckedItems[num4].Tag as DelegateFolderHelper;
+                            DelegateFolderHelper orgPerson2 = delegateList.CheckedItems[num4].Group.Tag as DelegateFolderHelper;
                             if (orgPerson2 != null)
                             {
                                 // Calendars are gathered per owner, the group's tag, so each owner
@@ -55,7 +55,7 @@ namespace Singletons
                 // Requests are reprocessed only when the dialog reports a change.
                 if (flag)
                 {
-                    ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+                    ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
                 }
             }
             catch (Exception ex)
@@ -69,36 +69,36 @@ namespace Singletons
         {
             try
             {
-                if (calendarList == null)
+                if (delegateList == null)
                 {
-                    buttonCancel.Enabled = false;
-                    addButton.Enabled = false;
+                    buttonEdit.Enabled = false;
+                    buttonRefresh.Enabled = false;
                     buttonAdd.Enabled = false;
                     buttonRemove.Enabled = false;
                     return;
                 }
 
                 // With one group or none, the add and remove buttons keep their previous state.
-                if (calendarList.Groups.Count > 1)
+                if (delegateList.Groups.Count > 1)
                 {
                     // Only the first checked item is tested: a match with the first list item's
                     // group allows remove only, and a match with the last item's group allows add
                     // only.
-                    if (calendarList.CheckedItems.Count > 0 && calendarList.CheckedItems[0].Group.Name == calendarList.Items[0].Group.Name)
+                    if (delegateList.CheckedItems.Count > 0 && delegateList.CheckedItems[0].Group.Name == delegateList.Items[0].Group.Name)
                     {
                         buttonAdd.Enabled = false;
                         buttonRemove.Enabled = true;
                     }
-                    else if (calendarList.CheckedItems.Count > 0 && calendarList.CheckedItems[0].Group.Name == calendarList.Items[checked(calendarList.Items.Count - 1)].Group.Name)
+                    else if (delegateList.CheckedItems.Count > 0 && delegateList.CheckedItems[0].Group.Name == delegateList.Items[checked(delegateList.Items.Count - 1)].Group.Name)
                     {
                         buttonAdd.Enabled = true;
                         buttonRemove.Enabled = false;
                     }
-                    else if (calendarList.CheckedItems.Count == 0)
+                    else if (delegateList.CheckedItems.Count == 0)
                     {
                         buttonAdd.Enabled = false;
                         buttonRemove.Enabled = false;
-                        addButton.Enabled = false;
+                        buttonRefresh.Enabled = false;
                     }
                     else
                     {
@@ -107,12 +107,12 @@ namespace Singletons
                     }
                 }
 
-                buttonCancel.Enabled = true;
+                buttonEdit.Enabled = true;
                 // Starts true so that with nothing checked the add button stays off; any checked
                 // item not drawn in gray or red turns it on. This always overrides the value set
                 // above.
                 bool flag = true;
-                foreach (ListViewItem listViewItem in calendarList.CheckedItems)
+                foreach (ListViewItem listViewItem in delegateList.CheckedItems)
                 {
                     if (listViewItem.ForeColor != Color.Gray && listViewItem.ForeColor != Color.Red)
                     {
@@ -121,7 +121,7 @@ namespace Singletons
                     }
                 }
 
-                addButton.Enabled = !flag;
+                buttonRefresh.Enabled = !flag;
             }
             catch (Exception ex)
             {

@@ -11,36 +11,36 @@ namespace Singletons
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DelegatesForm));
             this.imageList = new System.Windows.Forms.ImageList(this.components);
-            this.groupBoxOptions = new System.Windows.Forms.GroupBox();
+            this.groupBoxMailboxes = new System.Windows.Forms.GroupBox();
             this.panelChoices = new System.Windows.Forms.Panel();
-            this.labelHeader = new System.Windows.Forms.Label();
+            this.labelChoicesPrompt = new System.Windows.Forms.Label();
             this.delegatesAndSelfRadio = new System.Windows.Forms.RadioButton();
             this.delegatesOnlyRadio = new System.Windows.Forms.RadioButton();
-            this.fullRadio = new System.Windows.Forms.RadioButton();
+            this.delegatesWithCopyRadio = new System.Windows.Forms.RadioButton();
             this.applyButton = new System.Windows.Forms.Button();
             this.buttonBrowse = new System.Windows.Forms.Button();
             this.buttonAdd = new System.Windows.Forms.Button();
             this.buttonRemove = new System.Windows.Forms.Button();
-            this.addButton = new System.Windows.Forms.Button();
-            this.buttonCancel = new System.Windows.Forms.Button();
-            this.buttonBack = new System.Windows.Forms.Button();
+            this.buttonRefresh = new System.Windows.Forms.Button();
+            this.buttonEdit = new System.Windows.Forms.Button();
+            this.buttonAddDelegates = new System.Windows.Forms.Button();
             this.pictureBoxLogo = new System.Windows.Forms.PictureBox();
             this.labelNote = new System.Windows.Forms.Label();
-            this.calendarList = new System.Windows.Forms.ListView();
+            this.delegateList = new System.Windows.Forms.ListView();
             this.columnHeaderName = new System.Windows.Forms.ColumnHeader();
-            this.labelTitle = new System.Windows.Forms.Label();
-            this.labelDescription = new System.Windows.Forms.Label();
-            this.actionButton = new System.Windows.Forms.Button();
-            this.labelStep = new System.Windows.Forms.Label();
+            this.labelRule = new System.Windows.Forms.Label();
+            this.labelCaption = new System.Windows.Forms.Label();
+            this.buttonClose = new System.Windows.Forms.Button();
+            this.labelEmpty = new System.Windows.Forms.Label();
             this.groupBoxProgress = new System.Windows.Forms.GroupBox();
-            this.labelWarning = new System.Windows.Forms.Label();
+            this.labelPleaseWait = new System.Windows.Forms.Label();
             this.pictureBoxStatus = new System.Windows.Forms.PictureBox();
-            this.headerLabel = new System.Windows.Forms.Label();
+            this.taskLabel = new System.Windows.Forms.Label();
             this.countLabel = new System.Windows.Forms.Label();
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.backgroundWorker = new System.ComponentModel.BackgroundWorker();
             this.labelFooter = new System.Windows.Forms.Label();
-            this.groupBoxOptions.SuspendLayout();
+            this.groupBoxMailboxes.SuspendLayout();
             this.panelChoices.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).BeginInit();
             this.groupBoxProgress.SuspendLayout();
@@ -55,36 +55,36 @@ namespace Singletons
             this.imageList.Images.SetKeyName(1, "");
             this.imageList.Images.SetKeyName(2, "");
             // 
-            // groupBoxOptions
+            // groupBoxMailboxes
             // 
-            this.groupBoxOptions.Controls.Add(this.panelChoices);
-            this.groupBoxOptions.Controls.Add(this.buttonBrowse);
-            this.groupBoxOptions.Controls.Add(this.buttonAdd);
-            this.groupBoxOptions.Controls.Add(this.buttonRemove);
-            this.groupBoxOptions.Controls.Add(this.addButton);
-            this.groupBoxOptions.Controls.Add(this.buttonCancel);
-            this.groupBoxOptions.Controls.Add(this.buttonBack);
-            this.groupBoxOptions.Controls.Add(this.pictureBoxLogo);
-            this.groupBoxOptions.Controls.Add(this.labelNote);
-            this.groupBoxOptions.Controls.Add(this.calendarList);
-            this.groupBoxOptions.Controls.Add(this.labelTitle);
-            this.groupBoxOptions.Controls.Add(this.labelDescription);
-            this.groupBoxOptions.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.groupBoxOptions.Location = new System.Drawing.Point(2, 3);
-            this.groupBoxOptions.Name = "groupBoxOptions";
-            this.groupBoxOptions.Size = new System.Drawing.Size(455, 335);
-            this.groupBoxOptions.TabIndex = 0;
-            this.groupBoxOptions.TabStop = false;
-            this.groupBoxOptions.Text = "Gedelegeerden";
+            this.groupBoxMailboxes.Controls.Add(this.panelChoices);
+            this.groupBoxMailboxes.Controls.Add(this.buttonBrowse);
+            this.groupBoxMailboxes.Controls.Add(this.buttonAdd);
+            this.groupBoxMailboxes.Controls.Add(this.buttonRemove);
+            this.groupBoxMailboxes.Controls.Add(this.buttonRefresh);
+            this.groupBoxMailboxes.Controls.Add(this.buttonEdit);
+            this.groupBoxMailboxes.Controls.Add(this.buttonAddDelegates);
+            this.groupBoxMailboxes.Controls.Add(this.pictureBoxLogo);
+            this.groupBoxMailboxes.Controls.Add(this.labelNote);
+            this.groupBoxMailboxes.Controls.Add(this.delegateList);
+            this.groupBoxMailboxes.Controls.Add(this.labelRule);
+            this.groupBoxMailboxes.Controls.Add(this.labelCaption);
+            this.groupBoxMailboxes.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.groupBoxMailboxes.Location = new System.Drawing.Point(2, 3);
+            this.groupBoxMailboxes.Name = "groupBoxOptions";
+            this.groupBoxMailboxes.Size = new System.Drawing.Size(455, 335);
+            this.groupBoxMailboxes.TabIndex = 0;
+            this.groupBoxMailboxes.TabStop = false;
+            this.groupBoxMailboxes.Text = "Gedelegeerden";
             // 
             // panelChoices
             // 
             this.panelChoices.BackColor = System.Drawing.SystemColors.Window;
             this.panelChoices.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panelChoices.Controls.Add(this.labelHeader);
+            this.panelChoices.Controls.Add(this.labelChoicesPrompt);
             this.panelChoices.Controls.Add(this.delegatesAndSelfRadio);
             this.panelChoices.Controls.Add(this.delegatesOnlyRadio);
-            this.panelChoices.Controls.Add(this.fullRadio);
+            this.panelChoices.Controls.Add(this.delegatesWithCopyRadio);
             this.panelChoices.Controls.Add(this.applyButton);
             this.panelChoices.ForeColor = System.Drawing.SystemColors.WindowText;
             this.panelChoices.Location = new System.Drawing.Point(67, 202);
@@ -92,13 +92,13 @@ namespace Singletons
             this.panelChoices.Size = new System.Drawing.Size(382, 128);
             this.panelChoices.TabIndex = 10;
             // 
-            // labelHeader
+            // labelChoicesPrompt
             // 
-            this.labelHeader.Location = new System.Drawing.Point(5, 4);
-            this.labelHeader.Name = "labelHeader";
-            this.labelHeader.Size = new System.Drawing.Size(370, 32);
-            this.labelHeader.TabIndex = 18;
-            this.labelHeader.Text = "Kies wie vergaderaanvragen voor deze agenda ontvangt:";
+            this.labelChoicesPrompt.Location = new System.Drawing.Point(5, 4);
+            this.labelChoicesPrompt.Name = "labelHeader";
+            this.labelChoicesPrompt.Size = new System.Drawing.Size(370, 32);
+            this.labelChoicesPrompt.TabIndex = 18;
+            this.labelChoicesPrompt.Text = "Kies wie vergaderaanvragen voor deze agenda ontvangt:";
             // 
             // delegatesAndSelfRadio
             // 
@@ -124,17 +124,17 @@ namespace Singletons
             this.delegatesOnlyRadio.UseVisualStyleBackColor = true;
             this.delegatesOnlyRadio.CheckedChanged += new System.EventHandler(this.OnDelegatesOnlyChecked);
             // 
-            // fullRadio
+            // delegatesWithCopyRadio
             // 
-            this.fullRadio.Checked = true;
-            this.fullRadio.Location = new System.Drawing.Point(9, 32);
-            this.fullRadio.Name = "fullRadio";
-            this.fullRadio.Size = new System.Drawing.Size(367, 38);
-            this.fullRadio.TabIndex = 15;
-            this.fullRadio.TabStop = true;
-            this.fullRadio.Text = "Alleen ik";
-            this.fullRadio.UseVisualStyleBackColor = true;
-            this.fullRadio.CheckedChanged += new System.EventHandler(this.OnSelfOnlyChecked);
+            this.delegatesWithCopyRadio.Checked = true;
+            this.delegatesWithCopyRadio.Location = new System.Drawing.Point(9, 32);
+            this.delegatesWithCopyRadio.Name = "fullRadio";
+            this.delegatesWithCopyRadio.Size = new System.Drawing.Size(367, 38);
+            this.delegatesWithCopyRadio.TabIndex = 15;
+            this.delegatesWithCopyRadio.TabStop = true;
+            this.delegatesWithCopyRadio.Text = "Alleen ik";
+            this.delegatesWithCopyRadio.UseVisualStyleBackColor = true;
+            this.delegatesWithCopyRadio.CheckedChanged += new System.EventHandler(this.OnDelegatesWithCopyChecked);
             // 
             // applyButton
             // 
@@ -179,37 +179,37 @@ namespace Singletons
             this.buttonRemove.UseVisualStyleBackColor = true;
             this.buttonRemove.Click += new System.EventHandler(this.OnRemoveClick);
             // 
-            // addButton
+            // buttonRefresh
             // 
-            this.addButton.Enabled = false;
-            this.addButton.Location = new System.Drawing.Point(363, 115);
-            this.addButton.Name = "addButton";
-            this.addButton.Size = new System.Drawing.Size(81, 23);
-            this.addButton.TabIndex = 5;
-            this.addButton.Text = "Vernieuwen";
-            this.addButton.UseVisualStyleBackColor = true;
-            this.addButton.Click += new System.EventHandler(this.ReloadSelectedItems);
+            this.buttonRefresh.Enabled = false;
+            this.buttonRefresh.Location = new System.Drawing.Point(363, 115);
+            this.buttonRefresh.Name = "addButton";
+            this.buttonRefresh.Size = new System.Drawing.Size(81, 23);
+            this.buttonRefresh.TabIndex = 5;
+            this.buttonRefresh.Text = "Vernieuwen";
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.OnRefreshClick);
             // 
-            // buttonCancel
+            // buttonEdit
             // 
-            this.buttonCancel.Enabled = false;
-            this.buttonCancel.Location = new System.Drawing.Point(363, 157);
-            this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(81, 23);
-            this.buttonCancel.TabIndex = 6;
-            this.buttonCancel.Text = "Groeperen";
-            this.buttonCancel.UseVisualStyleBackColor = true;
-            this.buttonCancel.Click += new System.EventHandler(this.GroupItemsClick);
+            this.buttonEdit.Enabled = false;
+            this.buttonEdit.Location = new System.Drawing.Point(363, 157);
+            this.buttonEdit.Name = "buttonCancel";
+            this.buttonEdit.Size = new System.Drawing.Size(81, 23);
+            this.buttonEdit.TabIndex = 6;
+            this.buttonEdit.Text = "Groeperen";
+            this.buttonEdit.UseVisualStyleBackColor = true;
+            this.buttonEdit.Click += new System.EventHandler(this.OnEditClick);
             // 
-            // buttonBack
+            // buttonAddDelegates
             // 
-            this.buttonBack.Location = new System.Drawing.Point(363, 72);
-            this.buttonBack.Name = "buttonBack";
-            this.buttonBack.Size = new System.Drawing.Size(81, 23);
-            this.buttonBack.TabIndex = 4;
-            this.buttonBack.Text = "Mappen...";
-            this.buttonBack.UseVisualStyleBackColor = true;
-            this.buttonBack.Click += new System.EventHandler(this.LoadFoldersFromDialog);
+            this.buttonAddDelegates.Location = new System.Drawing.Point(363, 72);
+            this.buttonAddDelegates.Name = "buttonBack";
+            this.buttonAddDelegates.Size = new System.Drawing.Size(81, 23);
+            this.buttonAddDelegates.TabIndex = 4;
+            this.buttonAddDelegates.Text = "Mappen...";
+            this.buttonAddDelegates.UseVisualStyleBackColor = true;
+            this.buttonAddDelegates.Click += new System.EventHandler(this.OnAddDelegatesClick);
             // 
             // pictureBoxLogo
             // 
@@ -229,73 +229,73 @@ namespace Singletons
             this.labelNote.TabIndex = 2;
             this.labelNote.Text = "Selecteer de agenda\'s waarvoor de gedelegeerden worden beheerd.";
             // 
-            // calendarList
+            // delegateList
             // 
-            this.calendarList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.delegateList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderName});
-            this.calendarList.CheckBoxes = true;
-            this.calendarList.FullRowSelect = true;
-            this.calendarList.GridLines = true;
-            this.calendarList.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
-            this.calendarList.HideSelection = false;
-            this.calendarList.Location = new System.Drawing.Point(67, 72);
-            this.calendarList.Name = "calendarList";
-            this.calendarList.Size = new System.Drawing.Size(283, 114);
-            this.calendarList.SmallImageList = this.imageList;
-            this.calendarList.TabIndex = 3;
-            this.calendarList.UseCompatibleStateImageBehavior = false;
-            this.calendarList.View = System.Windows.Forms.View.Details;
-            this.calendarList.SelectedIndexChanged += new System.EventHandler(this.UpdateButtonStates);
-            this.calendarList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.UpdateButtonStates);
-            this.calendarList.DoubleClick += new System.EventHandler(this.ForwardEvent);
-            this.calendarList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnListViewKeyDown);
+            this.delegateList.CheckBoxes = true;
+            this.delegateList.FullRowSelect = true;
+            this.delegateList.GridLines = true;
+            this.delegateList.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.delegateList.HideSelection = false;
+            this.delegateList.Location = new System.Drawing.Point(67, 72);
+            this.delegateList.Name = "calendarList";
+            this.delegateList.Size = new System.Drawing.Size(283, 114);
+            this.delegateList.SmallImageList = this.imageList;
+            this.delegateList.TabIndex = 3;
+            this.delegateList.UseCompatibleStateImageBehavior = false;
+            this.delegateList.View = System.Windows.Forms.View.Details;
+            this.delegateList.SelectedIndexChanged += new System.EventHandler(this.UpdateButtonStates);
+            this.delegateList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.UpdateButtonStates);
+            this.delegateList.DoubleClick += new System.EventHandler(this.OnDelegateListDoubleClick);
+            this.delegateList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnListViewKeyDown);
             // 
             // columnHeaderName
             // 
             this.columnHeaderName.Text = "Naam";
             this.columnHeaderName.Width = 261;
             // 
-            // labelTitle
+            // labelRule
             // 
-            this.labelTitle.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelTitle.Location = new System.Drawing.Point(67, 27);
-            this.labelTitle.Name = "labelTitle";
-            this.labelTitle.Size = new System.Drawing.Size(370, 2);
-            this.labelTitle.TabIndex = 1;
+            this.labelRule.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelRule.Location = new System.Drawing.Point(67, 27);
+            this.labelRule.Name = "labelTitle";
+            this.labelRule.Size = new System.Drawing.Size(370, 2);
+            this.labelRule.TabIndex = 1;
             // 
-            // labelDescription
+            // labelCaption
             // 
-            this.labelDescription.AutoSize = true;
-            this.labelDescription.Location = new System.Drawing.Point(6, 22);
-            this.labelDescription.Name = "labelDescription";
-            this.labelDescription.Size = new System.Drawing.Size(55, 13);
-            this.labelDescription.TabIndex = 0;
-            this.labelDescription.Text = "Agenda\'s";
+            this.labelCaption.AutoSize = true;
+            this.labelCaption.Location = new System.Drawing.Point(6, 22);
+            this.labelCaption.Name = "labelDescription";
+            this.labelCaption.Size = new System.Drawing.Size(55, 13);
+            this.labelCaption.TabIndex = 0;
+            this.labelCaption.Text = "Agenda\'s";
             // 
-            // actionButton
+            // buttonClose
             // 
-            this.actionButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.actionButton.Location = new System.Drawing.Point(365, 355);
-            this.actionButton.Name = "actionButton";
-            this.actionButton.Size = new System.Drawing.Size(81, 23);
-            this.actionButton.TabIndex = 1;
-            this.actionButton.Text = "Sluiten";
-            this.actionButton.UseVisualStyleBackColor = true;
-            this.actionButton.Click += new System.EventHandler(this.OnLoaded);
+            this.buttonClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonClose.Location = new System.Drawing.Point(365, 355);
+            this.buttonClose.Name = "actionButton";
+            this.buttonClose.Size = new System.Drawing.Size(81, 23);
+            this.buttonClose.TabIndex = 1;
+            this.buttonClose.Text = "Sluiten";
+            this.buttonClose.UseVisualStyleBackColor = true;
+            this.buttonClose.Click += new System.EventHandler(this.OnCloseClick);
             // 
-            // labelStep
+            // labelEmpty
             // 
-            this.labelStep.AutoSize = true;
-            this.labelStep.Location = new System.Drawing.Point(8, 324);
-            this.labelStep.Name = "labelStep";
-            this.labelStep.Size = new System.Drawing.Size(0, 13);
-            this.labelStep.TabIndex = 3;
+            this.labelEmpty.AutoSize = true;
+            this.labelEmpty.Location = new System.Drawing.Point(8, 324);
+            this.labelEmpty.Name = "labelStep";
+            this.labelEmpty.Size = new System.Drawing.Size(0, 13);
+            this.labelEmpty.TabIndex = 3;
             // 
             // groupBoxProgress
             // 
-            this.groupBoxProgress.Controls.Add(this.labelWarning);
+            this.groupBoxProgress.Controls.Add(this.labelPleaseWait);
             this.groupBoxProgress.Controls.Add(this.pictureBoxStatus);
-            this.groupBoxProgress.Controls.Add(this.headerLabel);
+            this.groupBoxProgress.Controls.Add(this.taskLabel);
             this.groupBoxProgress.Controls.Add(this.countLabel);
             this.groupBoxProgress.Controls.Add(this.progressBar);
             this.groupBoxProgress.Location = new System.Drawing.Point(2, 354);
@@ -305,14 +305,14 @@ namespace Singletons
             this.groupBoxProgress.TabStop = false;
             this.groupBoxProgress.Visible = false;
             // 
-            // labelWarning
+            // labelPleaseWait
             // 
-            this.labelWarning.AutoSize = true;
-            this.labelWarning.Location = new System.Drawing.Point(48, 56);
-            this.labelWarning.Name = "labelWarning";
-            this.labelWarning.Size = new System.Drawing.Size(121, 13);
-            this.labelWarning.TabIndex = 3;
-            this.labelWarning.Text = "Even geduld a.u.b.";
+            this.labelPleaseWait.AutoSize = true;
+            this.labelPleaseWait.Location = new System.Drawing.Point(48, 56);
+            this.labelPleaseWait.Name = "labelWarning";
+            this.labelPleaseWait.Size = new System.Drawing.Size(121, 13);
+            this.labelPleaseWait.TabIndex = 3;
+            this.labelPleaseWait.Text = "Even geduld a.u.b.";
             // 
             // pictureBoxStatus
             // 
@@ -324,14 +324,14 @@ namespace Singletons
             this.pictureBoxStatus.TabIndex = 8;
             this.pictureBoxStatus.TabStop = false;
             // 
-            // headerLabel
+            // taskLabel
             // 
-            this.headerLabel.AutoSize = true;
-            this.headerLabel.Location = new System.Drawing.Point(48, 18);
-            this.headerLabel.Name = "headerLabel";
-            this.headerLabel.Size = new System.Drawing.Size(149, 13);
-            this.headerLabel.TabIndex = 0;
-            this.headerLabel.Text = "Gedelegeerden worden geladen...";
+            this.taskLabel.AutoSize = true;
+            this.taskLabel.Location = new System.Drawing.Point(48, 18);
+            this.taskLabel.Name = "headerLabel";
+            this.taskLabel.Size = new System.Drawing.Size(149, 13);
+            this.taskLabel.TabIndex = 0;
+            this.taskLabel.Text = "Gedelegeerden worden geladen...";
             // 
             // countLabel
             // 
@@ -354,9 +354,9 @@ namespace Singletons
             // backgroundWorker
             // 
             this.backgroundWorker.WorkerReportsProgress = true;
-            this.backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.DoLoadDelegates);
-            this.backgroundWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnLoadProgressChanged);
-            this.backgroundWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnLoadCompleted);
+            this.backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RunPass);
+            this.backgroundWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnPassProgressChanged);
+            this.backgroundWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnPassCompleted);
             // 
             // labelFooter
             // 
@@ -371,13 +371,13 @@ namespace Singletons
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.actionButton;
+            this.CancelButton = this.buttonClose;
             this.ClientSize = new System.Drawing.Size(464, 436);
             this.Controls.Add(this.labelFooter);
             this.Controls.Add(this.groupBoxProgress);
-            this.Controls.Add(this.labelStep);
-            this.Controls.Add(this.actionButton);
-            this.Controls.Add(this.groupBoxOptions);
+            this.Controls.Add(this.labelEmpty);
+            this.Controls.Add(this.buttonClose);
+            this.Controls.Add(this.groupBoxMailboxes);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.HelpButton = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -391,8 +391,8 @@ namespace Singletons
             this.Closing += new System.ComponentModel.CancelEventHandler(this.OnFormClosing);
             this.Closed += new System.EventHandler(this.DelegatesForm_Closed);
             this.Load += new System.EventHandler(this.DelegatesForm_Load);
-            this.groupBoxOptions.ResumeLayout(false);
-            this.groupBoxOptions.PerformLayout();
+            this.groupBoxMailboxes.ResumeLayout(false);
+            this.groupBoxMailboxes.PerformLayout();
             this.panelChoices.ResumeLayout(false);
             this.panelChoices.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).EndInit();

@@ -24,11 +24,11 @@ namespace Singletons
                 labelFooter.Refresh();
                 Cursor.Current = Cursors.WaitCursor;
 
-                calendarList.Enabled = false;
+                delegateList.Enabled = false;
                 // Groups and items are both cleared, so each call rebuilds the list from scratch
                 // rather than appending.
-                calendarList.Groups.Clear();
-                calendarList.Items.Clear();
+                delegateList.Groups.Clear();
+                delegateList.Items.Clear();
 
                 foreach (DelegateFolderHelper delegateListItem in delegateItemList)
                 {
@@ -51,9 +51,9 @@ namespace Singletons
                     ListViewGroup delegateItemGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimiter);
                     delegateItemGroup.Tag = delegateListItem;
 
-                    if (!calendarList.Groups.Contains(delegateItemGroup))
+                    if (!delegateList.Groups.Contains(delegateItemGroup))
                     {
-                        calendarList.Groups.Add(delegateItemGroup);
+                        delegateList.Groups.Add(delegateItemGroup);
                     }
 
                     // Each mailbox gets a default entry with image 2 ahead of its delegates, so a
@@ -62,11 +62,11 @@ namespace Singletons
                     DelegateFolderHelper defaultItem = new DelegateFolderHelper(StatusMessages.DefaultDelegate(), "", true, false, StandardUser.Default);
 
                     permissionItem.Text = StatusMessages.DefaultDelegate();
-                    permissionItem.Group = calendarList.Groups[mailboxName];
+                    permissionItem.Group = delegateList.Groups[mailboxName];
                     permissionItem.Tag = defaultItem;
                     permissionItem.ImageIndex = 2;
 
-                    calendarList.Items.Add(permissionItem);
+                    delegateList.Items.Add(permissionItem);
                     
                     if (permissionCollection != null)
                     {
@@ -80,7 +80,7 @@ namespace Singletons
                             ListViewItem permissionDetailItem = new ListViewItem();
 
                             permissionDetailItem.Text = permission.DisplayName;
-                            permissionDetailItem.Group = calendarList.Groups[mailboxName];
+                            permissionDetailItem.Group = delegateList.Groups[mailboxName];
                             permissionDetailItem.Tag = permission;
 
                             // Kinds other than User or Group keep the ListViewItem default
@@ -94,7 +94,7 @@ namespace Singletons
                                 permissionDetailItem.ImageIndex = 1;
                             }
 
-                            calendarList.Items.Add(permissionDetailItem);
+                            delegateList.Items.Add(permissionDetailItem);
 
                         }
 
@@ -102,23 +102,23 @@ namespace Singletons
 
                     // The count includes the default entry, so a mailbox with three delegates
                     // shows 4.
-                    calendarList.Groups[mailboxName].Header = string.Concat(new object[]
+                    delegateList.Groups[mailboxName].Header = string.Concat(new object[]
                     {
                         mailboxName,
                         Session.Delimiter,
                         ResourceLookup.GetString(4541),
-                        calendarList.Groups[mailboxName].Items.Count,
+                        delegateList.Groups[mailboxName].Items.Count,
                         ResourceLookup.GetString(4544)
                     });
 
                 }
                 
                 // Nothing is selected after a reload, so the buttons start disabled.
-                addButton.Enabled = false;
-                buttonCancel.Enabled = false;
+                buttonRefresh.Enabled = false;
+                buttonEdit.Enabled = false;
                 buttonAdd.Enabled = false;
                 buttonRemove.Enabled = false;
-                calendarList.Enabled = true;
+                delegateList.Enabled = true;
 
                 labelFooter.Visible = false;
                 Cursor.Current = Cursors.Default;
@@ -127,7 +127,7 @@ namespace Singletons
 
             catch (Exception ex)
             {
-                calendarList.Enabled = true;
+                delegateList.Enabled = true;
                 labelFooter.Visible = false;
                 Cursor.Current = Cursors.Default;
                 ErrorLogger.ProcessException(string.Format(ResourceLookup.GetString(4547), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, StatusMessages.DelegateError());
@@ -144,16 +144,16 @@ namespace Singletons
             Hide();
         }
 
-        private void OnLoaded(object sender, EventArgs e)
+        private void OnCloseClick(object sender, EventArgs e)
         {
             Properties.Settings.Default.Reload();
         }
 
-        private void OnSelfOnlyChecked(object sender, EventArgs e)
+        private void OnDelegatesWithCopyChecked(object sender, EventArgs e)
         {
             // CheckedChanged also fires on the radio being unchecked; this guard means only the
             // newly checked one writes the scope.
-            if (fullRadio.Checked)
+            if (delegatesWithCopyRadio.Checked)
             {
                 Properties.Settings.Default.MeetingRequestsDeliveryScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
                 applyButton.Enabled = true;

@@ -19,7 +19,7 @@ namespace Singletons
         /// Runs on the background worker, and its argument picks the mode by comparing against
         /// resource strings. A null argument only records the user's address and returns.
         /// </summary>
-        private void DoLoadDelegates(object sender, DoWorkEventArgs doWorkEventArgs)
+        private void RunPass(object sender, DoWorkEventArgs doWorkEventArgs)
         {
             try
             {
@@ -29,14 +29,14 @@ namespace Singletons
 
                 if (doWorkEventArgs.Argument.ToString() == ResourceLookup.GetString(4632))
                 {
-                    var mailboxes = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+                    var mailboxes = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
                     for (var i = 0; i < mailboxes.Count; i++)
                     {
                         // The controls are written on the form's thread, which draws them.
                         Invoke((MethodInvoker)delegate
                         {
                             groupBoxProgress.Text = Localize.Mailbox + mailboxes[i].DisplayName;
-                            headerLabel.Text = Localize.ApplyingDelegates;
+                            taskLabel.Text = Localize.ApplyingDelegates;
                             countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, mailboxes.Count);
                             // Progress is reported as an index, not a percentage. For 5 mailboxes the
                             // third reports 2 against a maximum of 5, so the value stays below the
@@ -64,21 +64,21 @@ namespace Singletons
                     Invoke((MethodInvoker)delegate
                     {
                         groupBoxProgress.Text = Localize.Completed;
-                        headerLabel.Text = Localize.Completed;
+                        taskLabel.Text = Localize.Completed;
                     });
                 }
                 else if (doWorkEventArgs.Argument.ToString() == ResourceLookup.GetString(4001))
                 {
                     // With no groups, settings are reloaded and the scope is reset.
-                    if (calendarList == null || calendarList.Groups == null)
+                    if (delegateList == null || delegateList.Groups == null)
                     {
                         Properties.Settings.Default.Reload();
                         meetingRequestsScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
                         return;
                     }
                     var groupIndex = 0;
-                    var groupCount = calendarList.Groups.Count;
-                    foreach (ListViewGroup listViewGroup in calendarList.Groups)
+                    var groupCount = delegateList.Groups.Count;
+                    foreach (ListViewGroup listViewGroup in delegateList.Groups)
                     {
                         // Groups holding one item or none are skipped, but the index still
                         // advances so the counter matches the group position.
@@ -88,7 +88,7 @@ namespace Singletons
                             Invoke((MethodInvoker)delegate
                             {
                                 groupBoxProgress.Text = Localize.CheckingCalendars;
-                                headerLabel.Text = Localize.Calendar + listViewGroup.Header;
+                                taskLabel.Text = Localize.Calendar + listViewGroup.Header;
                                 countLabel.Text = string.Format(ResourceLookup.GetString(4643), groupIndex + 1, groupCount);
                                 progressBar.Maximum = groupCount;
                             });
@@ -107,14 +107,14 @@ namespace Singletons
                                     var delegateUser = delegateUserResponse.DelegateUser;
                                     if (delegateUser == null || !delegateUser.ReceiveCopiesOfMeetingMessages)
                                         continue;
-                                    hasDelegate = true;
+                                    delegateGetsCopies = true;
                                     break;
                                 }
                             }
                         }
-                        // hasDelegate is never reset in this method, so a true value from an
+                        // delegateGetsCopies is never reset in this method, so a true value from an
                         // earlier run stops the loop after the first group.
-                        if (hasDelegate)
+                        if (delegateGetsCopies)
                             break;
                         groupIndex++;
                     }
@@ -123,9 +123,9 @@ namespace Singletons
                 {
                     var delegatesByMailbox = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
                     // The index counts skipped items too, so the counter and bar can jump.
-                    for (var i = 0; i < calendarList.Items.Count; i++)
+                    for (var i = 0; i < delegateList.Items.Count; i++)
                     {
-                        var listViewItem = calendarList.Items[i];
+                        var listViewItem = delegateList.Items[i];
                         if (listViewItem.Group.Tag == null || listViewItem.Tag == null)
                             continue;
                         var delegateItem = listViewItem.Tag as DelegateFolderHelper;
@@ -137,9 +137,9 @@ namespace Singletons
                         Invoke((MethodInvoker)delegate
                         {
                             groupBoxProgress.Text = Localize.Mailbox + mailbox.DisplayName;
-                            headerLabel.Text = Localize.Delegate + delegateItem.DisplayName;
-                            countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, calendarList.Items.Count);
-                            progressBar.Maximum = calendarList.Items.Count;
+                            taskLabel.Text = Localize.Delegate + delegateItem.DisplayName;
+                            countLabel.Text = string.Format(ResourceLookup.GetString(4643), i + 1, delegateList.Items.Count);
+                            progressBar.Maximum = delegateList.Items.Count;
                         });
                         backgroundWorker.ReportProgress(i);
                         if (!delegatesByMailbox.ContainsKey(mailbox))
@@ -149,7 +149,7 @@ namespace Singletons
                     Invoke((MethodInvoker)delegate
                     {
                         groupBoxProgress.Text = Localize.SavingDelegates;
-                        headerLabel.Text = Localize.SavingDelegates;
+                        taskLabel.Text = Localize.SavingDelegates;
                     });
                     // Called even when nothing was collected, in which case the dictionary is
                     // empty.
@@ -167,13 +167,13 @@ namespace Singletons
             }
         }
 
-        private void OnLoadProgressChanged(object sender,
+        private void OnPassProgressChanged(object sender,
             ProgressChangedEventArgs progressChangedEventArgs)
         {
             progressBar.Value = progressChangedEventArgs.ProgressPercentage;
         }
 
-        private void OnLoadCompleted(object sender,
+        private void OnPassCompleted(object sender,
             RunWorkerCompletedEventArgs runWorkerCompletedEventArgs)
         {
             // Fills the bar, because the last reported index is one less than the maximum.
@@ -188,7 +188,7 @@ namespace Singletons
             // Control must be the only modifier, so Ctrl+Shift+A does not select all.
             if ((keyEventArgs.KeyCode == Keys.A) && (keyEventArgs.Modifiers == Keys.Control))
             {
-                foreach (ListViewItem listViewItem in calendarList.Items)
+                foreach (ListViewItem listViewItem in delegateList.Items)
                 {
                     listViewItem.Selected = true;
                 }

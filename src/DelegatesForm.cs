@@ -13,12 +13,12 @@ namespace Singletons
 {
     internal sealed partial class DelegatesForm : Form
     {
-        private void ForwardEvent(object sender, EventArgs e)
+        private void OnDelegateListDoubleClick(object sender, EventArgs e)
         {
-            GroupItemsClick(sender, e);
+            OnEditClick(sender, e);
         }
 
-        internal static bool ConfirmFolderSelection(List<DelegateFolderHelper> Folders)
+        internal static bool ShowDelegates(List<DelegateFolderHelper> Folders)
         {
             try
             {
@@ -46,8 +46,8 @@ namespace Singletons
 
                     // The folder list travels in the Tag, and the handlers below cast it back from
                     // there.
-                    f.groupBoxOptions.Tag = Folders;
-                    f.groupBoxOptions.Text = (Folders.Count == 1) ? Folders[0].DisplayName : Resources.strMultipleFolders;
+                    f.groupBoxMailboxes.Tag = Folders;
+                    f.groupBoxMailboxes.Text = (Folders.Count == 1) ? Folders[0].DisplayName : Resources.strMultipleFolders;
 
                     bool Result = f.ShowDialog() == DialogResult.OK;
                     // A form shown with ShowDialog is not disposed when it closes, so it is
@@ -70,7 +70,7 @@ namespace Singletons
             }
         }
 
-        private void ProcessRequests(List<DelegateFolderHelper> Folders)
+        private void ReadMeetingRequestChoice(List<DelegateFolderHelper> Folders)
         {
             try
             {
@@ -78,15 +78,15 @@ namespace Singletons
                 // from an earlier pass don't carry over into the radio buttons or panelChoices.
                 meetingRequestsScope = MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe;
 
-                hasDelegate = false;
+                delegateGetsCopies = false;
 
                 if ((Folders != null) && (Folders.Count > 0))
                 {
                     // The form is shown at 470 while the progress group is visible and set back to
                     // 422 afterwards.
-                    this.Resize_FormSize(470);
-                    groupBoxOptions.Enabled = false;
-                    actionButton.Enabled = false;
+                    this.SetFormHeight(470);
+                    groupBoxMailboxes.Enabled = false;
+                    buttonClose.Enabled = false;
                     applyButton.Visible = false;
 
                     groupBoxProgress.Visible = true;
@@ -107,9 +107,9 @@ namespace Singletons
                         ErrorDialog.ShowErrors(this, ErrorLogger.Errors);
                     }
 
-                    this.Resize_FormSize(422);
-                    groupBoxOptions.Enabled = true;
-                    actionButton.Enabled = true;
+                    this.SetFormHeight(422);
+                    groupBoxMailboxes.Enabled = true;
+                    buttonClose.Enabled = true;
                     applyButton.Visible = true;
 
                     groupBoxProgress.Visible = false;
@@ -119,14 +119,14 @@ namespace Singletons
 
                 // Meeting-request choices stay enabled only when a delegate was found. Otherwise
                 // Apply is also turned off.
-                panelChoices.Enabled = hasDelegate;
+                panelChoices.Enabled = delegateGetsCopies;
 
                 // There is no default case, so any other scope leaves the radio buttons as they
                 // were.
                 switch (meetingRequestsScope)
                 {
                     case MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe:
-                        fullRadio.Checked = true;
+                        delegatesWithCopyRadio.Checked = true;
 
                         break;
                     case MeetingRequestsDeliveryScope.DelegatesAndMe:
@@ -150,18 +150,18 @@ namespace Singletons
             }
         }
 
-        private void LoadFoldersFromDialog(object sender, EventArgs e)
+        private void OnAddDelegatesClick(object sender, EventArgs e)
         {
             try
             {
-                buttonBack.Enabled = false;
+                buttonAddDelegates.Enabled = false;
 
                 List<DelegateFolderHelper> Selected = DelegatePicker.SelectDelegates(this, Resources.strSelectDelegates, null, true, false, true);
 
                 if ((Selected != null) && (Selected.Count > 0))
                 {
                     Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> Assignments = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
-                    List<DelegateFolderHelper> Folders = (List<DelegateFolderHelper>)groupBoxOptions.Tag;
+                    List<DelegateFolderHelper> Folders = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
 
                     foreach (DelegateFolderHelper Folder in Folders)
                     {
@@ -181,12 +181,12 @@ namespace Singletons
                     if (DelegatePermissionsForm.ShowPermissions(this, Assignments, checked(Folders.Count * Selected.Count), true))
                     {
                         ClearLists();
-                        LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
-                        ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+                        LoadDelegates((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
+                        ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
                     }
                 }
 
-                buttonBack.Enabled = true;
+                buttonAddDelegates.Enabled = true;
             }
             catch (Exception e1)
             {
@@ -194,15 +194,15 @@ namespace Singletons
             }
         }
 
-        private void ReloadSelectedItems(object sender, EventArgs e)
+        private void OnRefreshClick(object sender, EventArgs e)
         {
             try
             {
-                if (calendarList.SelectedItems.Count > 0)
+                if (delegateList.SelectedItems.Count > 0)
                 {
-                    this.Resize_FormSize(470);
-                    groupBoxOptions.Enabled = false;
-                    actionButton.Enabled = false;
+                    this.SetFormHeight(470);
+                    groupBoxMailboxes.Enabled = false;
+                    buttonClose.Enabled = false;
                     applyButton.Visible = false;
 
                     groupBoxProgress.Visible = true;
@@ -220,15 +220,15 @@ namespace Singletons
                         ErrorDialog.ShowErrors(this, ErrorLogger.Errors);
                     }
 
-                    // The lists are rebuilt only after the worker has finished. ProcessRequests
+                    // The lists are rebuilt only after the worker has finished. ReadMeetingRequestChoice
                     // then runs a second worker pass of its own.
                     ClearLists();
-                    LoadDelegates((List<DelegateFolderHelper>)groupBoxOptions.Tag);
-                    ProcessRequests((List<DelegateFolderHelper>)groupBoxOptions.Tag);
+                    LoadDelegates((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
+                    ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
 
-                    this.Resize_FormSize(422);
-                    groupBoxOptions.Enabled = true;
-                    actionButton.Enabled = true;
+                    this.SetFormHeight(422);
+                    groupBoxMailboxes.Enabled = true;
+                    buttonClose.Enabled = true;
                     applyButton.Visible = true;
 
                     groupBoxProgress.Visible = false;

@@ -25,7 +25,7 @@ namespace OutlookDelegationManager
                     mailboxes.Add(new DelegateFolderHelper(address, address, false, true, StandardUser.Default));
                 }
             }
-            DelegatesForm.ConfirmFolderSelection(mailboxes);
+            DelegatesForm.ShowDelegates(mailboxes);
         }
     }
 }

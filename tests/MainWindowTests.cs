@@ -12,24 +12,24 @@ namespace Singletons.Tests
     {
         private static ListViewItem Row(DelegatesForm form, string mailbox, string name)
         {
-            return Field<ListView>(form, "calendarList").Groups[mailbox].Items.Cast<ListViewItem>().Single(item => item.Text == name);
+            return Field<ListView>(form, "delegateList").Groups[mailbox].Items.Cast<ListViewItem>().Single(item => item.Text == name);
         }
 
         private static string[] Rows(DelegatesForm form, string mailbox)
         {
-            return Field<ListView>(form, "calendarList").Groups[mailbox].Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+            return Field<ListView>(form, "delegateList").Groups[mailbox].Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
         }
 
         [Fact]
         public void StartStopsAtTheLicenceCheckAndTheWindowOpensBehindIt()
         {
-            Assert.False(DelegatesForm.ConfirmFolderSelection(new List<DelegateFolderHelper> { Mailbox(Anna) }));
+            Assert.False(DelegatesForm.ShowDelegates(new List<DelegateFolderHelper> { Mailbox(Anna) }));
             Assert.Equal(1, MessageBoxes());
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is DelegatesForm);
 
             DelegatesForm window = OpenMain(Anna);
-            Assert.Equal(Anna, Field<GroupBox>(window, "groupBoxOptions").Text);
-            Assert.Equal(4, Field<ListView>(window, "calendarList").Items.Count);
+            Assert.Equal(Anna, Field<GroupBox>(window, "groupBoxMailboxes").Text);
+            Assert.Equal(4, Field<ListView>(window, "delegateList").Items.Count);
         }
 
         [Fact]
@@ -50,7 +50,7 @@ namespace Singletons.Tests
         public void ListsEachMailboxAsAGroupWithItsDefaultEntryAndDelegates()
         {
             DelegatesForm form = OpenMain(Anna, Pieter);
-            ListView list = Field<ListView>(form, "calendarList");
+            ListView list = Field<ListView>(form, "delegateList");
 
             Assert.Equal(new[] { Anna, Pieter }, list.Groups.Cast<ListViewGroup>().Select(g => ((DelegateFolderHelper)g.Tag).EmailAddress));
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Sanne Jansen", "Daan Visser", "Lotte de Boer" }, Rows(form, Anna));
@@ -96,7 +96,7 @@ namespace Singletons.Tests
         public void RefreshSavesTheListedDelegatesAgainAndReloadsTheList()
         {
             DelegatesForm form = OpenMain(Anna);
-            ListView list = Field<ListView>(form, "calendarList");
+            ListView list = Field<ListView>(form, "delegateList");
             // A list keeps its selection once it has had its window, as it has on the screen.
             Assert.NotEqual(System.IntPtr.Zero, list.Handle);
             Invoke(form, "OnListViewKeyDown", list, new KeyEventArgs(Keys.Control | Keys.A));
@@ -106,7 +106,7 @@ namespace Singletons.Tests
             eva.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             DelegateFolderHelper.SaveDelegates(Mailbox(Anna), new List<DelegateUser> { eva }, true, null);
             Row(form, Anna, "Sanne Jansen").Checked = true;
-            Click(form, "addButton");
+            Click(form, "buttonRefresh");
 
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Sanne Jansen", "Daan Visser", "Lotte de Boer", "Eva Smit" }, Rows(form, Anna));
             Assert.Equal("Editor", Level(Anna, "Calendar", Sanne));
@@ -121,12 +121,12 @@ namespace Singletons.Tests
             AddUsers(300, true);
             DelegatesForm form = NewMain(Anna);
             form.Show();
-            ListView list = Field<ListView>(form, "calendarList");
+            ListView list = Field<ListView>(form, "delegateList");
             for (int round = 0; round < 2; round++)
             {
                 list.Items[1].Checked = true;
                 list.Items[1].Selected = true;
-                Click(form, "addButton");
+                Click(form, "buttonRefresh");
             }
 
             Assert.True(form.Visible);
@@ -184,7 +184,7 @@ namespace Singletons.Tests
 
             Click(form, "buttonBrowse");
 
-            Assert.Equal(Resources.strMultipleFolders, Field<GroupBox>(form, "groupBoxOptions").Text);
+            Assert.Equal(Resources.strMultipleFolders, Field<GroupBox>(form, "groupBoxMailboxes").Text);
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Team Secretariaat", "Anna de Vries" }, Rows(form, "Pieter Bakker"));
         }
 
@@ -200,7 +200,7 @@ namespace Singletons.Tests
             {
                 Field<RadioButton>(f, "delegatesOnlyRadio").Checked = true;
                 chosen = Properties.Settings.Default.MeetingRequestsDeliveryScope;
-                Field<Button>(f, "actionButton").PerformClick();
+                Field<Button>(f, "buttonClose").PerformClick();
             });
 
             Assert.Equal(DialogResult.Cancel, form.ShowDialog());

@@ -55,7 +55,7 @@ namespace Singletons.Tests
             }
             Assert.Empty(ErrorLogger.Errors);
             Assert.Equal(DialogResult.OK, form.DialogResult);
-            Assert.Contains("Eva Smit", Field<ListView>(OpenMain(Anna, Pieter), "calendarList").Groups[Pieter].Items.Cast<ListViewItem>().Select(item => item.Text));
+            Assert.Contains("Eva Smit", Field<ListView>(OpenMain(Anna, Pieter), "delegateList").Groups[Pieter].Items.Cast<ListViewItem>().Select(item => item.Text));
         }
 
         [Fact]

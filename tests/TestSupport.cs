@@ -119,7 +119,7 @@ namespace Singletons.Tests
         }
 
         /// <summary>
-        /// The main window as ConfirmFolderSelection opens it past the licence check, loaded
+        /// The main window as ShowDelegates opens it past the licence check, loaded
         /// with its window made but not shown.
         /// </summary>
         internal static DelegatesForm OpenMain(params string[] addresses)
@@ -148,8 +148,8 @@ namespace Singletons.Tests
         {
             List<DelegateFolderHelper> mailboxes = addresses.Select(Mailbox).ToList();
             DelegatesForm form = New<DelegatesForm>();
-            Field<GroupBox>(form, "groupBoxOptions").Tag = mailboxes;
-            Field<GroupBox>(form, "groupBoxOptions").Text = mailboxes.Count == 1 ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+            Field<GroupBox>(form, "groupBoxMailboxes").Tag = mailboxes;
+            Field<GroupBox>(form, "groupBoxMailboxes").Text = mailboxes.Count == 1 ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
             return form;
         }
 
