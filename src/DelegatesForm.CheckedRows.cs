@@ -12,48 +12,48 @@ namespace Singletons
         {
             try
             {
-                bool flag;
+                bool changed;
                 if (delegateList.CheckedItems.Count == 1)
                 {
-                    flag = DelegatePermissionsForm.ShowDelegateEditor((DelegateFolderHelper)delegateList.CheckedItems[0].Group.Tag, (DelegateFolderHelper)delegateList.CheckedItems[0].Tag);
+                    changed = DelegatePermissionsForm.ShowDelegateEditor((DelegateFolderHelper)delegateList.CheckedItems[0].Group.Tag, (DelegateFolderHelper)delegateList.CheckedItems[0].Tag);
                 }
                 else
                 {
                     // Also reached with nothing checked, which passes an empty map and a count of
                     // 0.
-                    Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> managerList = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
-                    int num2 = 0;
-                    int num4 = 0;
-                    while (num4 < delegateList.CheckedItems.Count)
+                    Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegatesByMailbox = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
+                    int count = 0;
+                    int index = 0;
+                    while (index < delegateList.CheckedItems.Count)
                     {
-                        // Items lacking an owner or calendar tag are skipped and left out of the
+                        // Items lacking a mailbox or delegate tag are skipped and left out of the
                         // count passed on.
-                        if (delegateList.CheckedItems[num4].Group.Tag != null && delegateList.CheckedItems[num4].Tag != null)
+                        if (delegateList.CheckedItems[index].Group.Tag != null && delegateList.CheckedItems[index].Tag != null)
                         {
-                            DelegateFolderHelper orgPerson = delegateList.CheckedItems[num4].Tag as DelegateFolderHelper;
-                            DelegateFolderHelper orgPerson2 = delegateList.CheckedItems[num4].Group.Tag as DelegateFolderHelper;
-                            if (orgPerson2 != null)
+                            DelegateFolderHelper delegateEntry = delegateList.CheckedItems[index].Tag as DelegateFolderHelper;
+                            DelegateFolderHelper mailbox = delegateList.CheckedItems[index].Group.Tag as DelegateFolderHelper;
+                            if (mailbox != null)
                             {
-                                // Calendars are gathered per owner, the group's tag, so each owner
+                                // Delegates are gathered per mailbox, the group's tag, so each mailbox
                                 // appears once.
-                                if (!managerList.ContainsKey(orgPerson2))
+                                if (!delegatesByMailbox.ContainsKey(mailbox))
                                 {
-                                    managerList.Add(orgPerson2, new List<DelegateFolderHelper>());
+                                    delegatesByMailbox.Add(mailbox, new List<DelegateFolderHelper>());
                                 }
 
-                                managerList[orgPerson2].Add(orgPerson);
-                                num2 = checked(num2 + 1);
+                                delegatesByMailbox[mailbox].Add(delegateEntry);
+                                count = checked(count + 1);
                             }
                         }
 
-                        num4 = checked(num4 + 1);
+                        index = checked(index + 1);
                     }
 
-                    flag = DelegatePermissionsForm.ShowPermissions((IWin32Window)this, managerList, num2, false);
+                    changed = DelegatePermissionsForm.ShowPermissions(this, delegatesByMailbox, count, false);
                 }
 
-                // Requests are reprocessed only when the dialog reports a change.
-                if (flag)
+                // The meeting-request choice is read again only when the dialog reports a change.
+                if (changed)
                 {
                     ReadMeetingRequestChoice((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
                 }
@@ -108,20 +108,20 @@ namespace Singletons
                 }
 
                 buttonEdit.Enabled = true;
-                // Starts true so that with nothing checked the add button stays off; any checked
+                // Starts true so that with nothing checked the refresh button stays off; any checked
                 // item not drawn in gray or red turns it on. This always overrides the value set
                 // above.
-                bool flag = true;
+                bool onlyGrayOrRed = true;
                 foreach (ListViewItem listViewItem in delegateList.CheckedItems)
                 {
                     if (listViewItem.ForeColor != Color.Gray && listViewItem.ForeColor != Color.Red)
                     {
-                        flag = false;
+                        onlyGrayOrRed = false;
                         break;
                     }
                 }
 
-                buttonRefresh.Enabled = !flag;
+                buttonRefresh.Enabled = !onlyGrayOrRed;
             }
             catch (Exception ex)
             {

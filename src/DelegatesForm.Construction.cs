@@ -58,7 +58,6 @@ namespace Singletons {
 						// same first, third and fourth arguments, and only the second argument
 						// varies with the feature.
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION1) {
-							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
 								Resources.strOutlookDelegationManager,
@@ -66,10 +65,9 @@ namespace Singletons {
 								Application.ProductVersion,
 								string.Empty
 							};
-							ControlCalls.SetText(form, TextCalls.Format(format, args));
+							ControlCalls.SetText(this, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION2) {
-							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
 								Resources.strOutlookDelegationManager,
@@ -77,10 +75,9 @@ namespace Singletons {
 								Application.ProductVersion,
 								string.Empty
 							};
-							ControlCalls.SetText(form, TextCalls.Format(format, args));
+							ControlCalls.SetText(this, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION4) {
-							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
 								Resources.strOutlookDelegationManager,
@@ -88,10 +85,9 @@ namespace Singletons {
 								Application.ProductVersion,
 								string.Empty
 							};
-							ControlCalls.SetText(form, TextCalls.Format(format, args));
+							ControlCalls.SetText(this, TextCalls.Format(format, args));
 						}
 						if (request.Feature == FeatureFlags.CONST_STR_ACTION8) {
-							DelegatesForm form = this;
 							string format = ResourceLookup.GetString(4777);
 							object[] args = {
 								Resources.strOutlookDelegationManager,
@@ -99,7 +95,7 @@ namespace Singletons {
 								Application.ProductVersion,
 								string.Empty
 							};
-							ControlCalls.SetText(form, TextCalls.Format(format, args));
+							ControlCalls.SetText(this, TextCalls.Format(format, args));
 						}
 					}
 				} catch (Exception ex) {

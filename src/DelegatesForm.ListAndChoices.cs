@@ -13,7 +13,7 @@ namespace Singletons
 {
     internal sealed partial class DelegatesForm : System.Windows.Forms.Form
     {
-        private void LoadDelegates(List<DelegateFolderHelper> delegateItemList)
+        private void LoadDelegates(List<DelegateFolderHelper> mailboxes)
         {
             try
             {
@@ -30,71 +30,71 @@ namespace Singletons
                 delegateList.Groups.Clear();
                 delegateList.Items.Clear();
 
-                foreach (DelegateFolderHelper delegateListItem in delegateItemList)
+                foreach (DelegateFolderHelper mailbox in mailboxes)
                 {
-                    if (delegateListItem == null)
+                    if (mailbox == null)
                     {
                         continue;
                     }
 
                     // Only User entries become mailbox groups; null and other kinds are skipped.
-                    if (delegateListItem.Kind != DelegateKinds.User)
+                    if (mailbox.Kind != DelegateKinds.User)
                     {
                         continue;
                     }
 
                     // Children is read only after Resolve has run on the entry.
-                    DelegateFolderHelper.Resolve(delegateListItem);
-                    List<DelegateFolderHelper> permissionCollection = delegateListItem.Children;
-                    string mailboxName = delegateListItem.DisplayName;
+                    DelegateFolderHelper.Resolve(mailbox);
+                    List<DelegateFolderHelper> delegates = mailbox.Children;
+                    string mailboxName = mailbox.DisplayName;
 
-                    ListViewGroup delegateItemGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimiter);
-                    delegateItemGroup.Tag = delegateListItem;
+                    ListViewGroup mailboxGroup = new ListViewGroup(mailboxName, mailboxName + Session.Delimiter);
+                    mailboxGroup.Tag = mailbox;
 
-                    if (!delegateList.Groups.Contains(delegateItemGroup))
+                    if (!delegateList.Groups.Contains(mailboxGroup))
                     {
-                        delegateList.Groups.Add(delegateItemGroup);
+                        delegateList.Groups.Add(mailboxGroup);
                     }
 
                     // Each mailbox gets a default entry with image 2 ahead of its delegates, so a
                     // mailbox with null Children still shows one row.
-                    ListViewItem permissionItem = new ListViewItem();
-                    DelegateFolderHelper defaultItem = new DelegateFolderHelper(StatusMessages.DefaultDelegate(), "", true, false, StandardUser.Default);
+                    ListViewItem defaultRow = new ListViewItem();
+                    DelegateFolderHelper defaultEntry = new DelegateFolderHelper(StatusMessages.DefaultDelegate(), "", true, false, StandardUser.Default);
 
-                    permissionItem.Text = StatusMessages.DefaultDelegate();
-                    permissionItem.Group = delegateList.Groups[mailboxName];
-                    permissionItem.Tag = defaultItem;
-                    permissionItem.ImageIndex = 2;
+                    defaultRow.Text = StatusMessages.DefaultDelegate();
+                    defaultRow.Group = delegateList.Groups[mailboxName];
+                    defaultRow.Tag = defaultEntry;
+                    defaultRow.ImageIndex = 2;
 
-                    delegateList.Items.Add(permissionItem);
+                    delegateList.Items.Add(defaultRow);
                     
-                    if (permissionCollection != null)
+                    if (delegates != null)
                     {
-                        foreach (DelegateFolderHelper permission in permissionCollection)
+                        foreach (DelegateFolderHelper delegateEntry in delegates)
                         {
-                            if (permission == null)
+                            if (delegateEntry == null)
                             {
                                 continue;
                             }
 
-                            ListViewItem permissionDetailItem = new ListViewItem();
+                            ListViewItem delegateRow = new ListViewItem();
 
-                            permissionDetailItem.Text = permission.DisplayName;
-                            permissionDetailItem.Group = delegateList.Groups[mailboxName];
-                            permissionDetailItem.Tag = permission;
+                            delegateRow.Text = delegateEntry.DisplayName;
+                            delegateRow.Group = delegateList.Groups[mailboxName];
+                            delegateRow.Tag = delegateEntry;
 
                             // Kinds other than User or Group keep the ListViewItem default
                             // ImageIndex of -1 and show no icon.
-                            if (permission.Kind == DelegateKinds.User)
+                            if (delegateEntry.Kind == DelegateKinds.User)
                             {
-                                permissionDetailItem.ImageIndex = 0;
+                                delegateRow.ImageIndex = 0;
                             }
-                            else if (permission.Kind == DelegateKinds.Group)
+                            else if (delegateEntry.Kind == DelegateKinds.Group)
                             {
-                                permissionDetailItem.ImageIndex = 1;
+                                delegateRow.ImageIndex = 1;
                             }
 
-                            delegateList.Items.Add(permissionDetailItem);
+                            delegateList.Items.Add(delegateRow);
 
                         }
 
@@ -132,8 +132,6 @@ namespace Singletons
                 Cursor.Current = Cursors.Default;
                 ErrorLogger.ProcessException(string.Format(ResourceLookup.GetString(4547), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, StatusMessages.DelegateError());
             }
-
-            return;
         }
 
         private void OnFormClosing(object sender, CancelEventArgs e)

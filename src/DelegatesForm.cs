@@ -18,7 +18,7 @@ namespace Singletons
             OnEditClick(sender, e);
         }
 
-        internal static bool ShowDelegates(List<DelegateFolderHelper> Folders)
+        internal static bool ShowDelegates(List<DelegateFolderHelper> mailboxes)
         {
             try
             {
@@ -36,28 +36,28 @@ namespace Singletons
                     return false;
                 }
 
-                DelegatesForm f = new DelegatesForm();
+                DelegatesForm window = new DelegatesForm();
 
-                if ((Folders != null) && (Folders.Count > 0))
+                if ((mailboxes != null) && (mailboxes.Count > 0))
                 {
-                    // The error list is cleared only when there are folders to edit, so each
+                    // The error list is cleared only when there are mailboxes to edit, so each
                     // dialog session starts with an empty list.
                     ErrorLogger.Errors = new List<string>();
 
-                    // The folder list travels in the Tag, and the handlers below cast it back from
+                    // The mailbox list travels in the Tag, and the handlers below cast it back from
                     // there.
-                    f.groupBoxMailboxes.Tag = Folders;
-                    f.groupBoxMailboxes.Text = (Folders.Count == 1) ? Folders[0].DisplayName : Resources.strMultipleFolders;
+                    window.groupBoxMailboxes.Tag = mailboxes;
+                    window.groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
 
-                    bool Result = f.ShowDialog() == DialogResult.OK;
+                    bool confirmed = window.ShowDialog() == DialogResult.OK;
                     // A form shown with ShowDialog is not disposed when it closes, so it is
                     // disposed here. The method returns true only for OK.
-                    f.Dispose();
+                    window.Dispose();
 
-                    return Result;
+                    return confirmed;
                 }
 
-                f.Dispose();
+                window.Dispose();
                 MessageBox.Show(null, Resources.strNoFoldersFound, Resources.strOutlookDelegationManager, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 
                 return false;
@@ -70,7 +70,7 @@ namespace Singletons
             }
         }
 
-        private void ReadMeetingRequestChoice(List<DelegateFolderHelper> Folders)
+        private void ReadMeetingRequestChoice(List<DelegateFolderHelper> mailboxes)
         {
             try
             {
@@ -80,7 +80,7 @@ namespace Singletons
 
                 delegateGetsCopies = false;
 
-                if ((Folders != null) && (Folders.Count > 0))
+                if ((mailboxes != null) && (mailboxes.Count > 0))
                 {
                     // The form is shown at 470 while the progress group is visible and set back to
                     // 422 afterwards.
@@ -144,9 +144,9 @@ namespace Singletons
                     applyButton.Enabled = false;
                 }
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4016), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4016), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, DateTime.Now);
             }
         }
 
@@ -156,29 +156,29 @@ namespace Singletons
             {
                 buttonAddDelegates.Enabled = false;
 
-                List<DelegateFolderHelper> Selected = DelegatePicker.SelectDelegates(this, Resources.strSelectDelegates, null, true, false, true);
+                List<DelegateFolderHelper> picked = DelegatePicker.SelectDelegates(this, Resources.strSelectDelegates, null, true, false, true);
 
-                if ((Selected != null) && (Selected.Count > 0))
+                if ((picked != null) && (picked.Count > 0))
                 {
-                    Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> Assignments = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
-                    List<DelegateFolderHelper> Folders = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
+                    Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegatesByMailbox = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
+                    List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
 
-                    foreach (DelegateFolderHelper Folder in Folders)
+                    foreach (DelegateFolderHelper mailbox in mailboxes)
                     {
-                        // A folder listed twice shares one entry and gets the selected delegates
+                        // A mailbox listed twice shares one entry and gets the selected delegates
                         // added once per listing.
-                        if (!Assignments.ContainsKey(Folder))
+                        if (!delegatesByMailbox.ContainsKey(mailbox))
                         {
-                            Assignments.Add(Folder, new List<DelegateFolderHelper>());
+                            delegatesByMailbox.Add(mailbox, new List<DelegateFolderHelper>());
                         }
 
-                        Assignments[Folder].AddRange(Selected);
+                        delegatesByMailbox[mailbox].AddRange(picked);
                     }
 
-                    // The count is every folder-delegate pair, e.g. 3 folders × 2 delegates = 6.
+                    // The count is every mailbox-delegate pair, e.g. 3 mailboxes × 2 delegates = 6.
                     // The checked multiplication throws OverflowException, which the catch below
                     // logs.
-                    if (DelegatePermissionsForm.ShowPermissions(this, Assignments, checked(Folders.Count * Selected.Count), true))
+                    if (DelegatePermissionsForm.ShowPermissions(this, delegatesByMailbox, checked(mailboxes.Count * picked.Count), true))
                     {
                         ClearLists();
                         LoadDelegates((List<DelegateFolderHelper>)groupBoxMailboxes.Tag);
@@ -188,9 +188,9 @@ namespace Singletons
 
                 buttonAddDelegates.Enabled = true;
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4111), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4111), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, DateTime.Now);
             }
         }
 
@@ -235,9 +235,9 @@ namespace Singletons
                     Application.DoEvents();
                 }
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4211), e1.Message, e1.StackTrace, e1.Source), e1.StackTrace, DateTime.Now);
+                ErrorLogger.Log(string.Format(ResourceLookup.GetString(4211), ex.Message, ex.StackTrace, ex.Source), ex.StackTrace, DateTime.Now);
             }
         }
     }
