@@ -16,8 +16,8 @@ namespace Singletons
         /// </summary>
         internal static FolderPermission EditFolderPermission(
             IWin32Window parent,
-            List<DelegateFolderHelper> foundFolders,
-            List<DelegateFolderHelper> matchingFolders,
+            List<DelegateFolderHelper> mailboxes,
+            List<DelegateFolderHelper> delegates,
             FolderPermission permission)
         {
             try
@@ -44,37 +44,37 @@ namespace Singletons
                     switch (permission.PermissionLevel)
                     {
                         case FolderPermissionLevel.Author:
-                            editor.comboEncoding.Text = PermissionLevelNames.Author;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.Author;
                             break;
                         case FolderPermissionLevel.Contributor:
-                            editor.comboEncoding.Text = PermissionLevelNames.Contributor;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.Contributor;
                             break;
                         case FolderPermissionLevel.Editor:
-                            editor.comboEncoding.Text = PermissionLevelNames.Editor;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.Editor;
                             break;
                         case FolderPermissionLevel.None:
-                            editor.comboEncoding.Text = PermissionLevelNames.None;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.None;
                             break;
                         case FolderPermissionLevel.NoneditingAuthor:
-                            editor.comboEncoding.Text = PermissionLevelNames.NoneditingAuthor;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.NoneditingAuthor;
                             break;
                         case FolderPermissionLevel.Owner:
-                            editor.comboEncoding.Text = PermissionLevelNames.Owner;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.Owner;
                             break;
                         case FolderPermissionLevel.PublishingAuthor:
-                            editor.comboEncoding.Text = PermissionLevelNames.PublishingAuthor;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.PublishingAuthor;
                             break;
                         case FolderPermissionLevel.PublishingEditor:
-                            editor.comboEncoding.Text = PermissionLevelNames.PublishingEditor;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.PublishingEditor;
                             break;
                         case FolderPermissionLevel.Reviewer:
-                            editor.comboEncoding.Text = PermissionLevelNames.Reviewer;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.Reviewer;
                             break;
                         case FolderPermissionLevel.FreeBusyTimeAndSubjectAndLocation:
-                            editor.comboEncoding.Text = PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation;
                             break;
                         case FolderPermissionLevel.FreeBusyTimeOnly:
-                            editor.comboEncoding.Text = PermissionLevelNames.FreeBusyTimeOnly;
+                            editor.permissionLevelCombo.Text = PermissionLevelNames.FreeBusyTimeOnly;
                             break;
                         // Only the custom level fills the individual radios and checkboxes. Every
                         // other level sets just the combo text, and levels not listed leave the
@@ -82,49 +82,49 @@ namespace Singletons
                         case FolderPermissionLevel.Custom:
                             // ReadItems holds one value, so at most one of these four radios ends
                             // up checked. The others are explicitly unchecked.
-                            editor.radioOptionC.Checked = permission.ReadItems == FolderPermissionReadAccess.None;
-                            editor.radioOptionG.Checked = permission.ReadItems == FolderPermissionReadAccess.TimeOnly;
-                            editor.radioLeft.Checked = permission.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation;
-                            editor.radioOptionA.Checked = permission.ReadItems == FolderPermissionReadAccess.FullDetails;
-                            editor.radioOptionD.Checked = permission.DeleteItems == PermissionScope.None;
-                            editor.radioLarge.Checked = permission.DeleteItems == PermissionScope.Owned;
-                            editor.radioMedium.Checked = permission.DeleteItems == PermissionScope.All;
-                            editor.checkConfirmExit.Checked = permission.CanCreateItems;
-                            editor.checkBackup.Checked = permission.CanCreateSubFolders;
-                            editor.checkOptionF.Checked = permission.EditItems == PermissionScope.Owned;
-                            editor.checkOptionFour.Checked = permission.EditItems == PermissionScope.All;
-                            editor.checkIncludeHidden.Checked = permission.IsFolderOwner;
-                            editor.checkAutoSave.Checked = permission.IsFolderContact;
-                            editor.checkOptionA.Checked = permission.IsFolderVisible;
-                            editor.RefreshSelection();
+                            editor.readNoneRadio.Checked = permission.ReadItems == FolderPermissionReadAccess.None;
+                            editor.readTimeOnlyRadio.Checked = permission.ReadItems == FolderPermissionReadAccess.TimeOnly;
+                            editor.readTimeSubjectLocationRadio.Checked = permission.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation;
+                            editor.readFullDetailsRadio.Checked = permission.ReadItems == FolderPermissionReadAccess.FullDetails;
+                            editor.deleteNoneRadio.Checked = permission.DeleteItems == PermissionScope.None;
+                            editor.deleteOwnRadio.Checked = permission.DeleteItems == PermissionScope.Owned;
+                            editor.deleteAllRadio.Checked = permission.DeleteItems == PermissionScope.All;
+                            editor.createItemsCheckBox.Checked = permission.CanCreateItems;
+                            editor.createSubfoldersCheckBox.Checked = permission.CanCreateSubFolders;
+                            editor.editOwnCheckBox.Checked = permission.EditItems == PermissionScope.Owned;
+                            editor.editAllCheckBox.Checked = permission.EditItems == PermissionScope.All;
+                            editor.folderOwnerCheckBox.Checked = permission.IsFolderOwner;
+                            editor.folderContactCheckBox.Checked = permission.IsFolderContact;
+                            editor.folderVisibleCheckBox.Checked = permission.IsFolderVisible;
+                            editor.SelectMatchingLevel();
                             break;
                     }
                 }
-                else if (foundFolders != null && matchingFolders != null && foundFolders.Count == 1 && matchingFolders.Count == 1)
+                else if (mailboxes != null && delegates != null && mailboxes.Count == 1 && delegates.Count == 1)
                 {
                     // This is reached only when no permission was passed in and there is exactly
-                    // one found and one matching folder. The existing calendar permission of that
+                    // one mailbox and one delegate entry. The existing calendar permission of that
                     // pair is used to fill the custom controls. With any other count, or a null
                     // result, the dialog opens with its defaults. Unlike the custom case above,
                     // the combo text is not set here.
-                    var current = DelegateFolderHelper.GetFolderPermission(foundFolders[0], matchingFolders[0], WellKnownFolderName.Calendar);
+                    var current = DelegateFolderHelper.GetFolderPermission(mailboxes[0], delegates[0], WellKnownFolderName.Calendar);
                     if (current != null)
                     {
-                        editor.radioOptionC.Checked = current.ReadItems == FolderPermissionReadAccess.None;
-                        editor.radioOptionG.Checked = current.ReadItems == FolderPermissionReadAccess.TimeOnly;
-                        editor.radioLeft.Checked = current.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation;
-                        editor.radioOptionA.Checked = current.ReadItems == FolderPermissionReadAccess.FullDetails;
-                        editor.radioOptionD.Checked = current.DeleteItems == PermissionScope.None;
-                        editor.radioLarge.Checked = current.DeleteItems == PermissionScope.Owned;
-                        editor.radioMedium.Checked = current.DeleteItems == PermissionScope.All;
-                        editor.checkConfirmExit.Checked = current.CanCreateItems;
-                        editor.checkBackup.Checked = current.CanCreateSubFolders;
-                        editor.checkOptionF.Checked = current.EditItems == PermissionScope.Owned;
-                        editor.checkOptionFour.Checked = current.EditItems == PermissionScope.All;
-                        editor.checkIncludeHidden.Checked = current.IsFolderOwner;
-                        editor.checkAutoSave.Checked = current.IsFolderContact;
-                        editor.checkOptionA.Checked = current.IsFolderVisible;
-                        editor.RefreshSelection();
+                        editor.readNoneRadio.Checked = current.ReadItems == FolderPermissionReadAccess.None;
+                        editor.readTimeOnlyRadio.Checked = current.ReadItems == FolderPermissionReadAccess.TimeOnly;
+                        editor.readTimeSubjectLocationRadio.Checked = current.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation;
+                        editor.readFullDetailsRadio.Checked = current.ReadItems == FolderPermissionReadAccess.FullDetails;
+                        editor.deleteNoneRadio.Checked = current.DeleteItems == PermissionScope.None;
+                        editor.deleteOwnRadio.Checked = current.DeleteItems == PermissionScope.Owned;
+                        editor.deleteAllRadio.Checked = current.DeleteItems == PermissionScope.All;
+                        editor.createItemsCheckBox.Checked = current.CanCreateItems;
+                        editor.createSubfoldersCheckBox.Checked = current.CanCreateSubFolders;
+                        editor.editOwnCheckBox.Checked = current.EditItems == PermissionScope.Owned;
+                        editor.editAllCheckBox.Checked = current.EditItems == PermissionScope.All;
+                        editor.folderOwnerCheckBox.Checked = current.IsFolderOwner;
+                        editor.folderContactCheckBox.Checked = current.IsFolderContact;
+                        editor.folderVisibleCheckBox.Checked = current.IsFolderVisible;
+                        editor.SelectMatchingLevel();
                     }
                 }
                 // Cancel, or any result other than OK, discards all edits.
@@ -136,7 +136,7 @@ namespace Singletons
                 // The combo text is matched back to a level by its display name. If the text
                 // matches none of these names, the permission is returned exactly as it was
                 // constructed.
-                var level = editor.comboEncoding.Text;
+                var level = editor.permissionLevelCombo.Text;
                 if (level == PermissionLevelNames.Author)
                 {
                     newPermission.PermissionLevel = FolderPermissionLevel.Author;
@@ -183,51 +183,51 @@ namespace Singletons
                 }
                 else if (level == PermissionLevelNames.Custom)
                 {
-                    newPermission.CanCreateItems = editor.checkConfirmExit.Checked;
-                    newPermission.CanCreateSubFolders = editor.checkBackup.Checked;
+                    newPermission.CanCreateItems = editor.createItemsCheckBox.Checked;
+                    newPermission.CanCreateSubFolders = editor.createSubfoldersCheckBox.Checked;
                     // The delete radios are tested in the order All, Owned, None. If none is
                     // checked, DeleteItems keeps its constructed value.
-                    if (editor.radioMedium.Checked)
+                    if (editor.deleteAllRadio.Checked)
                     {
                         newPermission.DeleteItems = PermissionScope.All;
                     }
-                    else if (editor.radioLarge.Checked)
+                    else if (editor.deleteOwnRadio.Checked)
                     {
                         newPermission.DeleteItems = PermissionScope.Owned;
                     }
-                    else if (editor.radioOptionD.Checked)
+                    else if (editor.deleteNoneRadio.Checked)
                     {
                         newPermission.DeleteItems = PermissionScope.None;
                     }
                     // These are two independent checkboxes. If both are checked, All wins because
                     // it is assigned last. If neither is checked, EditItems keeps its constructed
                     // value.
-                    if (editor.checkOptionF.Checked)
+                    if (editor.editOwnCheckBox.Checked)
                     {
                         newPermission.EditItems = PermissionScope.Owned;
                     }
-                    if (editor.checkOptionFour.Checked)
+                    if (editor.editAllCheckBox.Checked)
                     {
                         newPermission.EditItems = PermissionScope.All;
                     }
-                    newPermission.IsFolderContact = editor.checkAutoSave.Checked;
-                    newPermission.IsFolderOwner = editor.checkIncludeHidden.Checked;
-                    newPermission.IsFolderVisible = editor.checkOptionA.Checked;
+                    newPermission.IsFolderContact = editor.folderContactCheckBox.Checked;
+                    newPermission.IsFolderOwner = editor.folderOwnerCheckBox.Checked;
+                    newPermission.IsFolderVisible = editor.folderVisibleCheckBox.Checked;
                     // The first checked read radio wins. If none is checked, ReadItems keeps its
                     // constructed value.
-                    if (editor.radioOptionC.Checked)
+                    if (editor.readNoneRadio.Checked)
                     {
                         newPermission.ReadItems = FolderPermissionReadAccess.None;
                     }
-                    else if (editor.radioOptionG.Checked)
+                    else if (editor.readTimeOnlyRadio.Checked)
                     {
                         newPermission.ReadItems = FolderPermissionReadAccess.TimeOnly;
                     }
-                    else if (editor.radioLeft.Checked)
+                    else if (editor.readTimeSubjectLocationRadio.Checked)
                     {
                         newPermission.ReadItems = FolderPermissionReadAccess.TimeAndSubjectAndLocation;
                     }
-                    else if (editor.radioOptionA.Checked)
+                    else if (editor.readFullDetailsRadio.Checked)
                     {
                         newPermission.ReadItems = FolderPermissionReadAccess.FullDetails;
                     }

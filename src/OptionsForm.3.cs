@@ -12,7 +12,7 @@ namespace Singletons
         /// when the licence check fails, when the user cancels, or on any exception, so callers
         /// cannot tell these cases apart.
         /// </summary>
-        static internal FolderPermission ShowPermissionDialog(IWin32Window owner, List<DelegateFolderHelper> calendarPermissions, List<DelegateFolderHelper> tasksPermissions, WellKnownFolderName folderName, FolderPermission existingPermissions)
+        static internal FolderPermission ShowPermissionDialog(IWin32Window owner, List<DelegateFolderHelper> mailboxes, List<DelegateFolderHelper> delegates, WellKnownFolderName folderName, FolderPermission existingPermission)
         {
             try
             {
@@ -32,91 +32,91 @@ namespace Singletons
                 var permission = new FolderPermission();
                 var form = new OptionsForm();
                 // The free/busy levels belong to calendars only.
-                form.comboEncoding.Items.Remove("Free/Busy time");
-                form.comboEncoding.Items.Remove("Free/Busy time, subject, location");
-                form.radioOptionG.Visible = false;
-                form.radioLeft.Visible = false;
-                // radioOptionA takes the position of the hidden radioOptionG so the layout keeps
+                form.permissionLevelCombo.Items.Remove("Free/Busy time");
+                form.permissionLevelCombo.Items.Remove("Free/Busy time, subject, location");
+                form.readTimeOnlyRadio.Visible = false;
+                form.readTimeSubjectLocationRadio.Visible = false;
+                // readFullDetailsRadio takes the position of the hidden readTimeOnlyRadio so the layout keeps
                 // no gap.
-                form.radioOptionA.Location = form.radioOptionG.Location;
-                if (existingPermissions != null)
+                form.readFullDetailsRadio.Location = form.readTimeOnlyRadio.Location;
+                if (existingPermission != null)
                 {
                     // Existing permissions take priority over the looked-up lists. Levels not
                     // listed here leave the combo selection unchanged.
-                    switch (existingPermissions.PermissionLevel)
+                    switch (existingPermission.PermissionLevel)
                     {
                         case FolderPermissionLevel.Author:
                             // These strings must match the combo items exactly, and the same
                             // strings are compared again after OK.
-                            form.comboEncoding.SelectedItem = "Author";
+                            form.permissionLevelCombo.SelectedItem = "Author";
                             break;
                         case FolderPermissionLevel.Contributor:
-                            form.comboEncoding.SelectedItem = "Contributor";
+                            form.permissionLevelCombo.SelectedItem = "Contributor";
                             break;
                         case FolderPermissionLevel.Editor:
-                            form.comboEncoding.SelectedItem = "Editor";
+                            form.permissionLevelCombo.SelectedItem = "Editor";
                             break;
                         case FolderPermissionLevel.None:
-                            form.comboEncoding.SelectedItem = "None";
+                            form.permissionLevelCombo.SelectedItem = "None";
                             break;
                         case FolderPermissionLevel.NoneditingAuthor:
-                            form.comboEncoding.SelectedItem = "Non-editing Author";
+                            form.permissionLevelCombo.SelectedItem = "Non-editing Author";
                             break;
                         case FolderPermissionLevel.Owner:
-                            form.comboEncoding.SelectedItem = "Owner";
+                            form.permissionLevelCombo.SelectedItem = "Owner";
                             break;
                         case FolderPermissionLevel.PublishingAuthor:
-                            form.comboEncoding.SelectedItem = "Publishing Author";
+                            form.permissionLevelCombo.SelectedItem = "Publishing Author";
                             break;
                         case FolderPermissionLevel.PublishingEditor:
-                            form.comboEncoding.SelectedItem = "Publishing Editor";
+                            form.permissionLevelCombo.SelectedItem = "Publishing Editor";
                             break;
                         case FolderPermissionLevel.Reviewer:
-                            form.comboEncoding.SelectedItem = "Reviewer";
+                            form.permissionLevelCombo.SelectedItem = "Reviewer";
                             break;
                         // A custom level sets the individual controls instead of a combo item.
                         // ReadItems values other than None or FullDetails leave both read radios
                         // unchecked.
                         case FolderPermissionLevel.Custom:
-                            form.radioOptionC.Checked = (existingPermissions.ReadItems == FolderPermissionReadAccess.None);
-                            form.radioOptionA.Checked = (existingPermissions.ReadItems == FolderPermissionReadAccess.FullDetails);
-                            form.radioOptionD.Checked = (existingPermissions.DeleteItems == PermissionScope.None);
-                            form.radioLarge.Checked = (existingPermissions.DeleteItems == PermissionScope.Owned);
-                            form.radioMedium.Checked = (existingPermissions.DeleteItems == PermissionScope.All);
-                            form.checkConfirmExit.Checked = existingPermissions.CanCreateItems;
-                            form.checkBackup.Checked = existingPermissions.CanCreateSubFolders;
-                            form.checkOptionF.Checked = (existingPermissions.EditItems == PermissionScope.Owned);
-                            form.checkOptionFour.Checked = (existingPermissions.EditItems == PermissionScope.All);
-                            form.checkIncludeHidden.Checked = existingPermissions.IsFolderOwner;
-                            form.checkAutoSave.Checked = existingPermissions.IsFolderContact;
-                            form.checkOptionA.Checked = existingPermissions.IsFolderVisible;
+                            form.readNoneRadio.Checked = (existingPermission.ReadItems == FolderPermissionReadAccess.None);
+                            form.readFullDetailsRadio.Checked = (existingPermission.ReadItems == FolderPermissionReadAccess.FullDetails);
+                            form.deleteNoneRadio.Checked = (existingPermission.DeleteItems == PermissionScope.None);
+                            form.deleteOwnRadio.Checked = (existingPermission.DeleteItems == PermissionScope.Owned);
+                            form.deleteAllRadio.Checked = (existingPermission.DeleteItems == PermissionScope.All);
+                            form.createItemsCheckBox.Checked = existingPermission.CanCreateItems;
+                            form.createSubfoldersCheckBox.Checked = existingPermission.CanCreateSubFolders;
+                            form.editOwnCheckBox.Checked = (existingPermission.EditItems == PermissionScope.Owned);
+                            form.editAllCheckBox.Checked = (existingPermission.EditItems == PermissionScope.All);
+                            form.folderOwnerCheckBox.Checked = existingPermission.IsFolderOwner;
+                            form.folderContactCheckBox.Checked = existingPermission.IsFolderContact;
+                            form.folderVisibleCheckBox.Checked = existingPermission.IsFolderVisible;
                             // Called only after every control is set, so it sees the final state.
-                            form.RefreshSelection();
+                            form.SelectMatchingLevel();
                             break;
                     }
                 }
-                else if ((calendarPermissions != null) && (tasksPermissions != null) && (calendarPermissions.Count == 1) && (tasksPermissions.Count == 1))
+                else if ((mailboxes != null) && (delegates != null) && (mailboxes.Count == 1) && (delegates.Count == 1))
                 {
-                    // This is reached only when there are no existing permissions and both lists
+                    // This is reached only when there is no existing permission and both lists
                     // hold exactly one entry. Empty or multi-entry lists leave the form at its
                     // defaults.
-                    var folderPermission = DelegateFolderHelper.GetFolderPermission(calendarPermissions[0], tasksPermissions[0], folderName);
+                    var folderPermission = DelegateFolderHelper.GetFolderPermission(mailboxes[0], delegates[0], folderName);
                     // A null result from the lookup leaves the form at its defaults.
                     if (folderPermission != null)
                     {
-                        form.radioOptionC.Checked = (folderPermission.ReadItems == FolderPermissionReadAccess.None);
-                        form.radioOptionA.Checked = (folderPermission.ReadItems == FolderPermissionReadAccess.FullDetails);
-                        form.radioOptionD.Checked = (folderPermission.DeleteItems == PermissionScope.None);
-                        form.radioLarge.Checked = (folderPermission.DeleteItems == PermissionScope.Owned);
-                        form.radioMedium.Checked = (folderPermission.DeleteItems == PermissionScope.All);
-                        form.checkConfirmExit.Checked = folderPermission.CanCreateItems;
-                        form.checkBackup.Checked = folderPermission.CanCreateSubFolders;
-                        form.checkOptionF.Checked = (folderPermission.EditItems == PermissionScope.Owned);
-                        form.checkOptionFour.Checked = (folderPermission.EditItems == PermissionScope.All);
-                        form.checkIncludeHidden.Checked = folderPermission.IsFolderOwner;
-                        form.checkAutoSave.Checked = folderPermission.IsFolderContact;
-                        form.checkOptionA.Checked = folderPermission.IsFolderVisible;
-                        form.RefreshSelection();
+                        form.readNoneRadio.Checked = (folderPermission.ReadItems == FolderPermissionReadAccess.None);
+                        form.readFullDetailsRadio.Checked = (folderPermission.ReadItems == FolderPermissionReadAccess.FullDetails);
+                        form.deleteNoneRadio.Checked = (folderPermission.DeleteItems == PermissionScope.None);
+                        form.deleteOwnRadio.Checked = (folderPermission.DeleteItems == PermissionScope.Owned);
+                        form.deleteAllRadio.Checked = (folderPermission.DeleteItems == PermissionScope.All);
+                        form.createItemsCheckBox.Checked = folderPermission.CanCreateItems;
+                        form.createSubfoldersCheckBox.Checked = folderPermission.CanCreateSubFolders;
+                        form.editOwnCheckBox.Checked = (folderPermission.EditItems == PermissionScope.Owned);
+                        form.editAllCheckBox.Checked = (folderPermission.EditItems == PermissionScope.All);
+                        form.folderOwnerCheckBox.Checked = folderPermission.IsFolderOwner;
+                        form.folderContactCheckBox.Checked = folderPermission.IsFolderContact;
+                        form.folderVisibleCheckBox.Checked = folderPermission.IsFolderVisible;
+                        form.SelectMatchingLevel();
                     }
                 }
                 var dialogResult = form.ShowDialog(owner);
@@ -126,80 +126,80 @@ namespace Singletons
                     // Equals(object, object) compares the selected item with each string, so a
                     // null selection matches no branch and the permission keeps its default
                     // values.
-                    if (Equals(form.comboEncoding.SelectedItem, "Author"))
+                    if (Equals(form.permissionLevelCombo.SelectedItem, "Author"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.Author;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Contributor"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Contributor"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.Contributor;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Editor"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Editor"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.Editor;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Non-editing Author"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Non-editing Author"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.NoneditingAuthor;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Owner"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Owner"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.Owner;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Publishing Author"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Publishing Author"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.PublishingAuthor;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Publishing Editor"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Publishing Editor"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.PublishingEditor;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Reviewer"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Reviewer"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.Reviewer;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "None"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "None"))
                     {
                         permission.PermissionLevel = FolderPermissionLevel.None;
                     }
-                    else if (Equals(form.comboEncoding.SelectedItem, "Custom"))
+                    else if (Equals(form.permissionLevelCombo.SelectedItem, "Custom"))
                     {
-                        permission.CanCreateItems = form.checkConfirmExit.Checked;
-                        permission.CanCreateSubFolders = form.checkBackup.Checked;
+                        permission.CanCreateItems = form.createItemsCheckBox.Checked;
+                        permission.CanCreateSubFolders = form.createSubfoldersCheckBox.Checked;
                         // If more than one delete radio is checked, All wins over Owned, and Owned
                         // wins over None. With none checked, DeleteItems keeps its default.
-                        if (form.radioMedium.Checked)
+                        if (form.deleteAllRadio.Checked)
                         {
                             permission.DeleteItems = PermissionScope.All;
                         }
-                        else if (form.radioLarge.Checked)
+                        else if (form.deleteOwnRadio.Checked)
                         {
                             permission.DeleteItems = PermissionScope.Owned;
                         }
-                        else if (form.radioOptionD.Checked)
+                        else if (form.deleteNoneRadio.Checked)
                         {
                             permission.DeleteItems = PermissionScope.None;
                         }
                         // Both checkboxes are read in turn, so All overwrites Owned when both are
                         // ticked. With neither ticked, EditItems keeps its default.
-                        if (form.checkOptionF.Checked)
+                        if (form.editOwnCheckBox.Checked)
                         {
                             permission.EditItems = PermissionScope.Owned;
                         }
-                        if (form.checkOptionFour.Checked)
+                        if (form.editAllCheckBox.Checked)
                         {
                             permission.EditItems = PermissionScope.All;
                         }
-                        permission.IsFolderContact = form.checkAutoSave.Checked;
-                        permission.IsFolderOwner = form.checkIncludeHidden.Checked;
-                        permission.IsFolderVisible = form.checkOptionA.Checked;
+                        permission.IsFolderContact = form.folderContactCheckBox.Checked;
+                        permission.IsFolderOwner = form.folderOwnerCheckBox.Checked;
+                        permission.IsFolderVisible = form.folderVisibleCheckBox.Checked;
                         // Only FullDetails and None are mapped here. If neither radio is checked,
                         // ReadItems keeps its default.
-                        if (form.radioOptionA.Checked)
+                        if (form.readFullDetailsRadio.Checked)
                         {
                             permission.ReadItems = FolderPermissionReadAccess.FullDetails;
                         }
-                        else if (form.radioOptionC.Checked)
+                        else if (form.readNoneRadio.Checked)
                         {
                             permission.ReadItems = FolderPermissionReadAccess.None;
                         }

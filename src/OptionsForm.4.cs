@@ -10,164 +10,164 @@ namespace Singletons
         /// and an on/off value for all seven feature checkboxes. If the selection matches no
         /// preset, nothing is changed.
         /// </summary>
-        private void ApplyOptions(object sender, System.EventArgs e)
+        private void ApplyLevelPreset(object sender, System.EventArgs e)
         {
             // The presets are tested in order, and the first match wins and returns. If two
             // compared values were ever equal, the later preset could never be reached.
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Owner))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.Owner))
             {
                 // Every preset writes all seven checkboxes, not just the ones it turns on. This
                 // way no state is left over from the preset picked before. Keep all seven writes
                 // in any preset added later.
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioMedium, true);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteAllRadio, true);
                 // This first preset turns on all seven features. The presets that follow turn off
                 // more of them as the list goes on: 5, 4, 4, 3, 2, 1, 2, 0, 0 and 0 stay on.
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, true);
-                ControlCalls.SetChecked(checkIncludeHidden, true);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, true);
-                ControlCalls.SetChecked(checkOptionF, true);
-                ControlCalls.SetChecked(checkOptionFour, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, true);
+                ControlCalls.SetChecked(folderOwnerCheckBox, true);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, true);
+                ControlCalls.SetChecked(editOwnCheckBox, true);
+                ControlCalls.SetChecked(editAllCheckBox, true);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.PublishingEditor))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.PublishingEditor))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioMedium, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, true);
-                ControlCalls.SetChecked(checkOptionF, true);
-                ControlCalls.SetChecked(checkOptionFour, true);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteAllRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, true);
+                ControlCalls.SetChecked(editOwnCheckBox, true);
+                ControlCalls.SetChecked(editAllCheckBox, true);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Editor))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.Editor))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioMedium, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, true);
-                ControlCalls.SetChecked(checkOptionFour, true);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteAllRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, true);
+                ControlCalls.SetChecked(editAllCheckBox, true);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.PublishingAuthor))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.PublishingAuthor))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                // From this preset on, the second group moves from radioMedium to radioLarge. It
-                // moves to radioOptionD at the seventh preset.
-                ControlCalls.SetChecked(radioLarge, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, true);
-                ControlCalls.SetChecked(checkOptionF, true);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                // From this preset on, the second group moves from deleteAllRadio to deleteOwnRadio. It
+                // moves to deleteNoneRadio at the seventh preset.
+                ControlCalls.SetChecked(deleteOwnRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, true);
+                ControlCalls.SetChecked(editOwnCheckBox, true);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Author))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.Author))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioLarge, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, true);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteOwnRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, true);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.NoneditingAuthor))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.NoneditingAuthor))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioLarge, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteOwnRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Reviewer))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.Reviewer))
             {
-                ControlCalls.SetChecked(radioOptionA, true);
-                ControlCalls.SetChecked(radioOptionD, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, false);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readFullDetailsRadio, true);
+                ControlCalls.SetChecked(deleteNoneRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, false);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.Contributor))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.Contributor))
             {
                 // This preset has the same radio pair as the last preset. The two differ only in
-                // checkOptionA and checkConfirmExit, which are on here and off there.
-                ControlCalls.SetChecked(radioOptionC, true);
-                ControlCalls.SetChecked(radioOptionD, true);
-                ControlCalls.SetChecked(checkOptionA, true);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, true);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                // folderVisibleCheckBox and createItemsCheckBox, which are on here and off there.
+                ControlCalls.SetChecked(readNoneRadio, true);
+                ControlCalls.SetChecked(deleteNoneRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, true);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, true);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation))
             {
                 // This preset and the next two switch every feature off. They differ only in which
-                // button is picked in the first group: radioLeft, radioOptionG or radioOptionC.
-                ControlCalls.SetChecked(radioLeft, true);
-                ControlCalls.SetChecked(radioOptionD, true);
-                ControlCalls.SetChecked(checkOptionA, false);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, false);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                // button is picked in the first group: readTimeSubjectLocationRadio, readTimeOnlyRadio or readNoneRadio.
+                ControlCalls.SetChecked(readTimeSubjectLocationRadio, true);
+                ControlCalls.SetChecked(deleteNoneRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, false);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, false);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.FreeBusyTimeOnly))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.FreeBusyTimeOnly))
             {
-                ControlCalls.SetChecked(radioOptionG, true);
-                ControlCalls.SetChecked(radioOptionD, true);
-                ControlCalls.SetChecked(checkOptionA, false);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, false);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readTimeOnlyRadio, true);
+                ControlCalls.SetChecked(deleteNoneRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, false);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, false);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
                 return;
             }
-            if (TextCalls.AreEqual(ControlCalls.GetText(comboEncoding), PermissionLevelNames.None))
+            if (TextCalls.AreEqual(ControlCalls.GetText(permissionLevelCombo), PermissionLevelNames.None))
             {
                 // This preset is last, so it needs no return. A preset added after it would also
                 // run whenever this one matches, unless a return is added here.
-                ControlCalls.SetChecked(radioOptionC, true);
-                ControlCalls.SetChecked(radioOptionD, true);
-                ControlCalls.SetChecked(checkOptionA, false);
-                ControlCalls.SetChecked(checkAutoSave, false);
-                ControlCalls.SetChecked(checkIncludeHidden, false);
-                ControlCalls.SetChecked(checkConfirmExit, false);
-                ControlCalls.SetChecked(checkBackup, false);
-                ControlCalls.SetChecked(checkOptionF, false);
-                ControlCalls.SetChecked(checkOptionFour, false);
+                ControlCalls.SetChecked(readNoneRadio, true);
+                ControlCalls.SetChecked(deleteNoneRadio, true);
+                ControlCalls.SetChecked(folderVisibleCheckBox, false);
+                ControlCalls.SetChecked(folderContactCheckBox, false);
+                ControlCalls.SetChecked(folderOwnerCheckBox, false);
+                ControlCalls.SetChecked(createItemsCheckBox, false);
+                ControlCalls.SetChecked(createSubfoldersCheckBox, false);
+                ControlCalls.SetChecked(editOwnCheckBox, false);
+                ControlCalls.SetChecked(editAllCheckBox, false);
             }
         }
     }

@@ -10,169 +10,169 @@ namespace Singletons
         /// the custom entry. Branches are tested in order and the first match wins. Several
         /// profiles differ by only one flag, so every flag is tested in each branch.
         /// </summary>
-        void RefreshSelection()
+        void SelectMatchingLevel()
         {
-            // Detach ApplyOptions while the selection is set from code, so picking a profile here
+            // Detach ApplyLevelPreset while the selection is set from code, so picking a profile here
             // is not handled as a user choice. The handler is reattached at the end. If it was not
             // attached on entry, this is a no-op and the handler is still attached afterwards.
-            comboEncoding.SelectedIndexChanged -= 
-                new EventHandler(ApplyOptions);
-            if (radioOptionC.Checked
-                && radioOptionD.Checked
-                && !checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && !checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            permissionLevelCombo.SelectedIndexChanged -= 
+                new EventHandler(ApplyLevelPreset);
+            if (readNoneRadio.Checked
+                && deleteNoneRadio.Checked
+                && !folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && !createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.None;
-            else if (radioOptionG.Checked
-                && radioOptionD.Checked
-                && !checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && !checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem =
+            else if (readTimeOnlyRadio.Checked
+                && deleteNoneRadio.Checked
+                && !folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && !createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem =
                     PermissionLevelNames.FreeBusyTimeOnly;
-            else if (radioLeft.Checked
-                && radioOptionD.Checked
-                && !checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && !checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readTimeSubjectLocationRadio.Checked
+                && deleteNoneRadio.Checked
+                && !folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && !createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.FreeBusyTimeAndSubjectAndLocation;
-            else if (radioOptionC.Checked
-                && radioOptionD.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem =
+            else if (readNoneRadio.Checked
+                && deleteNoneRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem =
                     PermissionLevelNames.Contributor;
-            else if (radioOptionA.Checked
-                && radioOptionD.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && !checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteNoneRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && !createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.Reviewer;
-            else if (radioOptionA.Checked
-                && radioLarge.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && !checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteOwnRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && !editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.NoneditingAuthor;
-            else if (radioOptionA.Checked
-                && radioLarge.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteOwnRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.Author;
-            else if (radioOptionA.Checked
-                && radioLarge.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && checkBackup.Checked
-                && checkOptionF.Checked
-                && !checkOptionFour.Checked)
-                comboEncoding.SelectedItem =
+            else if (readFullDetailsRadio.Checked
+                && deleteOwnRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && createSubfoldersCheckBox.Checked
+                && editOwnCheckBox.Checked
+                && !editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem =
                     PermissionLevelNames.PublishingAuthor;
-            else if (radioOptionA.Checked
-                && radioMedium.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && !checkBackup.Checked
-                && checkOptionF.Checked
-                && checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteAllRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && !createSubfoldersCheckBox.Checked
+                && editOwnCheckBox.Checked
+                && editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.Editor;
-            else if (radioOptionA.Checked
-                && radioMedium.Checked
-                && checkOptionA.Checked
-                && !checkAutoSave.Checked
-                && !checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && checkBackup.Checked
-                && checkOptionF.Checked
-                && checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteAllRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && !folderContactCheckBox.Checked
+                && !folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && createSubfoldersCheckBox.Checked
+                && editOwnCheckBox.Checked
+                && editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.PublishingEditor;
-            else if (radioOptionA.Checked
-                && radioMedium.Checked
-                && checkOptionA.Checked
-                && checkAutoSave.Checked
-                && checkIncludeHidden.Checked
-                && checkConfirmExit.Checked
-                && checkBackup.Checked
-                && checkOptionF.Checked
-                && checkOptionFour.Checked)
-                comboEncoding.SelectedItem = 
+            else if (readFullDetailsRadio.Checked
+                && deleteAllRadio.Checked
+                && folderVisibleCheckBox.Checked
+                && folderContactCheckBox.Checked
+                && folderOwnerCheckBox.Checked
+                && createItemsCheckBox.Checked
+                && createSubfoldersCheckBox.Checked
+                && editOwnCheckBox.Checked
+                && editAllCheckBox.Checked)
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.Owner;
             else
             {
                 // The custom entry is added only on the first mismatch, so repeated refreshes
                 // never duplicate it. Once added, it stays in the list even when a later refresh
                 // matches a profile.
-                if (!comboEncoding.Items.Contains(PermissionLevelNames.Custom))
-                    comboEncoding.Items.Add(PermissionLevelNames.Custom);
-                comboEncoding.SelectedItem = 
+                if (!permissionLevelCombo.Items.Contains(PermissionLevelNames.Custom))
+                    permissionLevelCombo.Items.Add(PermissionLevelNames.Custom);
+                permissionLevelCombo.SelectedItem = 
                     PermissionLevelNames.Custom;
             }
             // Reattach only after the final SelectedItem assignment; this keeps exactly one
             // subscription as long as at most one existed on entry.
-            comboEncoding.SelectedIndexChanged +=
-                new EventHandler(ApplyOptions);
+            permissionLevelCombo.SelectedIndexChanged +=
+                new EventHandler(ApplyLevelPreset);
         }
     
 
         /// <summary>
         /// Shared handler for the option controls, so the profile list follows every change.
         /// </summary>
-        void OnOptionChanged(object sender, EventArgs e)
+        void OnRightChanged(object sender, EventArgs e)
         {
-            RefreshSelection();
+            SelectMatchingLevel();
         }
 
         /// <summary>
-        /// Checking checkOptionFour forces checkOptionF on and locks it. Every profile with
-        /// checkOptionFour also has checkOptionF. Unchecking checkOptionFour only unlocks
-        /// checkOptionF, which stays checked until cleared.
+        /// Checking editAllCheckBox forces editOwnCheckBox on and locks it. Every profile with
+        /// editAllCheckBox also has editOwnCheckBox. Unchecking editAllCheckBox only unlocks
+        /// editOwnCheckBox, which stays checked until cleared.
         /// </summary>
-        void OnCheckOneChanged(object sender, EventArgs e)
+        void OnEditAllChanged(object sender, EventArgs e)
         {
-            checkOptionF.Enabled = !checkOptionFour.Checked;
-            if (checkOptionFour.Checked)
-                checkOptionF.Checked = true;
+            editOwnCheckBox.Enabled = !editAllCheckBox.Checked;
+            if (editAllCheckBox.Checked)
+                editOwnCheckBox.Checked = true;
         }
     }
 }

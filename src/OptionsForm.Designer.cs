@@ -8,61 +8,61 @@ namespace Singletons
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.groupSearch = new System.Windows.Forms.GroupBox();
-            this.labelStatus = new System.Windows.Forms.Label();
-            this.comboEncoding = new System.Windows.Forms.ComboBox();
-            this.groupDisplay = new System.Windows.Forms.GroupBox();
-            this.radioOptionC = new System.Windows.Forms.RadioButton();
-            this.radioOptionG = new System.Windows.Forms.RadioButton();
-            this.radioLeft = new System.Windows.Forms.RadioButton();
-            this.radioOptionA = new System.Windows.Forms.RadioButton();
-            this.groupLanguage = new System.Windows.Forms.GroupBox();
-            this.checkConfirmExit = new System.Windows.Forms.CheckBox();
-            this.checkBackup = new System.Windows.Forms.CheckBox();
-            this.checkOptionF = new System.Windows.Forms.CheckBox();
-            this.checkOptionFour = new System.Windows.Forms.CheckBox();
-            this.groupFormat = new System.Windows.Forms.GroupBox();
-            this.radioOptionD = new System.Windows.Forms.RadioButton();
-            this.radioLarge = new System.Windows.Forms.RadioButton();
-            this.radioMedium = new System.Windows.Forms.RadioButton();
-            this.groupOutput = new System.Windows.Forms.GroupBox();
-            this.checkIncludeHidden = new System.Windows.Forms.CheckBox();
-            this.checkAutoSave = new System.Windows.Forms.CheckBox();
-            this.checkOptionA = new System.Windows.Forms.CheckBox();
+            this.permissionLevelGroupBox = new System.Windows.Forms.GroupBox();
+            this.permissionLevelLabel = new System.Windows.Forms.Label();
+            this.permissionLevelCombo = new System.Windows.Forms.ComboBox();
+            this.readGroupBox = new System.Windows.Forms.GroupBox();
+            this.readNoneRadio = new System.Windows.Forms.RadioButton();
+            this.readTimeOnlyRadio = new System.Windows.Forms.RadioButton();
+            this.readTimeSubjectLocationRadio = new System.Windows.Forms.RadioButton();
+            this.readFullDetailsRadio = new System.Windows.Forms.RadioButton();
+            this.writeGroupBox = new System.Windows.Forms.GroupBox();
+            this.createItemsCheckBox = new System.Windows.Forms.CheckBox();
+            this.createSubfoldersCheckBox = new System.Windows.Forms.CheckBox();
+            this.editOwnCheckBox = new System.Windows.Forms.CheckBox();
+            this.editAllCheckBox = new System.Windows.Forms.CheckBox();
+            this.deleteGroupBox = new System.Windows.Forms.GroupBox();
+            this.deleteNoneRadio = new System.Windows.Forms.RadioButton();
+            this.deleteOwnRadio = new System.Windows.Forms.RadioButton();
+            this.deleteAllRadio = new System.Windows.Forms.RadioButton();
+            this.otherGroupBox = new System.Windows.Forms.GroupBox();
+            this.folderOwnerCheckBox = new System.Windows.Forms.CheckBox();
+            this.folderContactCheckBox = new System.Windows.Forms.CheckBox();
+            this.folderVisibleCheckBox = new System.Windows.Forms.CheckBox();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
-            this.groupSearch.SuspendLayout();
-            this.groupDisplay.SuspendLayout();
-            this.groupLanguage.SuspendLayout();
-            this.groupFormat.SuspendLayout();
-            this.groupOutput.SuspendLayout();
+            this.permissionLevelGroupBox.SuspendLayout();
+            this.readGroupBox.SuspendLayout();
+            this.writeGroupBox.SuspendLayout();
+            this.deleteGroupBox.SuspendLayout();
+            this.otherGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // groupSearch
+            // permissionLevelGroupBox
             // 
-            this.groupSearch.Controls.Add(this.comboEncoding);
-            this.groupSearch.Controls.Add(this.labelStatus);
-            this.groupSearch.Location = new System.Drawing.Point(8, 8);
-            this.groupSearch.Name = "groupSearch";
-            this.groupSearch.Size = new System.Drawing.Size(424, 54);
-            this.groupSearch.TabIndex = 0;
-            this.groupSearch.TabStop = false;
-            this.groupSearch.Text = "Machtigingsniveau";
+            this.permissionLevelGroupBox.Controls.Add(this.permissionLevelCombo);
+            this.permissionLevelGroupBox.Controls.Add(this.permissionLevelLabel);
+            this.permissionLevelGroupBox.Location = new System.Drawing.Point(8, 8);
+            this.permissionLevelGroupBox.Name = "groupSearch";
+            this.permissionLevelGroupBox.Size = new System.Drawing.Size(424, 54);
+            this.permissionLevelGroupBox.TabIndex = 0;
+            this.permissionLevelGroupBox.TabStop = false;
+            this.permissionLevelGroupBox.Text = "Machtigingsniveau";
             // 
-            // labelStatus
+            // permissionLevelLabel
             // 
-            this.labelStatus.AutoSize = true;
-            this.labelStatus.Location = new System.Drawing.Point(10, 25);
-            this.labelStatus.Name = "labelStatus";
-            this.labelStatus.Size = new System.Drawing.Size(98, 13);
-            this.labelStatus.TabIndex = 0;
-            this.labelStatus.Text = "Machtigingsniveau:";
+            this.permissionLevelLabel.AutoSize = true;
+            this.permissionLevelLabel.Location = new System.Drawing.Point(10, 25);
+            this.permissionLevelLabel.Name = "labelStatus";
+            this.permissionLevelLabel.Size = new System.Drawing.Size(98, 13);
+            this.permissionLevelLabel.TabIndex = 0;
+            this.permissionLevelLabel.Text = "Machtigingsniveau:";
             // 
-            // comboEncoding
+            // permissionLevelCombo
             // 
-            this.comboEncoding.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboEncoding.FormattingEnabled = true;
-            this.comboEncoding.Items.AddRange(new object[] {
+            this.permissionLevelCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.permissionLevelCombo.FormattingEnabled = true;
+            this.permissionLevelCombo.Items.AddRange(new object[] {
             "Owner",
             "Publishing Editor",
             "Editor",
@@ -74,220 +74,220 @@ namespace Singletons
             "Free/Busy time, subject, location",
             "Free/Busy time",
             "None"});
-            this.comboEncoding.Location = new System.Drawing.Point(124, 21);
-            this.comboEncoding.Name = "comboEncoding";
-            this.comboEncoding.Size = new System.Drawing.Size(288, 21);
-            this.comboEncoding.TabIndex = 1;
-            this.comboEncoding.SelectedIndexChanged += new System.EventHandler(this.ApplyOptions);
+            this.permissionLevelCombo.Location = new System.Drawing.Point(124, 21);
+            this.permissionLevelCombo.Name = "comboEncoding";
+            this.permissionLevelCombo.Size = new System.Drawing.Size(288, 21);
+            this.permissionLevelCombo.TabIndex = 1;
+            this.permissionLevelCombo.SelectedIndexChanged += new System.EventHandler(this.ApplyLevelPreset);
             // 
-            // groupDisplay
+            // readGroupBox
             // 
-            this.groupDisplay.Controls.Add(this.radioOptionA);
-            this.groupDisplay.Controls.Add(this.radioLeft);
-            this.groupDisplay.Controls.Add(this.radioOptionG);
-            this.groupDisplay.Controls.Add(this.radioOptionC);
-            this.groupDisplay.Location = new System.Drawing.Point(8, 68);
-            this.groupDisplay.Name = "groupDisplay";
-            this.groupDisplay.Size = new System.Drawing.Size(236, 116);
-            this.groupDisplay.TabIndex = 1;
-            this.groupDisplay.TabStop = false;
-            this.groupDisplay.Text = "Lezen";
+            this.readGroupBox.Controls.Add(this.readFullDetailsRadio);
+            this.readGroupBox.Controls.Add(this.readTimeSubjectLocationRadio);
+            this.readGroupBox.Controls.Add(this.readTimeOnlyRadio);
+            this.readGroupBox.Controls.Add(this.readNoneRadio);
+            this.readGroupBox.Location = new System.Drawing.Point(8, 68);
+            this.readGroupBox.Name = "groupDisplay";
+            this.readGroupBox.Size = new System.Drawing.Size(236, 116);
+            this.readGroupBox.TabIndex = 1;
+            this.readGroupBox.TabStop = false;
+            this.readGroupBox.Text = "Lezen";
             // 
-            // radioOptionC
+            // readNoneRadio
             // 
-            this.radioOptionC.AutoSize = true;
-            this.radioOptionC.Checked = true;
-            this.radioOptionC.Location = new System.Drawing.Point(10, 20);
-            this.radioOptionC.Name = "radioOptionC";
-            this.radioOptionC.Size = new System.Drawing.Size(49, 17);
-            this.radioOptionC.TabIndex = 0;
-            this.radioOptionC.TabStop = true;
-            this.radioOptionC.Text = "Geen";
-            this.radioOptionC.UseVisualStyleBackColor = true;
-            this.radioOptionC.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.readNoneRadio.AutoSize = true;
+            this.readNoneRadio.Checked = true;
+            this.readNoneRadio.Location = new System.Drawing.Point(10, 20);
+            this.readNoneRadio.Name = "radioOptionC";
+            this.readNoneRadio.Size = new System.Drawing.Size(49, 17);
+            this.readNoneRadio.TabIndex = 0;
+            this.readNoneRadio.TabStop = true;
+            this.readNoneRadio.Text = "Geen";
+            this.readNoneRadio.UseVisualStyleBackColor = true;
+            this.readNoneRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // radioOptionG
+            // readTimeOnlyRadio
             // 
-            this.radioOptionG.AutoSize = true;
-            this.radioOptionG.Location = new System.Drawing.Point(10, 43);
-            this.radioOptionG.Name = "radioOptionG";
-            this.radioOptionG.Size = new System.Drawing.Size(101, 17);
-            this.radioOptionG.TabIndex = 1;
-            this.radioOptionG.Text = "Beschikbaarheid";
-            this.radioOptionG.UseVisualStyleBackColor = true;
-            this.radioOptionG.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.readTimeOnlyRadio.AutoSize = true;
+            this.readTimeOnlyRadio.Location = new System.Drawing.Point(10, 43);
+            this.readTimeOnlyRadio.Name = "radioOptionG";
+            this.readTimeOnlyRadio.Size = new System.Drawing.Size(101, 17);
+            this.readTimeOnlyRadio.TabIndex = 1;
+            this.readTimeOnlyRadio.Text = "Beschikbaarheid";
+            this.readTimeOnlyRadio.UseVisualStyleBackColor = true;
+            this.readTimeOnlyRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // radioLeft
+            // readTimeSubjectLocationRadio
             // 
-            this.radioLeft.AutoSize = true;
-            this.radioLeft.Location = new System.Drawing.Point(10, 66);
-            this.radioLeft.Name = "radioLeft";
-            this.radioLeft.Size = new System.Drawing.Size(194, 17);
-            this.radioLeft.TabIndex = 2;
-            this.radioLeft.Text = "Beschikbaarheid, onderwerp, locatie";
-            this.radioLeft.UseVisualStyleBackColor = true;
-            this.radioLeft.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.readTimeSubjectLocationRadio.AutoSize = true;
+            this.readTimeSubjectLocationRadio.Location = new System.Drawing.Point(10, 66);
+            this.readTimeSubjectLocationRadio.Name = "radioLeft";
+            this.readTimeSubjectLocationRadio.Size = new System.Drawing.Size(194, 17);
+            this.readTimeSubjectLocationRadio.TabIndex = 2;
+            this.readTimeSubjectLocationRadio.Text = "Beschikbaarheid, onderwerp, locatie";
+            this.readTimeSubjectLocationRadio.UseVisualStyleBackColor = true;
+            this.readTimeSubjectLocationRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // radioOptionA
+            // readFullDetailsRadio
             // 
-            this.radioOptionA.AutoSize = true;
-            this.radioOptionA.Location = new System.Drawing.Point(10, 89);
-            this.radioOptionA.Name = "radioOptionA";
-            this.radioOptionA.Size = new System.Drawing.Size(107, 17);
-            this.radioOptionA.TabIndex = 3;
-            this.radioOptionA.Text = "Volledige details";
-            this.radioOptionA.UseVisualStyleBackColor = true;
-            this.radioOptionA.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.readFullDetailsRadio.AutoSize = true;
+            this.readFullDetailsRadio.Location = new System.Drawing.Point(10, 89);
+            this.readFullDetailsRadio.Name = "radioOptionA";
+            this.readFullDetailsRadio.Size = new System.Drawing.Size(107, 17);
+            this.readFullDetailsRadio.TabIndex = 3;
+            this.readFullDetailsRadio.Text = "Volledige details";
+            this.readFullDetailsRadio.UseVisualStyleBackColor = true;
+            this.readFullDetailsRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // groupLanguage
+            // writeGroupBox
             // 
-            this.groupLanguage.Controls.Add(this.checkOptionFour);
-            this.groupLanguage.Controls.Add(this.checkOptionF);
-            this.groupLanguage.Controls.Add(this.checkBackup);
-            this.groupLanguage.Controls.Add(this.checkConfirmExit);
-            this.groupLanguage.Location = new System.Drawing.Point(252, 68);
-            this.groupLanguage.Name = "groupLanguage";
-            this.groupLanguage.Size = new System.Drawing.Size(180, 116);
-            this.groupLanguage.TabIndex = 2;
-            this.groupLanguage.TabStop = false;
-            this.groupLanguage.Text = "Schrijven";
+            this.writeGroupBox.Controls.Add(this.editAllCheckBox);
+            this.writeGroupBox.Controls.Add(this.editOwnCheckBox);
+            this.writeGroupBox.Controls.Add(this.createSubfoldersCheckBox);
+            this.writeGroupBox.Controls.Add(this.createItemsCheckBox);
+            this.writeGroupBox.Location = new System.Drawing.Point(252, 68);
+            this.writeGroupBox.Name = "groupLanguage";
+            this.writeGroupBox.Size = new System.Drawing.Size(180, 116);
+            this.writeGroupBox.TabIndex = 2;
+            this.writeGroupBox.TabStop = false;
+            this.writeGroupBox.Text = "Schrijven";
             // 
-            // checkConfirmExit
+            // createItemsCheckBox
             // 
-            this.checkConfirmExit.AutoSize = true;
-            this.checkConfirmExit.Location = new System.Drawing.Point(10, 20);
-            this.checkConfirmExit.Name = "checkConfirmExit";
-            this.checkConfirmExit.Size = new System.Drawing.Size(84, 17);
-            this.checkConfirmExit.TabIndex = 0;
-            this.checkConfirmExit.Text = "Items maken";
-            this.checkConfirmExit.UseVisualStyleBackColor = true;
-            this.checkConfirmExit.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.createItemsCheckBox.AutoSize = true;
+            this.createItemsCheckBox.Location = new System.Drawing.Point(10, 20);
+            this.createItemsCheckBox.Name = "checkConfirmExit";
+            this.createItemsCheckBox.Size = new System.Drawing.Size(84, 17);
+            this.createItemsCheckBox.TabIndex = 0;
+            this.createItemsCheckBox.Text = "Items maken";
+            this.createItemsCheckBox.UseVisualStyleBackColor = true;
+            this.createItemsCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // checkBackup
+            // createSubfoldersCheckBox
             // 
-            this.checkBackup.AutoSize = true;
-            this.checkBackup.Location = new System.Drawing.Point(10, 43);
-            this.checkBackup.Name = "checkBackup";
-            this.checkBackup.Size = new System.Drawing.Size(106, 17);
-            this.checkBackup.TabIndex = 1;
-            this.checkBackup.Text = "Submappen maken";
-            this.checkBackup.UseVisualStyleBackColor = true;
-            this.checkBackup.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.createSubfoldersCheckBox.AutoSize = true;
+            this.createSubfoldersCheckBox.Location = new System.Drawing.Point(10, 43);
+            this.createSubfoldersCheckBox.Name = "checkBackup";
+            this.createSubfoldersCheckBox.Size = new System.Drawing.Size(106, 17);
+            this.createSubfoldersCheckBox.TabIndex = 1;
+            this.createSubfoldersCheckBox.Text = "Submappen maken";
+            this.createSubfoldersCheckBox.UseVisualStyleBackColor = true;
+            this.createSubfoldersCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // checkOptionF
+            // editOwnCheckBox
             // 
-            this.checkOptionF.AutoSize = true;
-            this.checkOptionF.Location = new System.Drawing.Point(10, 66);
-            this.checkOptionF.Name = "checkOptionF";
-            this.checkOptionF.Size = new System.Drawing.Size(125, 17);
-            this.checkOptionF.TabIndex = 2;
-            this.checkOptionF.Text = "Eigen items bewerken";
-            this.checkOptionF.UseVisualStyleBackColor = true;
-            this.checkOptionF.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.editOwnCheckBox.AutoSize = true;
+            this.editOwnCheckBox.Location = new System.Drawing.Point(10, 66);
+            this.editOwnCheckBox.Name = "checkOptionF";
+            this.editOwnCheckBox.Size = new System.Drawing.Size(125, 17);
+            this.editOwnCheckBox.TabIndex = 2;
+            this.editOwnCheckBox.Text = "Eigen items bewerken";
+            this.editOwnCheckBox.UseVisualStyleBackColor = true;
+            this.editOwnCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // checkOptionFour
+            // editAllCheckBox
             // 
-            this.checkOptionFour.AutoSize = true;
-            this.checkOptionFour.Location = new System.Drawing.Point(10, 89);
-            this.checkOptionFour.Name = "checkOptionFour";
-            this.checkOptionFour.Size = new System.Drawing.Size(118, 17);
-            this.checkOptionFour.TabIndex = 3;
-            this.checkOptionFour.Text = "Alle items bewerken";
-            this.checkOptionFour.UseVisualStyleBackColor = true;
-            this.checkOptionFour.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
-            this.checkOptionFour.CheckedChanged += new System.EventHandler(this.OnCheckOneChanged);
+            this.editAllCheckBox.AutoSize = true;
+            this.editAllCheckBox.Location = new System.Drawing.Point(10, 89);
+            this.editAllCheckBox.Name = "checkOptionFour";
+            this.editAllCheckBox.Size = new System.Drawing.Size(118, 17);
+            this.editAllCheckBox.TabIndex = 3;
+            this.editAllCheckBox.Text = "Alle items bewerken";
+            this.editAllCheckBox.UseVisualStyleBackColor = true;
+            this.editAllCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.editAllCheckBox.CheckedChanged += new System.EventHandler(this.OnEditAllChanged);
             // 
-            // groupFormat
+            // deleteGroupBox
             // 
-            this.groupFormat.Controls.Add(this.radioMedium);
-            this.groupFormat.Controls.Add(this.radioLarge);
-            this.groupFormat.Controls.Add(this.radioOptionD);
-            this.groupFormat.Location = new System.Drawing.Point(8, 190);
-            this.groupFormat.Name = "groupFormat";
-            this.groupFormat.Size = new System.Drawing.Size(236, 93);
-            this.groupFormat.TabIndex = 3;
-            this.groupFormat.TabStop = false;
-            this.groupFormat.Text = "Verwijderen";
+            this.deleteGroupBox.Controls.Add(this.deleteAllRadio);
+            this.deleteGroupBox.Controls.Add(this.deleteOwnRadio);
+            this.deleteGroupBox.Controls.Add(this.deleteNoneRadio);
+            this.deleteGroupBox.Location = new System.Drawing.Point(8, 190);
+            this.deleteGroupBox.Name = "groupFormat";
+            this.deleteGroupBox.Size = new System.Drawing.Size(236, 93);
+            this.deleteGroupBox.TabIndex = 3;
+            this.deleteGroupBox.TabStop = false;
+            this.deleteGroupBox.Text = "Verwijderen";
             // 
-            // radioOptionD
+            // deleteNoneRadio
             // 
-            this.radioOptionD.AutoSize = true;
-            this.radioOptionD.Checked = true;
-            this.radioOptionD.Location = new System.Drawing.Point(10, 20);
-            this.radioOptionD.Name = "radioOptionD";
-            this.radioOptionD.Size = new System.Drawing.Size(49, 17);
-            this.radioOptionD.TabIndex = 0;
-            this.radioOptionD.TabStop = true;
-            this.radioOptionD.Text = "Geen";
-            this.radioOptionD.UseVisualStyleBackColor = true;
-            this.radioOptionD.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.deleteNoneRadio.AutoSize = true;
+            this.deleteNoneRadio.Checked = true;
+            this.deleteNoneRadio.Location = new System.Drawing.Point(10, 20);
+            this.deleteNoneRadio.Name = "radioOptionD";
+            this.deleteNoneRadio.Size = new System.Drawing.Size(49, 17);
+            this.deleteNoneRadio.TabIndex = 0;
+            this.deleteNoneRadio.TabStop = true;
+            this.deleteNoneRadio.Text = "Geen";
+            this.deleteNoneRadio.UseVisualStyleBackColor = true;
+            this.deleteNoneRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // radioLarge
+            // deleteOwnRadio
             // 
-            this.radioLarge.AutoSize = true;
-            this.radioLarge.Location = new System.Drawing.Point(10, 43);
-            this.radioLarge.Name = "radioLarge";
-            this.radioLarge.Size = new System.Drawing.Size(52, 17);
-            this.radioLarge.TabIndex = 1;
-            this.radioLarge.Text = "Eigen";
-            this.radioLarge.UseVisualStyleBackColor = true;
-            this.radioLarge.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.deleteOwnRadio.AutoSize = true;
+            this.deleteOwnRadio.Location = new System.Drawing.Point(10, 43);
+            this.deleteOwnRadio.Name = "radioLarge";
+            this.deleteOwnRadio.Size = new System.Drawing.Size(52, 17);
+            this.deleteOwnRadio.TabIndex = 1;
+            this.deleteOwnRadio.Text = "Eigen";
+            this.deleteOwnRadio.UseVisualStyleBackColor = true;
+            this.deleteOwnRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // radioMedium
+            // deleteAllRadio
             // 
-            this.radioMedium.AutoSize = true;
-            this.radioMedium.Location = new System.Drawing.Point(10, 66);
-            this.radioMedium.Name = "radioMedium";
-            this.radioMedium.Size = new System.Drawing.Size(44, 17);
-            this.radioMedium.TabIndex = 2;
-            this.radioMedium.Text = "Alle";
-            this.radioMedium.UseVisualStyleBackColor = true;
-            this.radioMedium.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.deleteAllRadio.AutoSize = true;
+            this.deleteAllRadio.Location = new System.Drawing.Point(10, 66);
+            this.deleteAllRadio.Name = "radioMedium";
+            this.deleteAllRadio.Size = new System.Drawing.Size(44, 17);
+            this.deleteAllRadio.TabIndex = 2;
+            this.deleteAllRadio.Text = "Alle";
+            this.deleteAllRadio.UseVisualStyleBackColor = true;
+            this.deleteAllRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // groupOutput
+            // otherGroupBox
             // 
-            this.groupOutput.Controls.Add(this.checkOptionA);
-            this.groupOutput.Controls.Add(this.checkAutoSave);
-            this.groupOutput.Controls.Add(this.checkIncludeHidden);
-            this.groupOutput.Location = new System.Drawing.Point(252, 190);
-            this.groupOutput.Name = "groupOutput";
-            this.groupOutput.Size = new System.Drawing.Size(180, 93);
-            this.groupOutput.TabIndex = 4;
-            this.groupOutput.TabStop = false;
-            this.groupOutput.Text = "Overige";
+            this.otherGroupBox.Controls.Add(this.folderVisibleCheckBox);
+            this.otherGroupBox.Controls.Add(this.folderContactCheckBox);
+            this.otherGroupBox.Controls.Add(this.folderOwnerCheckBox);
+            this.otherGroupBox.Location = new System.Drawing.Point(252, 190);
+            this.otherGroupBox.Name = "groupOutput";
+            this.otherGroupBox.Size = new System.Drawing.Size(180, 93);
+            this.otherGroupBox.TabIndex = 4;
+            this.otherGroupBox.TabStop = false;
+            this.otherGroupBox.Text = "Overige";
             // 
-            // checkIncludeHidden
+            // folderOwnerCheckBox
             // 
-            this.checkIncludeHidden.AutoSize = true;
-            this.checkIncludeHidden.Location = new System.Drawing.Point(10, 20);
-            this.checkIncludeHidden.Name = "checkIncludeHidden";
-            this.checkIncludeHidden.Size = new System.Drawing.Size(88, 17);
-            this.checkIncludeHidden.TabIndex = 0;
-            this.checkIncludeHidden.Text = "Mapeigenaar";
-            this.checkIncludeHidden.UseVisualStyleBackColor = true;
-            this.checkIncludeHidden.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.folderOwnerCheckBox.AutoSize = true;
+            this.folderOwnerCheckBox.Location = new System.Drawing.Point(10, 20);
+            this.folderOwnerCheckBox.Name = "checkIncludeHidden";
+            this.folderOwnerCheckBox.Size = new System.Drawing.Size(88, 17);
+            this.folderOwnerCheckBox.TabIndex = 0;
+            this.folderOwnerCheckBox.Text = "Mapeigenaar";
+            this.folderOwnerCheckBox.UseVisualStyleBackColor = true;
+            this.folderOwnerCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // checkAutoSave
+            // folderContactCheckBox
             // 
-            this.checkAutoSave.AutoSize = true;
-            this.checkAutoSave.Location = new System.Drawing.Point(10, 43);
-            this.checkAutoSave.Name = "checkAutoSave";
-            this.checkAutoSave.Size = new System.Drawing.Size(115, 17);
-            this.checkAutoSave.TabIndex = 1;
-            this.checkAutoSave.Text = "Mapcontactpersoon";
-            this.checkAutoSave.UseVisualStyleBackColor = true;
-            this.checkAutoSave.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.folderContactCheckBox.AutoSize = true;
+            this.folderContactCheckBox.Location = new System.Drawing.Point(10, 43);
+            this.folderContactCheckBox.Name = "checkAutoSave";
+            this.folderContactCheckBox.Size = new System.Drawing.Size(115, 17);
+            this.folderContactCheckBox.TabIndex = 1;
+            this.folderContactCheckBox.Text = "Mapcontactpersoon";
+            this.folderContactCheckBox.UseVisualStyleBackColor = true;
+            this.folderContactCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
-            // checkOptionA
+            // folderVisibleCheckBox
             // 
-            this.checkOptionA.AutoSize = true;
-            this.checkOptionA.Location = new System.Drawing.Point(10, 66);
-            this.checkOptionA.Name = "checkOptionA";
-            this.checkOptionA.Size = new System.Drawing.Size(94, 17);
-            this.checkOptionA.TabIndex = 2;
-            this.checkOptionA.Text = "Map zichtbaar";
-            this.checkOptionA.UseVisualStyleBackColor = true;
-            this.checkOptionA.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.folderVisibleCheckBox.AutoSize = true;
+            this.folderVisibleCheckBox.Location = new System.Drawing.Point(10, 66);
+            this.folderVisibleCheckBox.Name = "checkOptionA";
+            this.folderVisibleCheckBox.Size = new System.Drawing.Size(94, 17);
+            this.folderVisibleCheckBox.TabIndex = 2;
+            this.folderVisibleCheckBox.Text = "Map zichtbaar";
+            this.folderVisibleCheckBox.UseVisualStyleBackColor = true;
+            this.folderVisibleCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
             // 
             // buttonOk
             // 
@@ -318,11 +318,11 @@ namespace Singletons
             this.ClientSize = new System.Drawing.Size(440, 330);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonOk);
-            this.Controls.Add(this.groupOutput);
-            this.Controls.Add(this.groupFormat);
-            this.Controls.Add(this.groupLanguage);
-            this.Controls.Add(this.groupDisplay);
-            this.Controls.Add(this.groupSearch);
+            this.Controls.Add(this.otherGroupBox);
+            this.Controls.Add(this.deleteGroupBox);
+            this.Controls.Add(this.writeGroupBox);
+            this.Controls.Add(this.readGroupBox);
+            this.Controls.Add(this.permissionLevelGroupBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -330,16 +330,16 @@ namespace Singletons
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Machtigingen";
-            this.groupSearch.ResumeLayout(false);
-            this.groupSearch.PerformLayout();
-            this.groupDisplay.ResumeLayout(false);
-            this.groupDisplay.PerformLayout();
-            this.groupLanguage.ResumeLayout(false);
-            this.groupLanguage.PerformLayout();
-            this.groupFormat.ResumeLayout(false);
-            this.groupFormat.PerformLayout();
-            this.groupOutput.ResumeLayout(false);
-            this.groupOutput.PerformLayout();
+            this.permissionLevelGroupBox.ResumeLayout(false);
+            this.permissionLevelGroupBox.PerformLayout();
+            this.readGroupBox.ResumeLayout(false);
+            this.readGroupBox.PerformLayout();
+            this.writeGroupBox.ResumeLayout(false);
+            this.writeGroupBox.PerformLayout();
+            this.deleteGroupBox.ResumeLayout(false);
+            this.deleteGroupBox.PerformLayout();
+            this.otherGroupBox.ResumeLayout(false);
+            this.otherGroupBox.PerformLayout();
             this.ResumeLayout(false);
 
 		}

@@ -9,35 +9,35 @@ using System.Resources;
     internal sealed partial class OptionsForm : Form {
         private IContainer components = null;
 
-        private GroupBox groupSearch;
-        private Label labelStatus;
-        private GroupBox groupDisplay;
-        private GroupBox groupFormat;
-        private GroupBox groupLanguage;
-        private ComboBox comboEncoding;
-        private GroupBox groupOutput;
-        private RadioButton radioOptionA;
-        private RadioButton radioOptionC;
-        private CheckBox checkIncludeHidden;
-        private CheckBox checkAutoSave;
-        private CheckBox checkOptionA;
-        private CheckBox checkOptionFour;
-        private CheckBox checkOptionF;
-        private CheckBox checkBackup;
-        private CheckBox checkConfirmExit;
-        private RadioButton radioOptionD;
-        private RadioButton radioMedium;
-        private RadioButton radioLarge;
+        private GroupBox permissionLevelGroupBox;
+        private Label permissionLevelLabel;
+        private GroupBox readGroupBox;
+        private GroupBox deleteGroupBox;
+        private GroupBox writeGroupBox;
+        private ComboBox permissionLevelCombo;
+        private GroupBox otherGroupBox;
+        private RadioButton readFullDetailsRadio;
+        private RadioButton readNoneRadio;
+        private CheckBox folderOwnerCheckBox;
+        private CheckBox folderContactCheckBox;
+        private CheckBox folderVisibleCheckBox;
+        private CheckBox editAllCheckBox;
+        private CheckBox editOwnCheckBox;
+        private CheckBox createSubfoldersCheckBox;
+        private CheckBox createItemsCheckBox;
+        private RadioButton deleteNoneRadio;
+        private RadioButton deleteAllRadio;
+        private RadioButton deleteOwnRadio;
         private Button buttonOk;
         private Button buttonCancel;
-        private RadioButton radioLeft;
-        private RadioButton radioOptionG;
+        private RadioButton readTimeSubjectLocationRadio;
+        private RadioButton readTimeOnlyRadio;
 
         OptionsForm() {
             this.InitializeComponent();
-            // This must follow InitializeComponent, which creates comboEncoding; called earlier,
+            // This must follow InitializeComponent, which creates permissionLevelCombo; called earlier,
             // the field is still null and this line throws.
-            this.comboEncoding.Text = PermissionLevelNames.None;
+            this.permissionLevelCombo.Text = PermissionLevelNames.None;
         }
 
         protected override void Dispose(bool disposing) {

@@ -10,7 +10,7 @@ namespace Singletons.Tests
         public void EachPresetSetsRightsThatPickItBackAndOtherRightsPickCustom()
         {
             OptionsForm editor = New<OptionsForm>();
-            ComboBox levels = Field<ComboBox>(editor, "comboEncoding");
+            ComboBox levels = Field<ComboBox>(editor, "permissionLevelCombo");
             Assert.Equal(PermissionLevelNames.None, levels.Text);
             string[] names = levels.Items.Cast<string>().ToArray();
             Assert.Contains(PermissionLevelNames.FreeBusyTimeOnly, names);
@@ -23,13 +23,13 @@ namespace Singletons.Tests
                 Assert.Equal(name, levels.SelectedItem);
             }
 
-            Field<CheckBox>(editor, "checkBackup").Checked = true;
+            Field<CheckBox>(editor, "createSubfoldersCheckBox").Checked = true;
             Assert.Equal(PermissionLevelNames.Custom, levels.SelectedItem);
-            Field<CheckBox>(editor, "checkOptionFour").Checked = true;
-            Assert.True(Field<CheckBox>(editor, "checkOptionF").Checked);
-            Assert.False(Field<CheckBox>(editor, "checkOptionF").Enabled);
-            Field<CheckBox>(editor, "checkOptionFour").Checked = false;
-            Assert.True(Field<CheckBox>(editor, "checkOptionF").Enabled);
+            Field<CheckBox>(editor, "editAllCheckBox").Checked = true;
+            Assert.True(Field<CheckBox>(editor, "editOwnCheckBox").Checked);
+            Assert.False(Field<CheckBox>(editor, "editOwnCheckBox").Enabled);
+            Field<CheckBox>(editor, "editAllCheckBox").Checked = false;
+            Assert.True(Field<CheckBox>(editor, "editOwnCheckBox").Enabled);
             Assert.Equal(1, levels.Items.Cast<string>().Count(item => item == PermissionLevelNames.Custom));
         }
     }
