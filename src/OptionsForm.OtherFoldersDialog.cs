@@ -119,9 +119,8 @@ namespace Singletons
                         form.SelectMatchingLevel();
                     }
                 }
-                var dialogResult = form.ShowDialog(owner);
                 // Any result other than OK returns null.
-                if (dialogResult == DialogResult.OK)
+                if (form.ShowDialog(owner) == DialogResult.OK)
                 {
                     // Equals(object, object) compares the selected item with each string, so a
                     // null selection matches no branch and the permission keeps its default
@@ -208,8 +207,7 @@ namespace Singletons
                     return permission;
                 }
                 form.Dispose();
-                permission = null;
-                return permission;
+                return null;
             }
             catch (Exception exc)
             {
