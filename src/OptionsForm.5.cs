@@ -158,7 +158,7 @@ namespace Singletons
         /// <summary>
         /// Shared handler for the option controls, so the profile list follows every change.
         /// </summary>
-        void OnRightChanged(object sender, EventArgs e)
+        void OnPermissionBoxChanged(object sender, EventArgs e)
         {
             SelectMatchingLevel();
         }

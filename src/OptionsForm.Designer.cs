@@ -104,7 +104,7 @@ namespace Singletons
             this.readNoneRadio.TabStop = true;
             this.readNoneRadio.Text = "Geen";
             this.readNoneRadio.UseVisualStyleBackColor = true;
-            this.readNoneRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.readNoneRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // readTimeOnlyRadio
             // 
@@ -115,7 +115,7 @@ namespace Singletons
             this.readTimeOnlyRadio.TabIndex = 1;
             this.readTimeOnlyRadio.Text = "Beschikbaarheid";
             this.readTimeOnlyRadio.UseVisualStyleBackColor = true;
-            this.readTimeOnlyRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.readTimeOnlyRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // readTimeSubjectLocationRadio
             // 
@@ -126,7 +126,7 @@ namespace Singletons
             this.readTimeSubjectLocationRadio.TabIndex = 2;
             this.readTimeSubjectLocationRadio.Text = "Beschikbaarheid, onderwerp, locatie";
             this.readTimeSubjectLocationRadio.UseVisualStyleBackColor = true;
-            this.readTimeSubjectLocationRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.readTimeSubjectLocationRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // readFullDetailsRadio
             // 
@@ -137,7 +137,7 @@ namespace Singletons
             this.readFullDetailsRadio.TabIndex = 3;
             this.readFullDetailsRadio.Text = "Volledige details";
             this.readFullDetailsRadio.UseVisualStyleBackColor = true;
-            this.readFullDetailsRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.readFullDetailsRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // writeGroupBox
             // 
@@ -161,7 +161,7 @@ namespace Singletons
             this.createItemsCheckBox.TabIndex = 0;
             this.createItemsCheckBox.Text = "Items maken";
             this.createItemsCheckBox.UseVisualStyleBackColor = true;
-            this.createItemsCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.createItemsCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // createSubfoldersCheckBox
             // 
@@ -172,7 +172,7 @@ namespace Singletons
             this.createSubfoldersCheckBox.TabIndex = 1;
             this.createSubfoldersCheckBox.Text = "Submappen maken";
             this.createSubfoldersCheckBox.UseVisualStyleBackColor = true;
-            this.createSubfoldersCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.createSubfoldersCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // editOwnCheckBox
             // 
@@ -183,7 +183,7 @@ namespace Singletons
             this.editOwnCheckBox.TabIndex = 2;
             this.editOwnCheckBox.Text = "Eigen items bewerken";
             this.editOwnCheckBox.UseVisualStyleBackColor = true;
-            this.editOwnCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.editOwnCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // editAllCheckBox
             // 
@@ -194,7 +194,7 @@ namespace Singletons
             this.editAllCheckBox.TabIndex = 3;
             this.editAllCheckBox.Text = "Alle items bewerken";
             this.editAllCheckBox.UseVisualStyleBackColor = true;
-            this.editAllCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.editAllCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             this.editAllCheckBox.CheckedChanged += new System.EventHandler(this.OnEditAllChanged);
             // 
             // deleteGroupBox
@@ -220,7 +220,7 @@ namespace Singletons
             this.deleteNoneRadio.TabStop = true;
             this.deleteNoneRadio.Text = "Geen";
             this.deleteNoneRadio.UseVisualStyleBackColor = true;
-            this.deleteNoneRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.deleteNoneRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // deleteOwnRadio
             // 
@@ -231,7 +231,7 @@ namespace Singletons
             this.deleteOwnRadio.TabIndex = 1;
             this.deleteOwnRadio.Text = "Eigen";
             this.deleteOwnRadio.UseVisualStyleBackColor = true;
-            this.deleteOwnRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.deleteOwnRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // deleteAllRadio
             // 
@@ -242,7 +242,7 @@ namespace Singletons
             this.deleteAllRadio.TabIndex = 2;
             this.deleteAllRadio.Text = "Alle";
             this.deleteAllRadio.UseVisualStyleBackColor = true;
-            this.deleteAllRadio.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.deleteAllRadio.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // otherGroupBox
             // 
@@ -265,7 +265,7 @@ namespace Singletons
             this.folderOwnerCheckBox.TabIndex = 0;
             this.folderOwnerCheckBox.Text = "Mapeigenaar";
             this.folderOwnerCheckBox.UseVisualStyleBackColor = true;
-            this.folderOwnerCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.folderOwnerCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // folderContactCheckBox
             // 
@@ -276,7 +276,7 @@ namespace Singletons
             this.folderContactCheckBox.TabIndex = 1;
             this.folderContactCheckBox.Text = "Mapcontactpersoon";
             this.folderContactCheckBox.UseVisualStyleBackColor = true;
-            this.folderContactCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.folderContactCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // folderVisibleCheckBox
             // 
@@ -287,7 +287,7 @@ namespace Singletons
             this.folderVisibleCheckBox.TabIndex = 2;
             this.folderVisibleCheckBox.Text = "Map zichtbaar";
             this.folderVisibleCheckBox.UseVisualStyleBackColor = true;
-            this.folderVisibleCheckBox.CheckedChanged += new System.EventHandler(this.OnRightChanged);
+            this.folderVisibleCheckBox.CheckedChanged += new System.EventHandler(this.OnPermissionBoxChanged);
             // 
             // buttonOk
             // 
