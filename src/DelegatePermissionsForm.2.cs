@@ -18,7 +18,7 @@ namespace Singletons {
         internal static bool ShowDelegateEditor(DelegateFolderHelper mailbox, DelegateFolderHelper delegateItem) {
             bool result;
             try {
-                delegateEmail = delegateItem.DisplayName;
+                delegateName = delegateItem.DisplayName;
                 DelegateSearchRequest request = new DelegateSearchRequest(Phase.Third, SingletonHolder028.Get());
                 bool isStandardUser = delegateItem.IsStandardUser;
                 // When nothing is stored yet, a value is seeded and saved first, so the check
@@ -36,18 +36,18 @@ namespace Singletons {
                 DelegateUser user = null;
                 form.Text = string.Concat(Resources.strDelegatesOf, mailbox.DisplayName);
                 if (isStandardUser) {
-                    // Only the Default user has the confirm checkbox disabled; Anonymous leaves it
+                    // Only the Default user has the summary checkbox disabled; Anonymous leaves it
                     // as it is in the designer.
                     if (delegateItem.StandardUser == StandardUser.Default) {
-                        form.folderGroupBox2.Text = StatusMessages.DefaultDelegate();
+                        form.permissionsGroupBox.Text = StatusMessages.DefaultDelegate();
                         user = new DelegateUser(StandardUser.Default);
-                        form.confirmCheckBox.Enabled = false;
+                        form.summaryCheckBox.Enabled = false;
                     } else {
-                        form.folderGroupBox2.Text = Resources.strAnonymous;
+                        form.permissionsGroupBox.Text = Resources.strAnonymous;
                         user = new DelegateUser(StandardUser.Anonymous);
                     }
                 } else {
-                    form.folderGroupBox2.Text = delegateItem.DisplayName;
+                    form.permissionsGroupBox.Text = delegateItem.DisplayName;
                     // If the server has no delegate record, a new DelegateUser is built from the
                     // SMTP address, so the fields read below come from its initial values rather
                     // than from null.
@@ -58,13 +58,13 @@ namespace Singletons {
                         user = response.DelegateUser;
                     }
                 }
-                form.folderGroupBox2.Text = string.Concat(form.folderGroupBox2.Text, Resources.strPermissionsSuffix);
+                form.permissionsGroupBox.Text = string.Concat(form.permissionsGroupBox.Text, Resources.strPermissionsSuffix);
                 form.delegateUser = user;
                 // Keeps the starting meeting-copies value apart from the checkbox, which the user
                 // can change.
-                form.initialized = user.ReceiveCopiesOfMeetingMessages;
-                form.delegateCheckBox2.Checked = user.ReceiveCopiesOfMeetingMessages;
-                form.delegateCheckBox.Checked = user.ViewPrivateItems;
+                form.initialMeetingCopies = user.ReceiveCopiesOfMeetingMessages;
+                form.meetingCopiesCheckBox.Checked = user.ReceiveCopiesOfMeetingMessages;
+                form.privateItemsCheckBox.Checked = user.ViewPrivateItems;
 
                 // Default and Anonymous are not delegates, so their levels come from each folder's
                 // permission list rather than DelegateUser.Permissions. An entry whose UserId has
@@ -72,8 +72,8 @@ namespace Singletons {
                 if (isStandardUser) {
                     FolderPermission calendarPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                     StandardUser? calendarUser = calendarPermission.UserId.StandardUser;
-                    form.calendarAccessCombo.Text = calendarUser.HasValue ? GetPermissionLevelName(calendarPermission.PermissionLevel) : string.Empty;
-                    form.calendarAccessCombo.Tag = calendarPermission;
+                    form.calendarLevelCombo.Text = calendarUser.HasValue ? GetPermissionLevelName(calendarPermission.PermissionLevel) : string.Empty;
+                    form.calendarLevelCombo.Tag = calendarPermission;
                 } else {
                     switch (user.Permissions.CalendarFolderPermissionLevel) {
                         // A delegate with no calendar access but with free/busy read rights
@@ -82,27 +82,27 @@ namespace Singletons {
                         case DelegateFolderPermissionLevel.None:
                             FolderPermission freeBusyPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             if (freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeAndSubjectAndLocation || freeBusyPermission.ReadItems == FolderPermissionReadAccess.TimeOnly) {
-                                form.calendarAccessCombo.Text = Resources.Custom;
+                                form.calendarLevelCombo.Text = Resources.Custom;
                             } else {
-                                form.calendarAccessCombo.Text = Resources.None;
+                                form.calendarLevelCombo.Text = Resources.None;
                             }
-                            form.calendarAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
+                            form.calendarLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
                             break;
                         case DelegateFolderPermissionLevel.Reviewer:
-                            form.calendarAccessCombo.Text = Resources.Reviewer;
+                            form.calendarLevelCombo.Text = Resources.Reviewer;
                             break;
                         case DelegateFolderPermissionLevel.Author:
-                            form.calendarAccessCombo.Text = Resources.Author;
+                            form.calendarLevelCombo.Text = Resources.Author;
                             break;
                         case DelegateFolderPermissionLevel.Editor:
-                            form.calendarAccessCombo.Text = Resources.Editor;
+                            form.calendarLevelCombo.Text = Resources.Editor;
                             break;
                         case DelegateFolderPermissionLevel.Custom:
-                            form.calendarAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
-                            form.calendarAccessCombo.Text = Resources.Custom;
+                            form.calendarLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Calendar);
+                            form.calendarLevelCombo.Text = Resources.Custom;
                             break;
                         default:
-                            form.calendarAccessCombo.Text = string.Empty;
+                            form.calendarLevelCombo.Text = string.Empty;
                             break;
                     }
                 }
@@ -110,66 +110,66 @@ namespace Singletons {
                 if (isStandardUser) {
                     FolderPermission contactsPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Contacts);
                     StandardUser? contactsUser = contactsPermission.UserId.StandardUser;
-                    form.contactsAccessCombo.Text = contactsUser.HasValue ? GetPermissionLevelName(contactsPermission.PermissionLevel) : string.Empty;
-                    form.contactsAccessCombo.Tag = contactsPermission;
+                    form.contactsLevelCombo.Text = contactsUser.HasValue ? GetPermissionLevelName(contactsPermission.PermissionLevel) : string.Empty;
+                    form.contactsLevelCombo.Tag = contactsPermission;
                 } else {
                     // For delegates, Tag holds a folder permission only at the Custom level; other
                     // levels leave Tag unchanged.
-                    form.contactsAccessCombo.Text = GetPermissionLevelName(user.Permissions.ContactsFolderPermissionLevel);
+                    form.contactsLevelCombo.Text = GetPermissionLevelName(user.Permissions.ContactsFolderPermissionLevel);
                     if (user.Permissions.ContactsFolderPermissionLevel == DelegateFolderPermissionLevel.Custom) {
-                        form.contactsAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Contacts);
+                        form.contactsLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Contacts);
                     }
                 }
 
                 if (isStandardUser) {
                     FolderPermission inboxPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Inbox);
                     StandardUser? inboxUser = inboxPermission.UserId.StandardUser;
-                    // The Inbox level is shown in calendarFolderBox.
-                    form.calendarFolderBox.Text = inboxUser.HasValue ? GetPermissionLevelName(inboxPermission.PermissionLevel) : string.Empty;
-                    form.calendarFolderBox.Tag = inboxPermission;
+                    // The Inbox level is shown in inboxLevelCombo.
+                    form.inboxLevelCombo.Text = inboxUser.HasValue ? GetPermissionLevelName(inboxPermission.PermissionLevel) : string.Empty;
+                    form.inboxLevelCombo.Tag = inboxPermission;
                 } else {
-                    form.calendarFolderBox.Text = GetPermissionLevelName(user.Permissions.InboxFolderPermissionLevel);
+                    form.inboxLevelCombo.Text = GetPermissionLevelName(user.Permissions.InboxFolderPermissionLevel);
                     if (user.Permissions.InboxFolderPermissionLevel == DelegateFolderPermissionLevel.Custom) {
-                        form.calendarFolderBox.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Inbox);
+                        form.inboxLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Inbox);
                     }
                 }
 
                 if (isStandardUser) {
                     FolderPermission journalPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Journal);
                     StandardUser? journalUser = journalPermission.UserId.StandardUser;
-                    // The Journal level is shown in inboxAccessCombo.
-                    form.inboxAccessCombo.Text = journalUser.HasValue ? GetPermissionLevelName(journalPermission.PermissionLevel) : string.Empty;
-                    form.inboxAccessCombo.Tag = journalPermission;
+                    // The Journal level is shown in journalLevelCombo.
+                    form.journalLevelCombo.Text = journalUser.HasValue ? GetPermissionLevelName(journalPermission.PermissionLevel) : string.Empty;
+                    form.journalLevelCombo.Tag = journalPermission;
                 } else {
-                    form.inboxAccessCombo.Text = GetPermissionLevelName(user.Permissions.JournalFolderPermissionLevel);
+                    form.journalLevelCombo.Text = GetPermissionLevelName(user.Permissions.JournalFolderPermissionLevel);
                     if (user.Permissions.JournalFolderPermissionLevel == DelegateFolderPermissionLevel.Custom) {
-                        form.inboxAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Journal);
+                        form.journalLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Journal);
                     }
                 }
 
                 if (isStandardUser) {
                     FolderPermission notesPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Notes);
                     StandardUser? notesUser = notesPermission.UserId.StandardUser;
-                    // The Notes level is shown in contactsFolderBox.
-                    form.contactsFolderBox.Text = notesUser.HasValue ? GetPermissionLevelName(notesPermission.PermissionLevel) : string.Empty;
-                    form.contactsFolderBox.Tag = notesPermission;
+                    // The Notes level is shown in notesLevelCombo.
+                    form.notesLevelCombo.Text = notesUser.HasValue ? GetPermissionLevelName(notesPermission.PermissionLevel) : string.Empty;
+                    form.notesLevelCombo.Tag = notesPermission;
                 } else {
-                    form.contactsFolderBox.Text = GetPermissionLevelName(user.Permissions.NotesFolderPermissionLevel);
+                    form.notesLevelCombo.Text = GetPermissionLevelName(user.Permissions.NotesFolderPermissionLevel);
                     if (user.Permissions.NotesFolderPermissionLevel == DelegateFolderPermissionLevel.Custom) {
-                        form.contactsFolderBox.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Notes);
+                        form.notesLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Notes);
                     }
                 }
 
                 if (isStandardUser) {
                     FolderPermission tasksPermission = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Tasks);
                     StandardUser? tasksUser = tasksPermission.UserId.StandardUser;
-                    // The Tasks level is shown in deletedAccessCombo.
-                    form.deletedAccessCombo.Text = tasksUser.HasValue ? GetPermissionLevelName(tasksPermission.PermissionLevel) : string.Empty;
-                    form.deletedAccessCombo.Tag = tasksPermission;
+                    // The Tasks level is shown in tasksLevelCombo.
+                    form.tasksLevelCombo.Text = tasksUser.HasValue ? GetPermissionLevelName(tasksPermission.PermissionLevel) : string.Empty;
+                    form.tasksLevelCombo.Tag = tasksPermission;
                 } else {
-                    form.deletedAccessCombo.Text = GetPermissionLevelName(user.Permissions.TasksFolderPermissionLevel);
+                    form.tasksLevelCombo.Text = GetPermissionLevelName(user.Permissions.TasksFolderPermissionLevel);
                     if (user.Permissions.TasksFolderPermissionLevel == DelegateFolderPermissionLevel.Custom) {
-                        form.deletedAccessCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Tasks);
+                        form.tasksLevelCombo.Tag = DelegateFolderHelper.GetFolderPermission(mailbox, delegateItem, WellKnownFolderName.Tasks);
                     }
                 }
 
@@ -179,11 +179,11 @@ namespace Singletons {
                 mailboxes.Add(mailbox, new List<DelegateFolderHelper>());
                 mailboxes[mailbox].Add(delegateItem);
                 form.delegatesByMailbox = mailboxes;
-                form.originalMailboxes.Add(mailbox);
+                form.editedMailboxes.Add(mailbox);
                 form.delegateFolderItems.Add(delegateItem);
                 // Called only after every combo, tag and collection is filled, so it sees the
                 // loaded levels.
-                form.UpdateFolderState();
+                form.LockCheckBoxesOfReadOnlyItem();
                 if (form.ShowDialog() == DialogResult.OK) {
                     accepted = true;
                 }

@@ -43,23 +43,23 @@ namespace Singletons {
 		}
 
 		/// <summary>
-		/// Save and confirm start disabled until a selection handler enables them. Tooltips appear
+		/// Save and summary start disabled until a selection handler enables them. Tooltips appear
 		/// after 500 ms and hide after 1000 ms.
 		/// </summary>
-		private void InitializeToolTips(object sender, EventArgs e) {
+		private void OnDialogLoad(object sender, EventArgs e) {
 			ToolTip toolTip = new ToolTip();
 			toolTip.AutoPopDelay = 1000;
 			toolTip.InitialDelay = 500;
 			toolTip.ReshowDelay = 100;
 			toolTip.ShowAlways = true;
-			toolTip.SetToolTip(reviewerButton, Resources.Custom);
-			toolTip.SetToolTip(authorButton, Resources.Custom);
-			toolTip.SetToolTip(calendarAccessButton, Resources.Custom);
-			toolTip.SetToolTip(contributorButton, Resources.Custom);
-			toolTip.SetToolTip(contactsAccessButton, Resources.Custom);
-			toolTip.SetToolTip(ownerButton, Resources.Custom);
+			toolTip.SetToolTip(calendarCustomButton, Resources.Custom);
+			toolTip.SetToolTip(contactsCustomButton, Resources.Custom);
+			toolTip.SetToolTip(inboxCustomButton, Resources.Custom);
+			toolTip.SetToolTip(journalCustomButton, Resources.Custom);
+			toolTip.SetToolTip(notesCustomButton, Resources.Custom);
+			toolTip.SetToolTip(tasksCustomButton, Resources.Custom);
 			saveButton.Enabled = false;
-			confirmCheckBox.Enabled = false;
+			summaryCheckBox.Enabled = false;
 			ErrorLogger.ToggleDarkMode(this);
 			Utils.ExStylesVista = this;
 		}
@@ -69,66 +69,66 @@ namespace Singletons {
 		/// GetPermissionLevelName. Text matching no branch leaves the stored level unchanged but
 		/// still enables save.
 		/// </summary>
-		private void OnDelegateSelected(object sender, EventArgs e) {
-			if(calendarAccessCombo.Text == Resources.None) {
-				delegateCheckBox2.Enabled = false;
-				delegateCheckBox2.Checked = false;
-				reviewerButton.Enabled = false;
+		private void OnCalendarLevelChanged(object sender, EventArgs e) {
+			if(calendarLevelCombo.Text == Resources.None) {
+				meetingCopiesCheckBox.Enabled = false;
+				meetingCopiesCheckBox.Checked = false;
+				calendarCustomButton.Enabled = false;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.None;
 			}
-			else if(calendarAccessCombo.Text == Resources.Reviewer) {
-				delegateCheckBox2.Enabled = false;
-				delegateCheckBox2.Checked = false;
-				reviewerButton.Enabled = false;
+			else if(calendarLevelCombo.Text == Resources.Reviewer) {
+				meetingCopiesCheckBox.Enabled = false;
+				meetingCopiesCheckBox.Checked = false;
+				calendarCustomButton.Enabled = false;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
 			}
-			else if(calendarAccessCombo.Text == Resources.Author) {
-				delegateCheckBox2.Enabled = false;
-				delegateCheckBox2.Checked = false;
-				reviewerButton.Enabled = false;
+			else if(calendarLevelCombo.Text == Resources.Author) {
+				meetingCopiesCheckBox.Enabled = false;
+				meetingCopiesCheckBox.Checked = false;
+				calendarCustomButton.Enabled = false;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
 			}
-			else if(calendarAccessCombo.Text == Resources.Editor) {
-				delegateCheckBox2.Enabled = true;
-				delegateCheckBox2.Checked = initialized;
-				reviewerButton.Enabled = false;
+			else if(calendarLevelCombo.Text == Resources.Editor) {
+				meetingCopiesCheckBox.Enabled = true;
+				meetingCopiesCheckBox.Checked = initialMeetingCopies;
+				calendarCustomButton.Enabled = false;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
 			}
-			else if(calendarAccessCombo.Text == Resources.Custom) {
-				FolderPermission permission = calendarAccessCombo.Tag as FolderPermission;
+			else if(calendarLevelCombo.Text == Resources.Custom) {
+				FolderPermission permission = calendarLevelCombo.Tag as FolderPermission;
 				// Enabled only for levels at or below NoneditingAuthor in enum order, excluding
 				// None. Without a custom permission in Tag the box is disabled.
 				if(permission != null)
-					delegateCheckBox2.Enabled = permission.PermissionLevel <= FolderPermissionLevel.NoneditingAuthor && permission.PermissionLevel != FolderPermissionLevel.None;
+					meetingCopiesCheckBox.Enabled = permission.PermissionLevel <= FolderPermissionLevel.NoneditingAuthor && permission.PermissionLevel != FolderPermissionLevel.None;
 				else
-					delegateCheckBox2.Enabled = false;
-				delegateCheckBox2.Checked = initialized;
-				reviewerButton.Enabled = true;
+					meetingCopiesCheckBox.Enabled = false;
+				meetingCopiesCheckBox.Checked = initialMeetingCopies;
+				calendarCustomButton.Enabled = true;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
 			}
-			else if(calendarAccessCombo.Text == Resources.Contributor) {
-				delegateCheckBox2.Enabled = false;
-				delegateCheckBox2.Checked = false;
-				reviewerButton.Enabled = false;
+			else if(calendarLevelCombo.Text == Resources.Contributor) {
+				meetingCopiesCheckBox.Enabled = false;
+				meetingCopiesCheckBox.Checked = false;
+				calendarCustomButton.Enabled = false;
 				delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.None;
 			}
 			// Runs after the checkbox states above are set because it reads their Checked values.
 			// Running it earlier would read stale values and let the Enabled = true above undo the
 			// lock.
-			UpdateFolderState();
+			LockCheckBoxesOfReadOnlyItem();
 			saveButton.Enabled = true;
 			// Nothing here disables this box again, so once enabled it stays enabled.
-			if(delegateEmail != ResourceLookup.GetString(7244))
-				confirmCheckBox.Enabled = true;
+			if(delegateName != ResourceLookup.GetString(7244))
+				summaryCheckBox.Enabled = true;
 		}
 
-		private void UpdateFolderState() {
-			if(delegateCheckBox2.Checked || delegateCheckBox.Checked) {
+		private void LockCheckBoxesOfReadOnlyItem() {
+			if(meetingCopiesCheckBox.Checked || privateItemsCheckBox.Checked) {
 				// Locks only when there is exactly one item and it is read-only. Null or any other
 				// count leaves the controls as they are.
 				if(delegateFolderItems != null && delegateFolderItems.Count == 1 && delegateFolderItems[0].IsReadOnly) {
-					delegateCheckBox2.Enabled = false;
-					delegateCheckBox.Enabled = false;
+					meetingCopiesCheckBox.Enabled = false;
+					privateItemsCheckBox.Enabled = false;
 				}
 			}
 		}
@@ -137,34 +137,34 @@ namespace Singletons {
 		/// This combo's selection is written to TasksFolderPermissionLevel. Unmatched text leaves
 		/// it unchanged.
 		/// </summary>
-		private void OnFolderSelected(object sender, EventArgs e) {
-			if(deletedAccessCombo.Text == Resources.None) {
-				ownerButton.Enabled = false;
+		private void OnTasksLevelChanged(object sender, EventArgs e) {
+			if(tasksLevelCombo.Text == Resources.None) {
+				tasksCustomButton.Enabled = false;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.None;
 			}
-			else if(deletedAccessCombo.Text == Resources.Reviewer) {
-				ownerButton.Enabled = false;
+			else if(tasksLevelCombo.Text == Resources.Reviewer) {
+				tasksCustomButton.Enabled = false;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
 			}
-			else if(deletedAccessCombo.Text == Resources.Author) {
-				ownerButton.Enabled = false;
+			else if(tasksLevelCombo.Text == Resources.Author) {
+				tasksCustomButton.Enabled = false;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
 			}
-			else if(deletedAccessCombo.Text == Resources.Editor) {
-				ownerButton.Enabled = false;
+			else if(tasksLevelCombo.Text == Resources.Editor) {
+				tasksCustomButton.Enabled = false;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
 			}
-			else if(deletedAccessCombo.Text == Resources.Custom) {
-				ownerButton.Enabled = true;
+			else if(tasksLevelCombo.Text == Resources.Custom) {
+				tasksCustomButton.Enabled = true;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
 			}
-			else if(deletedAccessCombo.Text == Resources.Contributor) {
-				ownerButton.Enabled = false;
+			else if(tasksLevelCombo.Text == Resources.Contributor) {
+				tasksCustomButton.Enabled = false;
 				delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.None;
 			}
 			saveButton.Enabled = true;
-			if(delegateEmail != ResourceLookup.GetString(7244))
-				confirmCheckBox.Enabled = true;
+			if(delegateName != ResourceLookup.GetString(7244))
+				summaryCheckBox.Enabled = true;
 		}
 	}
 }

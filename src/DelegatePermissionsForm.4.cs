@@ -8,183 +8,183 @@ namespace Singletons
     internal sealed partial class DelegatePermissionsForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Handles the Inbox row's selection change (calendarFolderBox). It writes the chosen
+        /// Handles the Inbox row's selection change (inboxLevelCombo). It writes the chosen
         /// level onto delegateUser and marks the dialog as having unsaved changes.
         /// </summary>
-        private void ApplyCalendarPermissions(object sender, System.EventArgs e)
+        private void OnInboxLevelChanged(object sender, System.EventArgs e)
         {
-            // The text is compared with the level names, as in OnDelegateSelected.
-            if (calendarFolderBox.Text == Resources.None)
+            // The text is compared with the level names, as in OnCalendarLevelChanged.
+            if (inboxLevelCombo.Text == Resources.None)
             {
-                this.calendarAccessButton.Enabled = false;
+                this.inboxCustomButton.Enabled = false;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (calendarFolderBox.Text == Resources.Reviewer)
+            else if (inboxLevelCombo.Text == Resources.Reviewer)
             {
-                this.calendarAccessButton.Enabled = false;
+                this.inboxCustomButton.Enabled = false;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (calendarFolderBox.Text == Resources.Author)
+            else if (inboxLevelCombo.Text == Resources.Author)
             {
-                this.calendarAccessButton.Enabled = false;
+                this.inboxCustomButton.Enabled = false;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (calendarFolderBox.Text == Resources.Editor)
+            else if (inboxLevelCombo.Text == Resources.Editor)
             {
-                this.calendarAccessButton.Enabled = false;
+                this.inboxCustomButton.Enabled = false;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (calendarFolderBox.Text == Resources.Custom)
+            else if (inboxLevelCombo.Text == Resources.Custom)
             {
                 // This is the only branch that enables the custom-settings button. Every other
                 // level disables it, so leaving Custom turns it off again.
-                this.calendarAccessButton.Enabled = true;
+                this.inboxCustomButton.Enabled = true;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (calendarFolderBox.Text == Resources.Contributor)
+            else if (inboxLevelCombo.Text == Resources.Contributor)
             {
-                this.calendarAccessButton.Enabled = false;
+                this.inboxCustomButton.Enabled = false;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             // Save is enabled even when no branch matched. Unmatched text leaves the stored level
             // and the button state as they were.
             this.saveButton.Enabled = true;
-            if (OutlookDelegationHelper.isAboveToday(delegateEmail, "yyyy-MM-dd"))
+            if (OutlookDelegationHelper.isAboveToday(delegateName, "yyyy-MM-dd"))
             {
-                this.confirmCheckBox.Enabled = true;
+                this.summaryCheckBox.Enabled = true;
             }
         }
 
         /// <summary>
         /// Same pattern for the Contacts row, writing ContactsFolderPermissionLevel and toggling
-        /// authorButton.
+        /// contactsCustomButton.
         /// </summary>
-        private void ApplyInboxPermissions(object sender, System.EventArgs e)
+        private void OnContactsLevelChanged(object sender, System.EventArgs e)
         {
-            if (contactsAccessCombo.Text == Resources.None)
+            if (contactsLevelCombo.Text == Resources.None)
             {
-                this.authorButton.Enabled = false;
+                this.contactsCustomButton.Enabled = false;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (contactsAccessCombo.Text == Resources.Reviewer)
+            else if (contactsLevelCombo.Text == Resources.Reviewer)
             {
-                this.authorButton.Enabled = false;
+                this.contactsCustomButton.Enabled = false;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (contactsAccessCombo.Text == Resources.Author)
+            else if (contactsLevelCombo.Text == Resources.Author)
             {
-                this.authorButton.Enabled = false;
+                this.contactsCustomButton.Enabled = false;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (contactsAccessCombo.Text == Resources.Editor)
+            else if (contactsLevelCombo.Text == Resources.Editor)
             {
-                this.authorButton.Enabled = false;
+                this.contactsCustomButton.Enabled = false;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (contactsAccessCombo.Text == Resources.Custom)
+            else if (contactsLevelCombo.Text == Resources.Custom)
             {
-                this.authorButton.Enabled = true;
+                this.contactsCustomButton.Enabled = true;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (contactsAccessCombo.Text == Resources.Contributor)
+            else if (contactsLevelCombo.Text == Resources.Contributor)
             {
-                this.authorButton.Enabled = false;
+                this.contactsCustomButton.Enabled = false;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;
-            if (OutlookDelegationHelper.isAboveToday(delegateEmail, "yyyy-MM-dd"))
+            if (OutlookDelegationHelper.isAboveToday(delegateName, "yyyy-MM-dd"))
             {
-                this.confirmCheckBox.Enabled = true;
+                this.summaryCheckBox.Enabled = true;
             }
         }
 
         /// <summary>
         /// Same pattern for the Notes row, writing NotesFolderPermissionLevel and toggling
-        /// contactsAccessButton.
+        /// notesCustomButton.
         /// </summary>
-        private void ApplyContactsPermissions(object sender, System.EventArgs e)
+        private void OnNotesLevelChanged(object sender, System.EventArgs e)
         {
-            if (contactsFolderBox.Text == Resources.None)
+            if (notesLevelCombo.Text == Resources.None)
             {
-                this.contactsAccessButton.Enabled = false;
+                this.notesCustomButton.Enabled = false;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (contactsFolderBox.Text == Resources.Reviewer)
+            else if (notesLevelCombo.Text == Resources.Reviewer)
             {
-                this.contactsAccessButton.Enabled = false;
+                this.notesCustomButton.Enabled = false;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (contactsFolderBox.Text == Resources.Author)
+            else if (notesLevelCombo.Text == Resources.Author)
             {
-                this.contactsAccessButton.Enabled = false;
+                this.notesCustomButton.Enabled = false;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (contactsFolderBox.Text == Resources.Editor)
+            else if (notesLevelCombo.Text == Resources.Editor)
             {
-                this.contactsAccessButton.Enabled = false;
+                this.notesCustomButton.Enabled = false;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (contactsFolderBox.Text == Resources.Custom)
+            else if (notesLevelCombo.Text == Resources.Custom)
             {
-                this.contactsAccessButton.Enabled = true;
+                this.notesCustomButton.Enabled = true;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (contactsFolderBox.Text == Resources.Contributor)
+            else if (notesLevelCombo.Text == Resources.Contributor)
             {
-                this.contactsAccessButton.Enabled = false;
+                this.notesCustomButton.Enabled = false;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;
-            if (OutlookDelegationHelper.isAboveToday(delegateEmail, "yyyy-MM-dd"))
+            if (OutlookDelegationHelper.isAboveToday(delegateName, "yyyy-MM-dd"))
             {
-                this.confirmCheckBox.Enabled = true;
+                this.summaryCheckBox.Enabled = true;
             }
         }
 
         /// <summary>
         /// Same pattern for the Journal row, writing JournalFolderPermissionLevel and toggling
-        /// contributorButton.
+        /// journalCustomButton.
         /// </summary>
-        private void ApplyTasksPermissions(object sender, System.EventArgs e)
+        private void OnJournalLevelChanged(object sender, System.EventArgs e)
         {
-            if (inboxAccessCombo.Text == Resources.None)
+            if (journalLevelCombo.Text == Resources.None)
             {
-                this.contributorButton.Enabled = false;
+                this.journalCustomButton.Enabled = false;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
-            else if (inboxAccessCombo.Text == Resources.Reviewer)
+            else if (journalLevelCombo.Text == Resources.Reviewer)
             {
-                this.contributorButton.Enabled = false;
+                this.journalCustomButton.Enabled = false;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Reviewer;
             }
-            else if (inboxAccessCombo.Text == Resources.Author)
+            else if (journalLevelCombo.Text == Resources.Author)
             {
-                this.contributorButton.Enabled = false;
+                this.journalCustomButton.Enabled = false;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Author;
             }
-            else if (inboxAccessCombo.Text == Resources.Editor)
+            else if (journalLevelCombo.Text == Resources.Editor)
             {
-                this.contributorButton.Enabled = false;
+                this.journalCustomButton.Enabled = false;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Editor;
             }
-            else if (inboxAccessCombo.Text == Resources.Custom)
+            else if (journalLevelCombo.Text == Resources.Custom)
             {
-                this.contributorButton.Enabled = true;
+                this.journalCustomButton.Enabled = true;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
             }
-            else if (inboxAccessCombo.Text == Resources.Contributor)
+            else if (journalLevelCombo.Text == Resources.Contributor)
             {
-                this.contributorButton.Enabled = false;
+                this.journalCustomButton.Enabled = false;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.None;
             }
 
             this.saveButton.Enabled = true;
-            if (OutlookDelegationHelper.isAboveToday(delegateEmail, "yyyy-MM-dd"))
+            if (OutlookDelegationHelper.isAboveToday(delegateName, "yyyy-MM-dd"))
             {
-                this.confirmCheckBox.Enabled = true;
+                this.summaryCheckBox.Enabled = true;
             }
         }
 
@@ -192,19 +192,19 @@ namespace Singletons
         /// Runs when the meeting-copies checkbox changes. It stores the checked state on
         /// delegateUser and makes the dialog saveable.
         /// </summary>
-        private void UpdateNotifyOption(object sender, System.EventArgs e)
+        private void OnMeetingCopiesChanged(object sender, System.EventArgs e)
         {
             // CheckBox.Checked is true for both Checked and Indeterminate. Without this guard, an
             // indeterminate box would store true. With it, the indeterminate state keeps whatever
             // value delegateUser already had.
-            if (delegateCheckBox2.CheckState != CheckState.Indeterminate)
+            if (meetingCopiesCheckBox.CheckState != CheckState.Indeterminate)
             {
-                this.delegateUser.ReceiveCopiesOfMeetingMessages = this.delegateCheckBox2.Checked;
+                this.delegateUser.ReceiveCopiesOfMeetingMessages = this.meetingCopiesCheckBox.Checked;
             }
 
-            // Unlike the folder handlers, this enables the confirm box on every change, with no
+            // Unlike the folder handlers, this enables the summary box on every change, with no
             // extra condition.
-            this.confirmCheckBox.Enabled = true;
+            this.summaryCheckBox.Enabled = true;
             this.saveButton.Enabled = true;
         }
     }

@@ -8,32 +8,32 @@ namespace Singletons
 {
     internal sealed partial class DelegatePermissionsForm : Form
     {
-        private void OnDelegateCheckChanged(object sender, EventArgs e)
+        private void OnPrivateItemsChanged(object sender, EventArgs e)
         {
             // An indeterminate state leaves delegateUser unchanged, but both controls below are
             // still enabled.
-            if (ControlCalls.GetCheckState(delegateCheckBox) != CheckState.Indeterminate)
-                DelegateUserCalls.SetViewPrivateItems(delegateUser, ControlCalls.GetChecked(delegateCheckBox));
+            if (ControlCalls.GetCheckState(privateItemsCheckBox) != CheckState.Indeterminate)
+                DelegateUserCalls.SetViewPrivateItems(delegateUser, ControlCalls.GetChecked(privateItemsCheckBox));
 
-            ControlCalls.SetEnabled(confirmCheckBox, true);
+            ControlCalls.SetEnabled(summaryCheckBox, true);
             ControlCalls.SetEnabled(saveButton, true);
         }
 
-        private void OnFormLoad(object sender, EventArgs e)
+        private void OnSaveClicked(object sender, EventArgs e)
         {
             FormCalls.SetHeight(this, 430);
             ControlCalls.SetEnabled(saveButton, false);
             ControlCalls.SetEnabled(cancelButton, false);
-            ControlCalls.SetEnabled(folderGroupBox2, false);
-            ControlCalls.SetEnabled(confirmCheckBox, false);
-            ControlCalls.Hide(confirmCheckBox);
-            ControlCalls.SetVisible(folderGroupBox, true);
+            ControlCalls.SetEnabled(permissionsGroupBox, false);
+            ControlCalls.SetEnabled(summaryCheckBox, false);
+            ControlCalls.Hide(summaryCheckBox);
+            ControlCalls.SetVisible(progressGroupBox, true);
             FormCalls.DoEvents();
-            WorkerCalls.RunWorkerAsync(loadWorker);
+            WorkerCalls.RunWorkerAsync(saveWorker);
 
-            // This loop keeps OnFormLoad from returning until the check on loadWorker turns false,
+            // This loop keeps OnSaveClicked from returning until the check on saveWorker turns false,
             // so the error list below is read only after that point.
-            while (WorkerCalls.IsBusy(loadWorker))
+            while (WorkerCalls.IsBusy(saveWorker))
             {
                 FormCalls.DoEvents();
             }

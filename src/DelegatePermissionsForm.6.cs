@@ -17,7 +17,7 @@ namespace Singletons
 		/// Runs as the worker's DoWork handler. The try wraps the whole mailbox loop, so one
 		/// exception stops every mailbox still waiting.
 		/// </summary>
-		private void SyncDelegatePermissions(object sender, DoWorkEventArgs e)
+		private void SaveDelegatePermissions(object sender, DoWorkEventArgs e)
 		{
 			try
 			{
@@ -64,9 +64,9 @@ namespace Singletons
 					var newDelegates = new List<DelegateUser>();
 					var existingDelegates = new List<DelegateUser>();
 
-					// Existing delegates are loaded only outside read-only mode. Responses that
+					// Existing delegates are loaded only outside add-delegates mode. Responses that
 					// did not succeed are dropped, so those users count as new.
-					if (!readOnlyMode)
+					if (!addingDelegates)
 					{
 						var responses = DelegateFolderHelper.GetDelegates(mailbox, delegateFolderItems);
 						if (responses != null)
@@ -82,7 +82,7 @@ namespace Singletons
 					}
 
 					// The controls are written on the form's thread, which draws them.
-					Invoke((MethodInvoker)delegate { folderGroupBox.Text = string.Concat(Localize.Mailbox, mailbox.DisplayName); });
+					Invoke((MethodInvoker)delegate { progressGroupBox.Text = string.Concat(Localize.Mailbox, mailbox.DisplayName); });
 
 					// The predicate is bound to context, whose Index the loop advances, so it is
 					// built once per mailbox and reused.
@@ -99,9 +99,9 @@ namespace Singletons
 						processedCount = checked(processedCount + 1);
 						Invoke((MethodInvoker)delegate
 						{
-							statusLabel.Text = string.Format(ResourceLookup.GetString(4643), processedCount, totalCount);
-							loadProgress.Maximum = totalCount;
-							ownerLabel.Text = string.Concat(Localize.Delegate, item.DisplayName);
+							progressCountLabel.Text = string.Format(ResourceLookup.GetString(4643), processedCount, totalCount);
+							saveProgress.Maximum = totalCount;
+							progressDelegateLabel.Text = string.Concat(Localize.Delegate, item.DisplayName);
 						});
 
 						// Default and Anonymous never join delegatesToSave. Only the last of each
@@ -120,7 +120,7 @@ namespace Singletons
 						else
 						{
 							DelegateUser existingDelegate = null;
-							if (!readOnlyMode)
+							if (!addingDelegates)
 							{
 								if (matchesItem == null)
 								{
@@ -130,13 +130,13 @@ namespace Singletons
 							}
 
 							var delegateToSave = new DelegateUser(item.EmailAddress);
-							// A match is updated in place. In read-only mode an unmatched user is
+							// A match is updated in place. In add-delegates mode an unmatched user is
 							// saved, but it is not tracked as new.
 							if (existingDelegate != null)
 							{
 								delegateToSave = existingDelegate;
 							}
-							else if (!readOnlyMode)
+							else if (!addingDelegates)
 							{
 								newDelegates.Add(delegateToSave);
 							}
@@ -144,7 +144,7 @@ namespace Singletons
 							// A Custom calendar level is not copied. It becomes Editor only when
 							// meeting copies are wanted, and the copy flag follows whenever the
 							// combo is set.
-							if (calendarAccessCombo.Text != string.Empty)
+							if (calendarLevelCombo.Text != string.Empty)
 							{
 								if (delegateUser.Permissions.CalendarFolderPermissionLevel !=
 									DelegateFolderPermissionLevel.Custom)
@@ -164,7 +164,7 @@ namespace Singletons
 							// Each folder level is copied only when its gating control has text
 							// and the source level isn't Custom. Custom levels are applied later
 							// as folder permissions.
-							if (contactsAccessCombo.Text != string.Empty &&
+							if (contactsLevelCombo.Text != string.Empty &&
 								delegateUser.Permissions.ContactsFolderPermissionLevel !=
 								DelegateFolderPermissionLevel.Custom)
 							{
@@ -172,7 +172,7 @@ namespace Singletons
 									delegateUser.Permissions.ContactsFolderPermissionLevel;
 							}
 
-							if (calendarFolderBox.Text != string.Empty &&
+							if (inboxLevelCombo.Text != string.Empty &&
 								delegateUser.Permissions.InboxFolderPermissionLevel !=
 								DelegateFolderPermissionLevel.Custom)
 							{
@@ -180,7 +180,7 @@ namespace Singletons
 									delegateUser.Permissions.InboxFolderPermissionLevel;
 							}
 
-							if (inboxAccessCombo.Text != string.Empty &&
+							if (journalLevelCombo.Text != string.Empty &&
 								delegateUser.Permissions.JournalFolderPermissionLevel !=
 								DelegateFolderPermissionLevel.Custom)
 							{
@@ -188,7 +188,7 @@ namespace Singletons
 									delegateUser.Permissions.JournalFolderPermissionLevel;
 							}
 
-							if (contactsFolderBox.Text != string.Empty &&
+							if (notesLevelCombo.Text != string.Empty &&
 								delegateUser.Permissions.NotesFolderPermissionLevel !=
 								DelegateFolderPermissionLevel.Custom)
 							{
@@ -196,7 +196,7 @@ namespace Singletons
 									delegateUser.Permissions.NotesFolderPermissionLevel;
 							}
 
-							if (deletedAccessCombo.Text != string.Empty &&
+							if (tasksLevelCombo.Text != string.Empty &&
 								delegateUser.Permissions.TasksFolderPermissionLevel !=
 								DelegateFolderPermissionLevel.Custom)
 							{
@@ -205,7 +205,7 @@ namespace Singletons
 							}
 
 							// An indeterminate box leaves each delegate's own value.
-							if (delegateCheckBox.CheckState != CheckState.Indeterminate)
+							if (privateItemsCheckBox.CheckState != CheckState.Indeterminate)
 							{
 								delegateToSave.ViewPrivateItems = delegateUser.ViewPrivateItems;
 							}
@@ -213,26 +213,26 @@ namespace Singletons
 
 							// The summary reads only the controls, so every delegate gets the same
 							// text.
-							if (confirmCheckBox.Checked)
+							if (summaryCheckBox.Checked)
 							{
 								var summary = string.Concat(Environment.NewLine, ResourceLookup.GetString(7259),
-															calendarAccessCombo.Text);
+															calendarLevelCombo.Text);
 								summary = string.Concat(summary, Environment.NewLine, ResourceLookup.GetString(7280),
-														deletedAccessCombo.Text);
+														tasksLevelCombo.Text);
 								summary = string.Concat(summary, Environment.NewLine, ResourceLookup.GetString(7295),
-														calendarFolderBox.Text);
+														inboxLevelCombo.Text);
 								summary = string.Concat(summary, Environment.NewLine, ResourceLookup.GetString(7310),
-														contactsAccessCombo.Text);
+														contactsLevelCombo.Text);
 								summary = string.Concat(summary, Environment.NewLine, ResourceLookup.GetString(7331),
-														contactsFolderBox.Text);
+														notesLevelCombo.Text);
 								summary = string.Concat(summary, Environment.NewLine, ResourceLookup.GetString(7346),
-														inboxAccessCombo.Text);
+														journalLevelCombo.Text);
 								summaryLines.Add(summary);
 							}
 						}
 
 						// Reported for standard users too, so processedCount reaches totalCount.
-						loadWorker.ReportProgress(processedCount);
+						saveWorker.ReportProgress(processedCount);
 					}
 
 					var addedSaved = false;
@@ -240,12 +240,12 @@ namespace Singletons
 
 					if (delegatesToSave.Count > 0)
 					{
-						if (readOnlyMode)
+						if (addingDelegates)
 						{
 							Invoke((MethodInvoker)delegate
 							{
-								folderGroupBox.Text = Localize.SavingDelegates;
-								ownerLabel.Text = Localize.SavingDelegates;
+								progressGroupBox.Text = Localize.SavingDelegates;
+								progressDelegateLabel.Text = Localize.SavingDelegates;
 							});
 							addedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, true,
 								new MeetingRequestsDeliveryScope?(
@@ -263,16 +263,16 @@ namespace Singletons
 							}
 							Invoke((MethodInvoker)delegate
 							{
-								folderGroupBox.Text = Localize.SavingDelegates;
-								ownerLabel.Text = Localize.SavingDelegates;
+								progressGroupBox.Text = Localize.SavingDelegates;
+								progressDelegateLabel.Text = Localize.SavingDelegates;
 							});
 							updatedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, false,
 																			  meetingRequestsDeliveryScope);
 						}
 
-						if (confirmCheckBox.Checked)
+						if (summaryCheckBox.Checked)
 						{
-							DelegateFolderHelper.WriteSummary(mailbox, delegatesToSave, summaryLines, readOnlyMode);
+							DelegateFolderHelper.WriteSummary(mailbox, delegatesToSave, summaryLines, addingDelegates);
 						}
 					}
 
@@ -295,8 +295,8 @@ namespace Singletons
 
 					// None and Remove add an explicit zero-rights entry for each saved delegate on
 					// Calendar.
-					if (calendarAccessCombo.Text == Resources.None ||
-						calendarAccessCombo.Text == Resources.Contributor)
+					if (calendarLevelCombo.Text == Resources.None ||
+						calendarLevelCombo.Text == Resources.Contributor)
 					{
 						var calendarPermissions = new Collection<FolderPermission>();
 						foreach (var savedDelegate in delegatesToSave)
@@ -323,12 +323,12 @@ namespace Singletons
 					// Each control is paired with the folder it gates in the level copy above.
 					var customFolders = new List<KeyValuePair<Control, WellKnownFolderName>>
 					{
-						new KeyValuePair<Control, WellKnownFolderName>(calendarAccessCombo, WellKnownFolderName.Calendar),
-						new KeyValuePair<Control, WellKnownFolderName>(contactsAccessCombo, WellKnownFolderName.Contacts),
-						new KeyValuePair<Control, WellKnownFolderName>(contactsFolderBox, WellKnownFolderName.Notes),
-						new KeyValuePair<Control, WellKnownFolderName>(inboxAccessCombo, WellKnownFolderName.Journal),
-						new KeyValuePair<Control, WellKnownFolderName>(calendarFolderBox, WellKnownFolderName.Inbox),
-						new KeyValuePair<Control, WellKnownFolderName>(deletedAccessCombo, WellKnownFolderName.Tasks)
+						new KeyValuePair<Control, WellKnownFolderName>(calendarLevelCombo, WellKnownFolderName.Calendar),
+						new KeyValuePair<Control, WellKnownFolderName>(contactsLevelCombo, WellKnownFolderName.Contacts),
+						new KeyValuePair<Control, WellKnownFolderName>(notesLevelCombo, WellKnownFolderName.Notes),
+						new KeyValuePair<Control, WellKnownFolderName>(journalLevelCombo, WellKnownFolderName.Journal),
+						new KeyValuePair<Control, WellKnownFolderName>(inboxLevelCombo, WellKnownFolderName.Inbox),
+						new KeyValuePair<Control, WellKnownFolderName>(tasksLevelCombo, WellKnownFolderName.Tasks)
 					};
 
 					foreach (var customFolder in customFolders)

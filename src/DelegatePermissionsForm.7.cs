@@ -13,43 +13,43 @@ namespace Singletons
         /// folder's permissions untouched. The level comes from delegateUser.Permissions, and the
         /// control's Tag matters only when that level is Custom.
         /// </summary>
-        private void ApplyFolderPermissions(DelegateFolderHelper folderItem, DelegateUser targetUser)
+        private void ApplyFolderPermissions(DelegateFolderHelper mailbox, DelegateUser targetUser)
         {
             FolderPermission folderPermission;
-            if (!string.Equals(this.calendarAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            if (!string.Equals(this.calendarLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.calendarAccessCombo.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.CalendarFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Calendar, folderPermission);
+                folderPermission = this.calendarLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.CalendarFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Calendar, folderPermission);
             }
-            if (!string.Equals(this.contactsAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            if (!string.Equals(this.contactsLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.contactsAccessCombo.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.ContactsFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Contacts, folderPermission);
+                folderPermission = this.contactsLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.ContactsFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Contacts, folderPermission);
             }
-            // calendarFolderBox carries the Inbox setting, so its Tag must match the Inbox level
+            // inboxLevelCombo carries the Inbox setting, so its Tag must match the Inbox level
             // read below.
-            if (!string.Equals(this.calendarFolderBox.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            if (!string.Equals(this.inboxLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.calendarFolderBox.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.InboxFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Inbox, folderPermission);
+                folderPermission = this.inboxLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.InboxFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Inbox, folderPermission);
             }
-            // inboxAccessCombo carries the Journal setting.
-            if (!string.Equals(this.inboxAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            // journalLevelCombo carries the Journal setting.
+            if (!string.Equals(this.journalLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.inboxAccessCombo.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.JournalFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Journal, folderPermission);
+                folderPermission = this.journalLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.JournalFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Journal, folderPermission);
             }
-            // contactsFolderBox carries the Notes setting.
-            if (!string.Equals(this.contactsFolderBox.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            // notesLevelCombo carries the Notes setting.
+            if (!string.Equals(this.notesLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.contactsFolderBox.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.NotesFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Notes, folderPermission);
+                folderPermission = this.notesLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.NotesFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Notes, folderPermission);
             }
-            // deletedAccessCombo carries the Tasks setting.
-            if (!string.Equals(this.deletedAccessCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
+            // tasksLevelCombo carries the Tasks setting.
+            if (!string.Equals(this.tasksLevelCombo.Text, string.Empty, StringComparison.OrdinalIgnoreCase))
             {
-                folderPermission = this.deletedAccessCombo.Tag as FolderPermission;
-                this.SetFolderPermission(folderItem, this.delegateUser.Permissions.TasksFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Tasks, folderPermission);
+                folderPermission = this.tasksLevelCombo.Tag as FolderPermission;
+                this.SetFolderPermission(mailbox, this.delegateUser.Permissions.TasksFolderPermissionLevel, targetUser.UserId, WellKnownFolderName.Tasks, folderPermission);
             }
         }
 
@@ -57,11 +57,11 @@ namespace Singletons
         /// Builds a single permission entry for the delegate and writes it to one folder, so each
         /// call touches exactly one folder.
         /// </summary>
-        private void SetFolderPermission(DelegateFolderHelper folderItem, DelegateFolderPermissionLevel permissionLevel, UserId delegateUserUserId, WellKnownFolderName folderName, FolderPermission permission)
+        private void SetFolderPermission(DelegateFolderHelper mailbox, DelegateFolderPermissionLevel permissionLevel, UserId userId, WellKnownFolderName folderName, FolderPermission permission)
         {
             Collection<FolderPermission> folderPermissionCollection = new Collection<FolderPermission>();
             FolderPermission item = new FolderPermission();
-            item.UserId = delegateUserUserId;
+            item.UserId = userId;
             switch (permissionLevel)
             {
                 case DelegateFolderPermissionLevel.None:
@@ -106,7 +106,7 @@ namespace Singletons
                     break;
             }
             folderPermissionCollection.Add(item);
-            DelegateFolderHelper.UpdateFolderPermissions(folderItem, folderName, folderPermissionCollection);
+            DelegateFolderHelper.UpdateFolderPermissions(mailbox, folderName, folderPermissionCollection);
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Singletons
         /// </summary>
         private void OnProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            this.loadProgress.Value = e.ProgressPercentage;
+            this.saveProgress.Value = e.ProgressPercentage;
         }
 
         /// <summary>
@@ -123,30 +123,30 @@ namespace Singletons
         /// </summary>
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.loadProgress.Value = this.loadProgress.Maximum;
+            this.saveProgress.Value = this.saveProgress.Maximum;
         }
 
         /// <summary>
         /// Opens the calendar permission editor seeded with the current custom permission; a null
         /// result leaves everything as it was.
         /// </summary>
-        private void OnApplyClicked(object sender, EventArgs e)
+        private void OnCalendarCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.EditFolderPermission(this, this.originalMailboxes, this.delegateFolderItems, this.calendarAccessCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.EditFolderPermission(this, this.editedMailboxes, this.delegateFolderItems, this.calendarLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.calendarAccessCombo.Text = Resources.Custom;
+                this.calendarLevelCombo.Text = Resources.Custom;
                 // Setting the level to Custom makes ApplyFolderPermissions copy the rights from
                 // the Tag stored next.
                 this.delegateUser.Permissions.CalendarFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.calendarAccessCombo.Tag = userPermission;
+                this.calendarLevelCombo.Tag = userPermission;
                 // The checkbox stays usable only for levels declared at or before NoneditingAuthor
                 // in the enum, and never for None.
-                this.delegateCheckBox2.Enabled = (userPermission.PermissionLevel > FolderPermissionLevel.NoneditingAuthor) ? false : (userPermission.PermissionLevel != FolderPermissionLevel.None);
+                this.meetingCopiesCheckBox.Enabled = (userPermission.PermissionLevel > FolderPermissionLevel.NoneditingAuthor) ? false : (userPermission.PermissionLevel != FolderPermissionLevel.None);
                 // When the checkbox is disabled, the saved flag is cleared as well, so the user
                 // does not keep receiving meeting message copies through a setting the form no
                 // longer lets them change.
-                if (!this.delegateCheckBox2.Enabled)
+                if (!this.meetingCopiesCheckBox.Enabled)
                 {
                     this.delegateUser.ReceiveCopiesOfMeetingMessages = false;
                 }
@@ -154,68 +154,68 @@ namespace Singletons
             }
         }
 
-        private void OnTasksChanged(object sender, EventArgs e)
+        private void OnTasksCustomClicked(object sender, EventArgs e)
         {
             // Same pattern as the calendar editor: a non-null result switches the folder to Custom
             // and stores the rights in the control's Tag for ApplyFolderPermissions.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Tasks, this.deletedAccessCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Tasks, this.tasksLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.deletedAccessCombo.Text = Resources.Custom;
+                this.tasksLevelCombo.Text = Resources.Custom;
                 this.delegateUser.Permissions.TasksFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.deletedAccessCombo.Tag = userPermission;
+                this.tasksLevelCombo.Tag = userPermission;
                 this.saveButton.Enabled = true;
             }
         }
 
-        private void OnInboxChanged(object sender, EventArgs e)
+        private void OnInboxCustomClicked(object sender, EventArgs e)
         {
-            // The Inbox permission is kept in calendarFolderBox, matching what
+            // The Inbox permission is kept in inboxLevelCombo, matching what
             // ApplyFolderPermissions reads.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Inbox, this.calendarFolderBox.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Inbox, this.inboxLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.calendarFolderBox.Text = Resources.Custom;
+                this.inboxLevelCombo.Text = Resources.Custom;
                 this.delegateUser.Permissions.InboxFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.calendarFolderBox.Tag = userPermission;
+                this.inboxLevelCombo.Tag = userPermission;
                 this.saveButton.Enabled = true;
             }
         }
 
-        private void OnContactsChanged(object sender, EventArgs e)
+        private void OnContactsCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Contacts, this.contactsAccessCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Contacts, this.contactsLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.contactsAccessCombo.Text = Resources.Custom;
+                this.contactsLevelCombo.Text = Resources.Custom;
                 this.delegateUser.Permissions.ContactsFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.contactsAccessCombo.Tag = userPermission;
+                this.contactsLevelCombo.Tag = userPermission;
                 this.saveButton.Enabled = true;
             }
         }
 
-        private void OnNotesChanged(object sender, EventArgs e)
+        private void OnNotesCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Notes, this.contactsFolderBox.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Notes, this.notesLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.contactsFolderBox.Text = Resources.Custom;
+                this.notesLevelCombo.Text = Resources.Custom;
                 this.delegateUser.Permissions.NotesFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.contactsFolderBox.Tag = userPermission;
+                this.notesLevelCombo.Tag = userPermission;
                 this.saveButton.Enabled = true;
             }
         }
 
-        private void OnJournalChanged(object sender, EventArgs e)
+        private void OnJournalCustomClicked(object sender, EventArgs e)
         {
-            // The Journal permission is kept in inboxAccessCombo, matching what
+            // The Journal permission is kept in journalLevelCombo, matching what
             // ApplyFolderPermissions reads.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.originalMailboxes, this.delegateFolderItems, WellKnownFolderName.Journal, this.inboxAccessCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Journal, this.journalLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
-                this.inboxAccessCombo.Text = Resources.Custom;
+                this.journalLevelCombo.Text = Resources.Custom;
                 this.delegateUser.Permissions.JournalFolderPermissionLevel = DelegateFolderPermissionLevel.Custom;
-                this.inboxAccessCombo.Tag = userPermission;
+                this.journalLevelCombo.Tag = userPermission;
                 this.saveButton.Enabled = true;
             }
         }

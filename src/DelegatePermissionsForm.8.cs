@@ -12,52 +12,52 @@ namespace Singletons
                 .TypeFromHandle(typeof(DelegatePermissionsForm).TypeHandle));
             iconImages
                 = ImageListCalls.Create(components);
-            folderGroupBox2 = ControlCalls.CreateGroupBox();
-            contributorButton = ControlCalls.CreateButton();
-            contactsAccessButton = ControlCalls.CreateButton();
-            authorButton = ControlCalls.CreateButton();
-            calendarAccessButton = ControlCalls.CreateButton();
-            ownerButton = ControlCalls.CreateButton();
-            reviewerButton = ControlCalls.CreateButton();
-            delegateCheckBox = ControlCalls.CreateCheckBox();
-            tasksLabel = ControlCalls.CreateLabel();
-            inboxAccessCombo = ControlCalls.CreateComboBox();
-            contactsLabel = ControlCalls.CreateLabel();
-            contactsFolderBox = ControlCalls.CreateComboBox();
-            inboxLabel = ControlCalls.CreateLabel();
-            contactsAccessCombo = ControlCalls.CreateComboBox();
-            calendarLabel = ControlCalls.CreateLabel();
-            calendarFolderBox = ControlCalls.CreateComboBox();
-            deletedLabel = ControlCalls.CreateLabel();
-            deletedAccessCombo = ControlCalls.CreateComboBox();
-            delegateLabel = ControlCalls.CreateLabel();
-            delegateCheckBox2 = ControlCalls.CreateCheckBox();
-            calendarAccessCombo = ControlCalls.CreateComboBox();
-            deletedPictureBox = ControlCalls.CreatePictureBox();
-            calendarPictureBox = ControlCalls.CreatePictureBox();
-            inboxPictureBox = ControlCalls.CreatePictureBox();
-            contactsPictureBox = ControlCalls.CreatePictureBox();
-            tasksPictureBox = ControlCalls.CreatePictureBox();
-            avatarPictureBox = ControlCalls.CreatePictureBox();
-            confirmCheckBox = ControlCalls.CreateCheckBox();
+            permissionsGroupBox = ControlCalls.CreateGroupBox();
+            journalCustomButton = ControlCalls.CreateButton();
+            notesCustomButton = ControlCalls.CreateButton();
+            contactsCustomButton = ControlCalls.CreateButton();
+            inboxCustomButton = ControlCalls.CreateButton();
+            tasksCustomButton = ControlCalls.CreateButton();
+            calendarCustomButton = ControlCalls.CreateButton();
+            privateItemsCheckBox = ControlCalls.CreateCheckBox();
+            journalFolderLabel = ControlCalls.CreateLabel();
+            journalLevelCombo = ControlCalls.CreateComboBox();
+            notesFolderLabel = ControlCalls.CreateLabel();
+            notesLevelCombo = ControlCalls.CreateComboBox();
+            contactsFolderLabel = ControlCalls.CreateLabel();
+            contactsLevelCombo = ControlCalls.CreateComboBox();
+            inboxFolderLabel = ControlCalls.CreateLabel();
+            inboxLevelCombo = ControlCalls.CreateComboBox();
+            tasksFolderLabel = ControlCalls.CreateLabel();
+            tasksLevelCombo = ControlCalls.CreateComboBox();
+            calendarFolderLabel = ControlCalls.CreateLabel();
+            meetingCopiesCheckBox = ControlCalls.CreateCheckBox();
+            calendarLevelCombo = ControlCalls.CreateComboBox();
+            tasksFolderPicture = ControlCalls.CreatePictureBox();
+            inboxFolderPicture = ControlCalls.CreatePictureBox();
+            contactsFolderPicture = ControlCalls.CreatePictureBox();
+            notesFolderPicture = ControlCalls.CreatePictureBox();
+            journalFolderPicture = ControlCalls.CreatePictureBox();
+            calendarFolderPicture = ControlCalls.CreatePictureBox();
+            summaryCheckBox = ControlCalls.CreateCheckBox();
             saveButton = ControlCalls.CreateButton();
             cancelButton = ControlCalls.CreateButton();
-            folderGroupBox = ControlCalls.CreateGroupBox();
+            progressGroupBox = ControlCalls.CreateGroupBox();
             detailLabel = ControlCalls.CreateLabel();
-            folderPictureBox = ControlCalls.CreatePictureBox();
-            ownerLabel = ControlCalls.CreateLabel();
-            statusLabel = ControlCalls.CreateLabel();
-            loadProgress = ControlCalls.CreateProgressBar();
-            loadWorker = WorkerCalls.Create();
-            ControlCalls.SuspendLayout(folderGroupBox2);
-            ComponentCalls.BeginInit(deletedPictureBox);
-            ComponentCalls.BeginInit(calendarPictureBox);
-            ComponentCalls.BeginInit(inboxPictureBox);
-            ComponentCalls.BeginInit(contactsPictureBox);
-            ComponentCalls.BeginInit(tasksPictureBox);
-            ComponentCalls.BeginInit(avatarPictureBox);
-            ControlCalls.SuspendLayout(folderGroupBox);
-            ComponentCalls.BeginInit(folderPictureBox);
+            progressPictureBox = ControlCalls.CreatePictureBox();
+            progressDelegateLabel = ControlCalls.CreateLabel();
+            progressCountLabel = ControlCalls.CreateLabel();
+            saveProgress = ControlCalls.CreateProgressBar();
+            saveWorker = WorkerCalls.Create();
+            ControlCalls.SuspendLayout(permissionsGroupBox);
+            ComponentCalls.BeginInit(tasksFolderPicture);
+            ComponentCalls.BeginInit(inboxFolderPicture);
+            ComponentCalls.BeginInit(contactsFolderPicture);
+            ComponentCalls.BeginInit(notesFolderPicture);
+            ComponentCalls.BeginInit(journalFolderPicture);
+            ComponentCalls.BeginInit(calendarFolderPicture);
+            ControlCalls.SuspendLayout(progressGroupBox);
+            ComponentCalls.BeginInit(progressPictureBox);
             ControlCalls.SuspendLayout(this);
             ImageListCalls.SetImageStream(iconImages,
                 (System.Windows.Forms.ImageListStreamer)ComponentCalls.GetObject(resources, ResourceLookup
@@ -67,367 +67,367 @@ namespace Singletons
                 0, ResourceLookup.GetString(2313));
             ImageListCalls.SetKeyName(ImageListCalls.GetImages(iconImages),
                 1, ResourceLookup.GetString(2330));
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contributorButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contactsAccessButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                authorButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                calendarAccessButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                ownerButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                reviewerButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                delegateCheckBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                tasksLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                inboxAccessCombo);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contactsLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contactsFolderBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                inboxLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contactsAccessCombo);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                calendarLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                calendarFolderBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                deletedLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                deletedAccessCombo);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                delegateLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                delegateCheckBox2);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                calendarAccessCombo);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                deletedPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                calendarPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                inboxPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                contactsPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                tasksPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox2),
-                avatarPictureBox);
-            ControlCalls.SetLocation(folderGroupBox2, new System.Drawing.Point(2, 3));
-            ControlCalls.SetName(folderGroupBox2,
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                journalCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                notesCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                contactsCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                inboxCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                tasksCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                calendarCustomButton);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                privateItemsCheckBox);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                journalFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                journalLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                notesFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                notesLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                contactsFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                contactsLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                inboxFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                inboxLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                tasksFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                tasksLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                calendarFolderLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                meetingCopiesCheckBox);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                calendarLevelCombo);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                tasksFolderPicture);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                inboxFolderPicture);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                contactsFolderPicture);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                notesFolderPicture);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                journalFolderPicture);
+            ControlCalls.AddControl(ControlCalls.GetControls(permissionsGroupBox),
+                calendarFolderPicture);
+            ControlCalls.SetLocation(permissionsGroupBox, new System.Drawing.Point(2, 3));
+            ControlCalls.SetName(permissionsGroupBox,
                 ResourceLookup.GetString(2413));
-            ControlCalls.SetSize(folderGroupBox2, new System.Drawing.Size(455, 315));
-            ControlCalls.SetTabIndex(folderGroupBox2, 0);
-            ControlCalls.SetTabStop(folderGroupBox2, false);
-            ControlCalls.SetText(folderGroupBox2,
+            ControlCalls.SetSize(permissionsGroupBox, new System.Drawing.Size(455, 315));
+            ControlCalls.SetTabIndex(permissionsGroupBox, 0);
+            ControlCalls.SetTabStop(permissionsGroupBox, false);
+            ControlCalls.SetText(permissionsGroupBox,
                 ResourceLookup.GetString(7488));
-            ControlCalls.SetEnabled(contributorButton, false);
-            ControlCalls.SetLocation(contributorButton, new System.Drawing.Point(421, 247));
-            ControlCalls.SetName(contributorButton,
+            ControlCalls.SetEnabled(journalCustomButton, false);
+            ControlCalls.SetLocation(journalCustomButton, new System.Drawing.Point(421, 247));
+            ControlCalls.SetName(journalCustomButton,
                 ResourceLookup.GetString(7575));
-            ControlCalls.SetSize(contributorButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(contributorButton, 18);
-            ControlCalls.SetText(contributorButton,
+            ControlCalls.SetSize(journalCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(journalCustomButton, 18);
+            ControlCalls.SetText(journalCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(contributorButton, true);
-            EventCalls.AddClick(contributorButton, new System.EventHandler(OnJournalChanged));
-            ControlCalls.SetEnabled(contactsAccessButton, false);
-            ControlCalls.SetLocation(contactsAccessButton, new System.Drawing.Point(421, 207));
-            ControlCalls.SetName(contactsAccessButton,
+            ControlCalls.SetUseVisualStyleBackColor(journalCustomButton, true);
+            EventCalls.AddClick(journalCustomButton, new System.EventHandler(OnJournalCustomClicked));
+            ControlCalls.SetEnabled(notesCustomButton, false);
+            ControlCalls.SetLocation(notesCustomButton, new System.Drawing.Point(421, 207));
+            ControlCalls.SetName(notesCustomButton,
                 ResourceLookup.GetString(7609));
-            ControlCalls.SetSize(contactsAccessButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(contactsAccessButton, 15);
-            ControlCalls.SetText(contactsAccessButton,
+            ControlCalls.SetSize(notesCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(notesCustomButton, 15);
+            ControlCalls.SetText(notesCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(contactsAccessButton, true);
-            EventCalls.AddClick(contactsAccessButton, new System.EventHandler(OnNotesChanged));
-            ControlCalls.SetEnabled(authorButton, false);
-            ControlCalls.SetLocation(authorButton, new System.Drawing.Point(421, 167));
-            ControlCalls.SetName(authorButton,
+            ControlCalls.SetUseVisualStyleBackColor(notesCustomButton, true);
+            EventCalls.AddClick(notesCustomButton, new System.EventHandler(OnNotesCustomClicked));
+            ControlCalls.SetEnabled(contactsCustomButton, false);
+            ControlCalls.SetLocation(contactsCustomButton, new System.Drawing.Point(421, 167));
+            ControlCalls.SetName(contactsCustomButton,
                 ResourceLookup.GetString(7632));
-            ControlCalls.SetSize(authorButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(authorButton, 12);
-            ControlCalls.SetText(authorButton,
+            ControlCalls.SetSize(contactsCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(contactsCustomButton, 12);
+            ControlCalls.SetText(contactsCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(authorButton, true);
-            EventCalls.AddClick(authorButton, new System.EventHandler(OnContactsChanged));
-            ControlCalls.SetEnabled(calendarAccessButton, false);
-            ControlCalls.SetLocation(calendarAccessButton, new System.Drawing.Point(421, 127));
-            ControlCalls.SetName(calendarAccessButton,
+            ControlCalls.SetUseVisualStyleBackColor(contactsCustomButton, true);
+            EventCalls.AddClick(contactsCustomButton, new System.EventHandler(OnContactsCustomClicked));
+            ControlCalls.SetEnabled(inboxCustomButton, false);
+            ControlCalls.SetLocation(inboxCustomButton, new System.Drawing.Point(421, 127));
+            ControlCalls.SetName(inboxCustomButton,
                 ResourceLookup.GetString(7661));
-            ControlCalls.SetSize(calendarAccessButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(calendarAccessButton, 9);
-            ControlCalls.SetText(calendarAccessButton,
+            ControlCalls.SetSize(inboxCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(inboxCustomButton, 9);
+            ControlCalls.SetText(inboxCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(calendarAccessButton, true);
-            EventCalls.AddClick(calendarAccessButton, new System.EventHandler(OnInboxChanged));
-            ControlCalls.SetEnabled(ownerButton, false);
-            ControlCalls.SetLocation(ownerButton, new System.Drawing.Point(421, 87));
-            ControlCalls.SetName(ownerButton,
+            ControlCalls.SetUseVisualStyleBackColor(inboxCustomButton, true);
+            EventCalls.AddClick(inboxCustomButton, new System.EventHandler(OnInboxCustomClicked));
+            ControlCalls.SetEnabled(tasksCustomButton, false);
+            ControlCalls.SetLocation(tasksCustomButton, new System.Drawing.Point(421, 87));
+            ControlCalls.SetName(tasksCustomButton,
                 ResourceLookup.GetString(7684));
-            ControlCalls.SetSize(ownerButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(ownerButton, 6);
-            ControlCalls.SetText(ownerButton,
+            ControlCalls.SetSize(tasksCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(tasksCustomButton, 6);
+            ControlCalls.SetText(tasksCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(ownerButton, true);
-            EventCalls.AddClick(ownerButton, new System.EventHandler(OnTasksChanged));
-            ControlCalls.SetEnabled(reviewerButton, false);
-            ControlCalls.SetLocation(reviewerButton, new System.Drawing.Point(421, 29));
-            ControlCalls.SetName(reviewerButton,
+            ControlCalls.SetUseVisualStyleBackColor(tasksCustomButton, true);
+            EventCalls.AddClick(tasksCustomButton, new System.EventHandler(OnTasksCustomClicked));
+            ControlCalls.SetEnabled(calendarCustomButton, false);
+            ControlCalls.SetLocation(calendarCustomButton, new System.Drawing.Point(421, 29));
+            ControlCalls.SetName(calendarCustomButton,
                 ResourceLookup.GetString(7707));
-            ControlCalls.SetSize(reviewerButton, new System.Drawing.Size(28, 21));
-            ControlCalls.SetTabIndex(reviewerButton, 2);
-            ControlCalls.SetText(reviewerButton,
+            ControlCalls.SetSize(calendarCustomButton, new System.Drawing.Size(28, 21));
+            ControlCalls.SetTabIndex(calendarCustomButton, 2);
+            ControlCalls.SetText(calendarCustomButton,
                 ResourceLookup.GetString(7602));
-            ControlCalls.SetUseVisualStyleBackColor(reviewerButton, true);
-            EventCalls.AddClick(reviewerButton, new System.EventHandler(OnApplyClicked));
-            ControlCalls.SetAutoSize(delegateCheckBox, true);
-            ControlCalls.SetLocation(delegateCheckBox, new System.Drawing.Point(10, 287));
-            ControlCalls.SetName(delegateCheckBox,
+            ControlCalls.SetUseVisualStyleBackColor(calendarCustomButton, true);
+            EventCalls.AddClick(calendarCustomButton, new System.EventHandler(OnCalendarCustomClicked));
+            ControlCalls.SetAutoSize(privateItemsCheckBox, true);
+            ControlCalls.SetLocation(privateItemsCheckBox, new System.Drawing.Point(10, 287));
+            ControlCalls.SetName(privateItemsCheckBox,
                 ResourceLookup.GetString(7736));
-            ControlCalls.SetSize(delegateCheckBox, new System.Drawing.Size(191, 17));
-            ControlCalls.SetTabIndex(delegateCheckBox, 19);
-            ControlCalls.SetText(delegateCheckBox,
+            ControlCalls.SetSize(privateItemsCheckBox, new System.Drawing.Size(191, 17));
+            ControlCalls.SetTabIndex(privateItemsCheckBox, 19);
+            ControlCalls.SetText(privateItemsCheckBox,
                 Resources.strViewPrivateItems);
-            ControlCalls.SetUseVisualStyleBackColor(delegateCheckBox, true);
-            EventCalls.AddCheckedChanged(delegateCheckBox, new System.EventHandler(OnDelegateCheckChanged));
-            ControlCalls.SetAutoSize(tasksLabel, true);
-            ControlCalls.SetLocation(tasksLabel, new System.Drawing.Point(45, 250));
-            ControlCalls.SetName(tasksLabel,
+            ControlCalls.SetUseVisualStyleBackColor(privateItemsCheckBox, true);
+            EventCalls.AddCheckedChanged(privateItemsCheckBox, new System.EventHandler(OnPrivateItemsChanged));
+            ControlCalls.SetAutoSize(journalFolderLabel, true);
+            ControlCalls.SetLocation(journalFolderLabel, new System.Drawing.Point(45, 250));
+            ControlCalls.SetName(journalFolderLabel,
                 ResourceLookup.GetString(7767));
-            ControlCalls.SetSize(tasksLabel, new System.Drawing.Size(41, 13));
-            ControlCalls.SetTabIndex(tasksLabel, 16);
-            ControlCalls.SetText(tasksLabel,
+            ControlCalls.SetSize(journalFolderLabel, new System.Drawing.Size(41, 13));
+            ControlCalls.SetTabIndex(journalFolderLabel, 16);
+            ControlCalls.SetText(journalFolderLabel,
                 ResourceLookup.GetString(7792));
-            ControlCalls.SetDropDownStyle(inboxAccessCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(inboxAccessCombo, true);
-            System.Windows.Forms.ComboBox.ObjectCollection inboxItems = ControlCalls.GetItems(inboxAccessCombo);
-            object[] inboxLevels = new object[6];
-            inboxLevels[0] = ResourceLookup.GetString(5848);
-            inboxLevels[1] = ResourceLookup.GetString(7807);
-            inboxLevels[2] = ResourceLookup.GetString(7858);
-            inboxLevels[3] = ResourceLookup.GetString(7927);
-            inboxLevels[4] = ResourceLookup.GetString(8012);
-            inboxLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(inboxItems, inboxLevels);
-            ControlCalls.SetLocation(inboxAccessCombo, new System.Drawing.Point(99, 247));
-            ControlCalls.SetName(inboxAccessCombo,
+            ControlCalls.SetDropDownStyle(journalLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(journalLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection journalComboItems = ControlCalls.GetItems(journalLevelCombo);
+            object[] journalComboLevels = new object[6];
+            journalComboLevels[0] = ResourceLookup.GetString(5848);
+            journalComboLevels[1] = ResourceLookup.GetString(7807);
+            journalComboLevels[2] = ResourceLookup.GetString(7858);
+            journalComboLevels[3] = ResourceLookup.GetString(7927);
+            journalComboLevels[4] = ResourceLookup.GetString(8012);
+            journalComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(journalComboItems, journalComboLevels);
+            ControlCalls.SetLocation(journalLevelCombo, new System.Drawing.Point(99, 247));
+            ControlCalls.SetName(journalLevelCombo,
                 ResourceLookup.GetString(8072));
-            ControlCalls.SetSize(inboxAccessCombo, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(inboxAccessCombo, 17);
-            ControlCalls.SetTag(inboxAccessCombo, "");
-            EventCalls.AddSelectedIndexChanged(inboxAccessCombo, new System.EventHandler(ApplyTasksPermissions));
-            ControlCalls.SetAutoSize(contactsLabel, true);
-            ControlCalls.SetLocation(contactsLabel, new System.Drawing.Point(45, 210));
-            ControlCalls.SetName(contactsLabel,
+            ControlCalls.SetSize(journalLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(journalLevelCombo, 17);
+            ControlCalls.SetTag(journalLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(journalLevelCombo, new System.EventHandler(OnJournalLevelChanged));
+            ControlCalls.SetAutoSize(notesFolderLabel, true);
+            ControlCalls.SetLocation(notesFolderLabel, new System.Drawing.Point(45, 210));
+            ControlCalls.SetName(notesFolderLabel,
                 ResourceLookup.GetString(8103));
-            ControlCalls.SetSize(contactsLabel, new System.Drawing.Size(35, 13));
-            ControlCalls.SetTabIndex(contactsLabel, 13);
-            ControlCalls.SetText(contactsLabel,
+            ControlCalls.SetSize(notesFolderLabel, new System.Drawing.Size(35, 13));
+            ControlCalls.SetTabIndex(notesFolderLabel, 13);
+            ControlCalls.SetText(notesFolderLabel,
                 ResourceLookup.GetString(8124));
-            ControlCalls.SetDropDownStyle(contactsFolderBox, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(contactsFolderBox, true);
-            System.Windows.Forms.ComboBox.ObjectCollection contactsItems = ControlCalls.GetItems(contactsFolderBox);
-            object[] contactsLevels = new object[6];
-            contactsLevels[0] = ResourceLookup.GetString(5848);
-            contactsLevels[1] = ResourceLookup.GetString(7807);
-            contactsLevels[2] = ResourceLookup.GetString(7858);
-            contactsLevels[3] = ResourceLookup.GetString(7927);
-            contactsLevels[4] = ResourceLookup.GetString(8012);
-            contactsLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(contactsItems, contactsLevels);
-            ControlCalls.SetLocation(contactsFolderBox, new System.Drawing.Point(99, 207));
-            ControlCalls.SetName(contactsFolderBox,
+            ControlCalls.SetDropDownStyle(notesLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(notesLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection notesComboItems = ControlCalls.GetItems(notesLevelCombo);
+            object[] notesComboLevels = new object[6];
+            notesComboLevels[0] = ResourceLookup.GetString(5848);
+            notesComboLevels[1] = ResourceLookup.GetString(7807);
+            notesComboLevels[2] = ResourceLookup.GetString(7858);
+            notesComboLevels[3] = ResourceLookup.GetString(7927);
+            notesComboLevels[4] = ResourceLookup.GetString(8012);
+            notesComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(notesComboItems, notesComboLevels);
+            ControlCalls.SetLocation(notesLevelCombo, new System.Drawing.Point(99, 207));
+            ControlCalls.SetName(notesLevelCombo,
                 ResourceLookup.GetString(8135));
-            ControlCalls.SetSize(contactsFolderBox, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(contactsFolderBox, 14);
-            ControlCalls.SetTag(contactsFolderBox, "");
-            EventCalls.AddSelectedIndexChanged(contactsFolderBox, new System.EventHandler(ApplyContactsPermissions));
-            ControlCalls.SetAutoSize(inboxLabel, true);
-            ControlCalls.SetLocation(inboxLabel, new System.Drawing.Point(46, 170));
-            ControlCalls.SetName(inboxLabel,
+            ControlCalls.SetSize(notesLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(notesLevelCombo, 14);
+            ControlCalls.SetTag(notesLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(notesLevelCombo, new System.EventHandler(OnNotesLevelChanged));
+            ControlCalls.SetAutoSize(contactsFolderLabel, true);
+            ControlCalls.SetLocation(contactsFolderLabel, new System.Drawing.Point(46, 170));
+            ControlCalls.SetName(contactsFolderLabel,
                 ResourceLookup.GetString(8162));
-            ControlCalls.SetSize(inboxLabel, new System.Drawing.Size(49, 13));
-            ControlCalls.SetTabIndex(inboxLabel, 10);
-            ControlCalls.SetText(inboxLabel,
+            ControlCalls.SetSize(contactsFolderLabel, new System.Drawing.Size(49, 13));
+            ControlCalls.SetTabIndex(contactsFolderLabel, 10);
+            ControlCalls.SetText(contactsFolderLabel,
                 ResourceLookup.GetString(8189));
-            ControlCalls.SetDropDownStyle(contactsAccessCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(contactsAccessCombo, true);
-            System.Windows.Forms.ComboBox.ObjectCollection contactsAccessItems = ControlCalls.GetItems(contactsAccessCombo);
-            object[] contactsAccessLevels = new object[6];
-            contactsAccessLevels[0] = ResourceLookup.GetString(5848);
-            contactsAccessLevels[1] = ResourceLookup.GetString(7807);
-            contactsAccessLevels[2] = ResourceLookup.GetString(7858);
-            contactsAccessLevels[3] = ResourceLookup.GetString(7927);
-            contactsAccessLevels[4] = ResourceLookup.GetString(8012);
-            contactsAccessLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(contactsAccessItems, contactsAccessLevels);
-            ControlCalls.SetLocation(contactsAccessCombo, new System.Drawing.Point(100, 167));
-            ControlCalls.SetName(contactsAccessCombo,
+            ControlCalls.SetDropDownStyle(contactsLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(contactsLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection contactsComboItems = ControlCalls.GetItems(contactsLevelCombo);
+            object[] contactsComboLevels = new object[6];
+            contactsComboLevels[0] = ResourceLookup.GetString(5848);
+            contactsComboLevels[1] = ResourceLookup.GetString(7807);
+            contactsComboLevels[2] = ResourceLookup.GetString(7858);
+            contactsComboLevels[3] = ResourceLookup.GetString(7927);
+            contactsComboLevels[4] = ResourceLookup.GetString(8012);
+            contactsComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(contactsComboItems, contactsComboLevels);
+            ControlCalls.SetLocation(contactsLevelCombo, new System.Drawing.Point(100, 167));
+            ControlCalls.SetName(contactsLevelCombo,
                 ResourceLookup.GetString(8206));
-            ControlCalls.SetSize(contactsAccessCombo, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(contactsAccessCombo, 11);
-            ControlCalls.SetTag(contactsAccessCombo, "");
-            EventCalls.AddSelectedIndexChanged(contactsAccessCombo, new System.EventHandler(ApplyInboxPermissions));
-            ControlCalls.SetAutoSize(calendarLabel, true);
-            ControlCalls.SetLocation(calendarLabel, new System.Drawing.Point(45, 130));
-            ControlCalls.SetName(calendarLabel,
+            ControlCalls.SetSize(contactsLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(contactsLevelCombo, 11);
+            ControlCalls.SetTag(contactsLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(contactsLevelCombo, new System.EventHandler(OnContactsLevelChanged));
+            ControlCalls.SetAutoSize(inboxFolderLabel, true);
+            ControlCalls.SetLocation(inboxFolderLabel, new System.Drawing.Point(45, 130));
+            ControlCalls.SetName(inboxFolderLabel,
                 ResourceLookup.GetString(8239));
-            ControlCalls.SetSize(calendarLabel, new System.Drawing.Size(33, 13));
-            ControlCalls.SetTabIndex(calendarLabel, 7);
-            ControlCalls.SetText(calendarLabel,
+            ControlCalls.SetSize(inboxFolderLabel, new System.Drawing.Size(33, 13));
+            ControlCalls.SetTabIndex(inboxFolderLabel, 7);
+            ControlCalls.SetText(inboxFolderLabel,
                 ResourceLookup.GetString(8260));
-            ControlCalls.SetDropDownStyle(calendarFolderBox, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(calendarFolderBox, true);
-            System.Windows.Forms.ComboBox.ObjectCollection calendarItems = ControlCalls.GetItems(calendarFolderBox);
-            object[] calendarLevels = new object[6];
-            calendarLevels[0] = ResourceLookup.GetString(5848);
-            calendarLevels[1] = ResourceLookup.GetString(7807);
-            calendarLevels[2] = ResourceLookup.GetString(7858);
-            calendarLevels[3] = ResourceLookup.GetString(7927);
-            calendarLevels[4] = ResourceLookup.GetString(8012);
-            calendarLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(calendarItems, calendarLevels);
-            ControlCalls.SetLocation(calendarFolderBox, new System.Drawing.Point(99, 127));
-            ControlCalls.SetName(calendarFolderBox,
+            ControlCalls.SetDropDownStyle(inboxLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(inboxLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection inboxComboItems = ControlCalls.GetItems(inboxLevelCombo);
+            object[] inboxComboLevels = new object[6];
+            inboxComboLevels[0] = ResourceLookup.GetString(5848);
+            inboxComboLevels[1] = ResourceLookup.GetString(7807);
+            inboxComboLevels[2] = ResourceLookup.GetString(7858);
+            inboxComboLevels[3] = ResourceLookup.GetString(7927);
+            inboxComboLevels[4] = ResourceLookup.GetString(8012);
+            inboxComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(inboxComboItems, inboxComboLevels);
+            ControlCalls.SetLocation(inboxLevelCombo, new System.Drawing.Point(99, 127));
+            ControlCalls.SetName(inboxLevelCombo,
                 ResourceLookup.GetString(8271));
-            ControlCalls.SetSize(calendarFolderBox, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(calendarFolderBox, 8);
-            ControlCalls.SetTag(calendarFolderBox, "");
-            EventCalls.AddSelectedIndexChanged(calendarFolderBox, new System.EventHandler(ApplyCalendarPermissions));
-            ControlCalls.SetAutoSize(deletedLabel, true);
-            ControlCalls.SetLocation(deletedLabel, new System.Drawing.Point(45, 90));
-            ControlCalls.SetName(deletedLabel,
+            ControlCalls.SetSize(inboxLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(inboxLevelCombo, 8);
+            ControlCalls.SetTag(inboxLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(inboxLevelCombo, new System.EventHandler(OnInboxLevelChanged));
+            ControlCalls.SetAutoSize(tasksFolderLabel, true);
+            ControlCalls.SetLocation(tasksFolderLabel, new System.Drawing.Point(45, 90));
+            ControlCalls.SetName(tasksFolderLabel,
                 ResourceLookup.GetString(8298));
-            ControlCalls.SetSize(deletedLabel, new System.Drawing.Size(36, 13));
-            ControlCalls.SetTabIndex(deletedLabel, 4);
-            ControlCalls.SetText(deletedLabel,
+            ControlCalls.SetSize(tasksFolderLabel, new System.Drawing.Size(36, 13));
+            ControlCalls.SetTabIndex(tasksFolderLabel, 4);
+            ControlCalls.SetText(tasksFolderLabel,
                 ResourceLookup.GetString(8319));
-            ControlCalls.SetDropDownStyle(deletedAccessCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(deletedAccessCombo, true);
-            System.Windows.Forms.ComboBox.ObjectCollection deletedItems = ControlCalls.GetItems(deletedAccessCombo);
-            object[] deletedLevels = new object[6];
-            deletedLevels[0] = ResourceLookup.GetString(5848);
-            deletedLevels[1] = ResourceLookup.GetString(7807);
-            deletedLevels[2] = ResourceLookup.GetString(7858);
-            deletedLevels[3] = ResourceLookup.GetString(7927);
-            deletedLevels[4] = ResourceLookup.GetString(8012);
-            deletedLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(deletedItems, deletedLevels);
-            ControlCalls.SetLocation(deletedAccessCombo, new System.Drawing.Point(99, 87));
-            ControlCalls.SetName(deletedAccessCombo,
+            ControlCalls.SetDropDownStyle(tasksLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(tasksLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection tasksComboItems = ControlCalls.GetItems(tasksLevelCombo);
+            object[] tasksComboLevels = new object[6];
+            tasksComboLevels[0] = ResourceLookup.GetString(5848);
+            tasksComboLevels[1] = ResourceLookup.GetString(7807);
+            tasksComboLevels[2] = ResourceLookup.GetString(7858);
+            tasksComboLevels[3] = ResourceLookup.GetString(7927);
+            tasksComboLevels[4] = ResourceLookup.GetString(8012);
+            tasksComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(tasksComboItems, tasksComboLevels);
+            ControlCalls.SetLocation(tasksLevelCombo, new System.Drawing.Point(99, 87));
+            ControlCalls.SetName(tasksLevelCombo,
                 ResourceLookup.GetString(8330));
-            ControlCalls.SetSize(deletedAccessCombo, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(deletedAccessCombo, 5);
-            ControlCalls.SetTag(deletedAccessCombo, "");
-            EventCalls.AddSelectedIndexChanged(deletedAccessCombo, new System.EventHandler(OnFolderSelected));
-            ControlCalls.SetAutoSize(delegateLabel, true);
-            ControlCalls.SetLocation(delegateLabel, new System.Drawing.Point(45, 32));
-            ControlCalls.SetName(delegateLabel,
+            ControlCalls.SetSize(tasksLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(tasksLevelCombo, 5);
+            ControlCalls.SetTag(tasksLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(tasksLevelCombo, new System.EventHandler(OnTasksLevelChanged));
+            ControlCalls.SetAutoSize(calendarFolderLabel, true);
+            ControlCalls.SetLocation(calendarFolderLabel, new System.Drawing.Point(45, 32));
+            ControlCalls.SetName(calendarFolderLabel,
                 ResourceLookup.GetString(8357));
-            ControlCalls.SetSize(delegateLabel, new System.Drawing.Size(49, 13));
-            ControlCalls.SetTabIndex(delegateLabel, 0);
-            ControlCalls.SetText(delegateLabel,
+            ControlCalls.SetSize(calendarFolderLabel, new System.Drawing.Size(49, 13));
+            ControlCalls.SetTabIndex(calendarFolderLabel, 0);
+            ControlCalls.SetText(calendarFolderLabel,
                 ResourceLookup.GetString(8384));
-            ControlCalls.SetAutoSize(delegateCheckBox2, true);
-            ControlCalls.SetEnabled(delegateCheckBox2, false);
-            ControlCalls.SetLocation(delegateCheckBox2, new System.Drawing.Point(48, 56));
-            ControlCalls.SetName(delegateCheckBox2,
+            ControlCalls.SetAutoSize(meetingCopiesCheckBox, true);
+            ControlCalls.SetEnabled(meetingCopiesCheckBox, false);
+            ControlCalls.SetLocation(meetingCopiesCheckBox, new System.Drawing.Point(48, 56));
+            ControlCalls.SetName(meetingCopiesCheckBox,
                 ResourceLookup.GetString(8401));
-            ControlCalls.SetSize(delegateCheckBox2, new System.Drawing.Size(338, 17));
-            ControlCalls.SetTabIndex(delegateCheckBox2, 3);
-            ControlCalls.SetText(delegateCheckBox2,
+            ControlCalls.SetSize(meetingCopiesCheckBox, new System.Drawing.Size(338, 17));
+            ControlCalls.SetTabIndex(meetingCopiesCheckBox, 3);
+            ControlCalls.SetText(meetingCopiesCheckBox,
                 Resources.strReceiveMeetingCopies);
-            ControlCalls.SetUseVisualStyleBackColor(delegateCheckBox2, true);
-            EventCalls.AddCheckedChanged(delegateCheckBox2, new System.EventHandler(UpdateNotifyOption));
-            ControlCalls.SetDropDownStyle(calendarAccessCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
-            ControlCalls.SetFormattingEnabled(calendarAccessCombo, true);
-            System.Windows.Forms.ComboBox.ObjectCollection calendarAccessItems = ControlCalls.GetItems(calendarAccessCombo);
-            object[] calendarAccessLevels = new object[6];
-            calendarAccessLevels[0] = ResourceLookup.GetString(5848);
-            calendarAccessLevels[1] = ResourceLookup.GetString(7807);
-            calendarAccessLevels[2] = ResourceLookup.GetString(7858);
-            calendarAccessLevels[3] = ResourceLookup.GetString(7927);
-            calendarAccessLevels[4] = ResourceLookup.GetString(8012);
-            calendarAccessLevels[5] = ResourceLookup.GetString(8049);
-            ControlCalls.AddItems(calendarAccessItems, calendarAccessLevels);
-            ControlCalls.SetLocation(calendarAccessCombo, new System.Drawing.Point(99, 29));
-            ControlCalls.SetName(calendarAccessCombo,
+            ControlCalls.SetUseVisualStyleBackColor(meetingCopiesCheckBox, true);
+            EventCalls.AddCheckedChanged(meetingCopiesCheckBox, new System.EventHandler(OnMeetingCopiesChanged));
+            ControlCalls.SetDropDownStyle(calendarLevelCombo, System.Windows.Forms.ComboBoxStyle.DropDownList);
+            ControlCalls.SetFormattingEnabled(calendarLevelCombo, true);
+            System.Windows.Forms.ComboBox.ObjectCollection calendarComboItems = ControlCalls.GetItems(calendarLevelCombo);
+            object[] calendarComboLevels = new object[6];
+            calendarComboLevels[0] = ResourceLookup.GetString(5848);
+            calendarComboLevels[1] = ResourceLookup.GetString(7807);
+            calendarComboLevels[2] = ResourceLookup.GetString(7858);
+            calendarComboLevels[3] = ResourceLookup.GetString(7927);
+            calendarComboLevels[4] = ResourceLookup.GetString(8012);
+            calendarComboLevels[5] = ResourceLookup.GetString(8049);
+            ControlCalls.AddItems(calendarComboItems, calendarComboLevels);
+            ControlCalls.SetLocation(calendarLevelCombo, new System.Drawing.Point(99, 29));
+            ControlCalls.SetName(calendarLevelCombo,
                 ResourceLookup.GetString(8430));
-            ControlCalls.SetSize(calendarAccessCombo, new System.Drawing.Size(316, 21));
-            ControlCalls.SetTabIndex(calendarAccessCombo, 1);
-            ControlCalls.SetTag(calendarAccessCombo, "");
-            EventCalls.AddSelectedIndexChanged(calendarAccessCombo, new System.EventHandler(OnDelegateSelected));
-            ControlCalls.SetImage(deletedPictureBox,
+            ControlCalls.SetSize(calendarLevelCombo, new System.Drawing.Size(316, 21));
+            ControlCalls.SetTabIndex(calendarLevelCombo, 1);
+            ControlCalls.SetTag(calendarLevelCombo, "");
+            EventCalls.AddSelectedIndexChanged(calendarLevelCombo, new System.EventHandler(OnCalendarLevelChanged));
+            ControlCalls.SetImage(tasksFolderPicture,
                 Resources.TasksImage);
-            ControlCalls.SetLocation(deletedPictureBox, new System.Drawing.Point(10, 82));
-            ControlCalls.SetName(deletedPictureBox,
+            ControlCalls.SetLocation(tasksFolderPicture, new System.Drawing.Point(10, 82));
+            ControlCalls.SetName(tasksFolderPicture,
                 ResourceLookup.GetString(8463));
-            ControlCalls.SetSize(deletedPictureBox, new System.Drawing.Size(26, 30));
-            ControlCalls.SetSizeMode(deletedPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(deletedPictureBox, 12);
-            ControlCalls.SetTabStop(deletedPictureBox, false);
-            ControlCalls.SetImage(calendarPictureBox,
+            ControlCalls.SetSize(tasksFolderPicture, new System.Drawing.Size(26, 30));
+            ControlCalls.SetSizeMode(tasksFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(tasksFolderPicture, 12);
+            ControlCalls.SetTabStop(tasksFolderPicture, false);
+            ControlCalls.SetImage(inboxFolderPicture,
                 Resources.InboxImage);
-            ControlCalls.SetLocation(calendarPictureBox, new System.Drawing.Point(10, 123));
-            ControlCalls.SetName(calendarPictureBox,
+            ControlCalls.SetLocation(inboxFolderPicture, new System.Drawing.Point(10, 123));
+            ControlCalls.SetName(inboxFolderPicture,
                 ResourceLookup.GetString(8494));
-            ControlCalls.SetSize(calendarPictureBox, new System.Drawing.Size(32, 27));
-            ControlCalls.SetSizeMode(calendarPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(calendarPictureBox, 11);
-            ControlCalls.SetTabStop(calendarPictureBox, false);
-            ControlCalls.SetImage(inboxPictureBox,
+            ControlCalls.SetSize(inboxFolderPicture, new System.Drawing.Size(32, 27));
+            ControlCalls.SetSizeMode(inboxFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(inboxFolderPicture, 11);
+            ControlCalls.SetTabStop(inboxFolderPicture, false);
+            ControlCalls.SetImage(contactsFolderPicture,
                 Resources.ContactsImage);
-            ControlCalls.SetLocation(inboxPictureBox, new System.Drawing.Point(10, 164));
-            ControlCalls.SetName(inboxPictureBox,
+            ControlCalls.SetLocation(contactsFolderPicture, new System.Drawing.Point(10, 164));
+            ControlCalls.SetName(contactsFolderPicture,
                 ResourceLookup.GetString(8525));
-            ControlCalls.SetSize(inboxPictureBox, new System.Drawing.Size(31, 24));
-            ControlCalls.SetSizeMode(inboxPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(inboxPictureBox, 10);
-            ControlCalls.SetTabStop(inboxPictureBox, false);
-            ControlCalls.SetImage(contactsPictureBox,
+            ControlCalls.SetSize(contactsFolderPicture, new System.Drawing.Size(31, 24));
+            ControlCalls.SetSizeMode(contactsFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(contactsFolderPicture, 10);
+            ControlCalls.SetTabStop(contactsFolderPicture, false);
+            ControlCalls.SetImage(notesFolderPicture,
                 Resources.NotesImage);
-            ControlCalls.SetLocation(contactsPictureBox, new System.Drawing.Point(10, 202));
-            ControlCalls.SetName(contactsPictureBox,
+            ControlCalls.SetLocation(notesFolderPicture, new System.Drawing.Point(10, 202));
+            ControlCalls.SetName(notesFolderPicture,
                 ResourceLookup.GetString(8562));
-            ControlCalls.SetSize(contactsPictureBox, new System.Drawing.Size(31, 31));
-            ControlCalls.SetSizeMode(contactsPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(contactsPictureBox, 9);
-            ControlCalls.SetTabStop(contactsPictureBox, false);
-            ControlCalls.SetImage(tasksPictureBox,
+            ControlCalls.SetSize(notesFolderPicture, new System.Drawing.Size(31, 31));
+            ControlCalls.SetSizeMode(notesFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(notesFolderPicture, 9);
+            ControlCalls.SetTabStop(notesFolderPicture, false);
+            ControlCalls.SetImage(journalFolderPicture,
                 Resources.JournalImage);
-            ControlCalls.SetLocation(tasksPictureBox, new System.Drawing.Point(10, 243));
-            ControlCalls.SetName(tasksPictureBox,
+            ControlCalls.SetLocation(journalFolderPicture, new System.Drawing.Point(10, 243));
+            ControlCalls.SetName(journalFolderPicture,
                 ResourceLookup.GetString(8593));
-            ControlCalls.SetSize(tasksPictureBox, new System.Drawing.Size(28, 31));
-            ControlCalls.SetSizeMode(tasksPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(tasksPictureBox, 8);
-            ControlCalls.SetTabStop(tasksPictureBox, false);
-            ControlCalls.SetImage(avatarPictureBox,
+            ControlCalls.SetSize(journalFolderPicture, new System.Drawing.Size(28, 31));
+            ControlCalls.SetSizeMode(journalFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(journalFolderPicture, 8);
+            ControlCalls.SetTabStop(journalFolderPicture, false);
+            ControlCalls.SetImage(calendarFolderPicture,
                 Resources.CalendarImage);
-            ControlCalls.SetLocation(avatarPictureBox, new System.Drawing.Point(10, 26));
-            ControlCalls.SetName(avatarPictureBox,
+            ControlCalls.SetLocation(calendarFolderPicture, new System.Drawing.Point(10, 26));
+            ControlCalls.SetName(calendarFolderPicture,
                 ResourceLookup.GetString(8628));
-            ControlCalls.SetSize(avatarPictureBox, new System.Drawing.Size(29, 24));
-            ControlCalls.SetSizeMode(avatarPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(avatarPictureBox, 7);
-            ControlCalls.SetTabStop(avatarPictureBox, false);
-            ControlCalls.SetAutoSize(confirmCheckBox, true);
-            ControlCalls.SetEnabled(confirmCheckBox, false);
-            ControlCalls.SetLocation(confirmCheckBox, new System.Drawing.Point(12, 323));
-            ControlCalls.SetName(confirmCheckBox,
+            ControlCalls.SetSize(calendarFolderPicture, new System.Drawing.Size(29, 24));
+            ControlCalls.SetSizeMode(calendarFolderPicture, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(calendarFolderPicture, 7);
+            ControlCalls.SetTabStop(calendarFolderPicture, false);
+            ControlCalls.SetAutoSize(summaryCheckBox, true);
+            ControlCalls.SetEnabled(summaryCheckBox, false);
+            ControlCalls.SetLocation(summaryCheckBox, new System.Drawing.Point(12, 323));
+            ControlCalls.SetName(summaryCheckBox,
                 ResourceLookup.GetString(8665));
-            ControlCalls.SetSize(confirmCheckBox, new System.Drawing.Size(138, 17));
-            ControlCalls.SetTabIndex(confirmCheckBox, 2);
-            ControlCalls.SetText(confirmCheckBox,
+            ControlCalls.SetSize(summaryCheckBox, new System.Drawing.Size(138, 17));
+            ControlCalls.SetTabIndex(summaryCheckBox, 2);
+            ControlCalls.SetText(summaryCheckBox,
                 Resources.strSendSummary);
-            ControlCalls.SetUseVisualStyleBackColor(confirmCheckBox, true);
+            ControlCalls.SetUseVisualStyleBackColor(summaryCheckBox, true);
             ControlCalls.SetLocation(saveButton, new System.Drawing.Point(358, 324));
             ControlCalls.SetName(saveButton,
                 ResourceLookup.GetString(5909));
@@ -436,7 +436,7 @@ namespace Singletons
             ControlCalls.SetText(saveButton,
                 Resources.strOk);
             ControlCalls.SetUseVisualStyleBackColor(saveButton, true);
-            EventCalls.AddClick(saveButton, new System.EventHandler(OnFormLoad));
+            EventCalls.AddClick(saveButton, new System.EventHandler(OnSaveClicked));
             FormCalls.SetDialogResult(cancelButton, System.Windows.Forms.DialogResult.Cancel);
             ControlCalls.SetLocation(cancelButton, new System.Drawing.Point(271, 324));
             ControlCalls.SetName(cancelButton,
@@ -446,23 +446,23 @@ namespace Singletons
             ControlCalls.SetText(cancelButton,
                 Resources.strCancel);
             ControlCalls.SetUseVisualStyleBackColor(cancelButton, true);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox),
+            ControlCalls.AddControl(ControlCalls.GetControls(progressGroupBox),
                 detailLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox),
-                folderPictureBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox),
-                ownerLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox),
-                statusLabel);
-            ControlCalls.AddControl(ControlCalls.GetControls(folderGroupBox),
-                loadProgress);
-            ControlCalls.SetLocation(folderGroupBox, new System.Drawing.Point(2, 324));
-            ControlCalls.SetName(folderGroupBox,
+            ControlCalls.AddControl(ControlCalls.GetControls(progressGroupBox),
+                progressPictureBox);
+            ControlCalls.AddControl(ControlCalls.GetControls(progressGroupBox),
+                progressDelegateLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(progressGroupBox),
+                progressCountLabel);
+            ControlCalls.AddControl(ControlCalls.GetControls(progressGroupBox),
+                saveProgress);
+            ControlCalls.SetLocation(progressGroupBox, new System.Drawing.Point(2, 324));
+            ControlCalls.SetName(progressGroupBox,
                 ResourceLookup.GetString(3395));
-            ControlCalls.SetSize(folderGroupBox, new System.Drawing.Size(455, 78));
-            ControlCalls.SetTabIndex(folderGroupBox, 1);
-            ControlCalls.SetTabStop(folderGroupBox, false);
-            ControlCalls.SetVisible(folderGroupBox, false);
+            ControlCalls.SetSize(progressGroupBox, new System.Drawing.Size(455, 78));
+            ControlCalls.SetTabIndex(progressGroupBox, 1);
+            ControlCalls.SetTabStop(progressGroupBox, false);
+            ControlCalls.SetVisible(progressGroupBox, false);
             ControlCalls.SetAutoSize(detailLabel, true);
             ControlCalls.SetLocation(detailLabel, new System.Drawing.Point(48, 56));
             ControlCalls.SetName(detailLabel,
@@ -471,52 +471,52 @@ namespace Singletons
             ControlCalls.SetTabIndex(detailLabel, 10);
             ControlCalls.SetText(detailLabel,
                 ResourceLookup.GetString(8692));
-            ControlCalls.SetImage(folderPictureBox,
+            ControlCalls.SetImage(progressPictureBox,
                 Resources.ProgressImage);
-            ControlCalls.SetLocation(folderPictureBox, new System.Drawing.Point(19, 17));
-            ControlCalls.SetName(folderPictureBox,
+            ControlCalls.SetLocation(progressPictureBox, new System.Drawing.Point(19, 17));
+            ControlCalls.SetName(progressPictureBox,
                 ResourceLookup.GetString(2997));
-            ControlCalls.SetSize(folderPictureBox, new System.Drawing.Size(23, 32));
-            ControlCalls.SetSizeMode(folderPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
-            ControlCalls.SetTabIndex(folderPictureBox, 8);
-            ControlCalls.SetTabStop(folderPictureBox, false);
-            ControlCalls.SetAutoSize(ownerLabel, true);
-            ControlCalls.SetLocation(ownerLabel, new System.Drawing.Point(48, 17));
-            ControlCalls.SetName(ownerLabel,
+            ControlCalls.SetSize(progressPictureBox, new System.Drawing.Size(23, 32));
+            ControlCalls.SetSizeMode(progressPictureBox, System.Windows.Forms.PictureBoxSizeMode.AutoSize);
+            ControlCalls.SetTabIndex(progressPictureBox, 8);
+            ControlCalls.SetTabStop(progressPictureBox, false);
+            ControlCalls.SetAutoSize(progressDelegateLabel, true);
+            ControlCalls.SetLocation(progressDelegateLabel, new System.Drawing.Point(48, 17));
+            ControlCalls.SetName(progressDelegateLabel,
                 ResourceLookup.GetString(3519));
-            ControlCalls.SetSize(ownerLabel, new System.Drawing.Size(130, 13));
-            ControlCalls.SetTabIndex(ownerLabel, 0);
-            ControlCalls.SetText(ownerLabel,
+            ControlCalls.SetSize(progressDelegateLabel, new System.Drawing.Size(130, 13));
+            ControlCalls.SetTabIndex(progressDelegateLabel, 0);
+            ControlCalls.SetText(progressDelegateLabel,
                 ResourceLookup.GetString(8721));
-            ControlCalls.SetLocation(statusLabel, new System.Drawing.Point(307, 15));
-            ControlCalls.SetName(statusLabel,
+            ControlCalls.SetLocation(progressCountLabel, new System.Drawing.Point(307, 15));
+            ControlCalls.SetName(progressCountLabel,
                 ResourceLookup.GetString(3605));
-            ControlCalls.SetSize(statusLabel, new System.Drawing.Size(130, 15));
-            ControlCalls.SetTabIndex(statusLabel, 1);
+            ControlCalls.SetSize(progressCountLabel, new System.Drawing.Size(130, 15));
+            ControlCalls.SetTabIndex(progressCountLabel, 1);
             ControlCalls
-                .SetTextAlign(statusLabel, System.Drawing.ContentAlignment.MiddleCenter);
-            ControlCalls.SetLocation(loadProgress, new System.Drawing.Point(51, 34));
-            ControlCalls.SetName(loadProgress,
+                .SetTextAlign(progressCountLabel, System.Drawing.ContentAlignment.MiddleCenter);
+            ControlCalls.SetLocation(saveProgress, new System.Drawing.Point(51, 34));
+            ControlCalls.SetName(saveProgress,
                 ResourceLookup.GetString(3628));
-            ControlCalls.SetSize(loadProgress, new System.Drawing.Size(386, 15));
-            ControlCalls.SetStep(loadProgress, 1);
-            ControlCalls.SetStyle(loadProgress, System.Windows.Forms.ProgressBarStyle.Continuous);
-            ControlCalls.SetTabIndex(loadProgress, 2);
-            ControlCalls.SetUseWaitCursor(loadProgress, true);
-            WorkerCalls.SetWorkerReportsProgress(loadWorker, true);
-            EventCalls.AddDoWork(loadWorker, new System.ComponentModel.DoWorkEventHandler(SyncDelegatePermissions));
-            EventCalls.AddProgressChanged(loadWorker, new System.ComponentModel.ProgressChangedEventHandler(OnProgressChanged));
-            EventCalls.AddRunWorkerCompleted(loadWorker, new System.ComponentModel.RunWorkerCompletedEventHandler(OnWorkerCompleted));
+            ControlCalls.SetSize(saveProgress, new System.Drawing.Size(386, 15));
+            ControlCalls.SetStep(saveProgress, 1);
+            ControlCalls.SetStyle(saveProgress, System.Windows.Forms.ProgressBarStyle.Continuous);
+            ControlCalls.SetTabIndex(saveProgress, 2);
+            ControlCalls.SetUseWaitCursor(saveProgress, true);
+            WorkerCalls.SetWorkerReportsProgress(saveWorker, true);
+            EventCalls.AddDoWork(saveWorker, new System.ComponentModel.DoWorkEventHandler(SaveDelegatePermissions));
+            EventCalls.AddProgressChanged(saveWorker, new System.ComponentModel.ProgressChangedEventHandler(OnProgressChanged));
+            EventCalls.AddRunWorkerCompleted(saveWorker, new System.ComponentModel.RunWorkerCompletedEventHandler(OnWorkerCompleted));
             FormCalls.SetAcceptButton(this, saveButton);
             FormCalls.SetAutoScaleDimensions(this, new System.Drawing.SizeF(6f, 13f));
             FormCalls.SetAutoScaleMode(this, System.Windows.Forms.AutoScaleMode.Font);
             FormCalls.SetCancelButton(this, cancelButton);
             FormCalls.SetClientSize(this, new System.Drawing.Size(459, 405));
-            ControlCalls.AddControl(ControlCalls.GetControls(this), confirmCheckBox);
-            ControlCalls.AddControl(ControlCalls.GetControls(this), folderGroupBox);
+            ControlCalls.AddControl(ControlCalls.GetControls(this), summaryCheckBox);
+            ControlCalls.AddControl(ControlCalls.GetControls(this), progressGroupBox);
             ControlCalls.AddControl(ControlCalls.GetControls(this), cancelButton);
             ControlCalls.AddControl(ControlCalls.GetControls(this), saveButton);
-            ControlCalls.AddControl(ControlCalls.GetControls(this), folderGroupBox2);
+            ControlCalls.AddControl(ControlCalls.GetControls(this), permissionsGroupBox);
             FormCalls.SetFormBorderStyle(this, System.Windows.Forms.FormBorderStyle.FixedSingle);
             FormCalls.SetIcon(this,
                 (System.Drawing.Icon)ComponentCalls.GetObject(resources, ResourceLookup.GetString(3763)));
@@ -529,18 +529,18 @@ namespace Singletons
             FormCalls.SetStartPosition(this, System.Windows.Forms.FormStartPosition.CenterScreen);
             ControlCalls.SetText(this,
                 ResourceLookup.GetString(8805));
-            EventCalls.AddLoad(this, new System.EventHandler(InitializeToolTips));
-            ControlCalls.ResumeLayout(folderGroupBox2, false);
-            ControlCalls.PerformLayout(folderGroupBox2);
-            ComponentCalls.EndInit(deletedPictureBox);
-            ComponentCalls.EndInit(calendarPictureBox);
-            ComponentCalls.EndInit(inboxPictureBox);
-            ComponentCalls.EndInit(contactsPictureBox);
-            ComponentCalls.EndInit(tasksPictureBox);
-            ComponentCalls.EndInit(avatarPictureBox);
-            ControlCalls.ResumeLayout(folderGroupBox, false);
-            ControlCalls.PerformLayout(folderGroupBox);
-            ComponentCalls.EndInit(folderPictureBox);
+            EventCalls.AddLoad(this, new System.EventHandler(OnDialogLoad));
+            ControlCalls.ResumeLayout(permissionsGroupBox, false);
+            ControlCalls.PerformLayout(permissionsGroupBox);
+            ComponentCalls.EndInit(tasksFolderPicture);
+            ComponentCalls.EndInit(inboxFolderPicture);
+            ComponentCalls.EndInit(contactsFolderPicture);
+            ComponentCalls.EndInit(notesFolderPicture);
+            ComponentCalls.EndInit(journalFolderPicture);
+            ComponentCalls.EndInit(calendarFolderPicture);
+            ControlCalls.ResumeLayout(progressGroupBox, false);
+            ControlCalls.PerformLayout(progressGroupBox);
+            ComponentCalls.EndInit(progressPictureBox);
             ControlCalls.ResumeLayout(this, false);
             ControlCalls.PerformLayout(this);
         }

@@ -7,53 +7,53 @@ using Microsoft.Exchange.WebServices.Data;
 namespace Singletons {
     internal sealed partial class DelegatePermissionsForm : Form
     {
-        private bool initialized = false;
-        private bool readOnlyMode = false;
+        private bool initialMeetingCopies = false;
+        private bool addingDelegates = false;
 
         private Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegatesByMailbox;
 
         private IContainer components;
         private ImageList iconImages;
-        private GroupBox folderGroupBox2;
-        private PictureBox avatarPictureBox;
+        private GroupBox permissionsGroupBox;
+        private PictureBox calendarFolderPicture;
         private Button saveButton;
         private Button cancelButton;
-        private PictureBox deletedPictureBox;
-        private PictureBox calendarPictureBox;
-        private PictureBox inboxPictureBox;
-        private PictureBox contactsPictureBox;
-        private PictureBox tasksPictureBox;
-        private CheckBox delegateCheckBox2;
-        private ComboBox calendarAccessCombo;
-        private Label tasksLabel;
-        private Label contactsLabel;
-        private ComboBox calendarFolderBox;
-        private Label inboxLabel;
-        private ComboBox deletedAccessCombo;
-        private Label calendarLabel;
-        private ComboBox contactsAccessCombo;
-        private Label deletedLabel;
-        private ComboBox contactsFolderBox;
-        private Label delegateLabel;
-        private ComboBox inboxAccessCombo;
-        private CheckBox delegateCheckBox;
-        private GroupBox folderGroupBox;
-        private PictureBox folderPictureBox;
-        private Label ownerLabel;
-        private Label statusLabel;
-        private ProgressBar loadProgress;
-        private BackgroundWorker loadWorker;
-        private Button contributorButton;
-        private Button contactsAccessButton;
-        private Button authorButton;
-        private Button calendarAccessButton;
-        private Button ownerButton;
-        private Button reviewerButton;
+        private PictureBox tasksFolderPicture;
+        private PictureBox inboxFolderPicture;
+        private PictureBox contactsFolderPicture;
+        private PictureBox notesFolderPicture;
+        private PictureBox journalFolderPicture;
+        private CheckBox meetingCopiesCheckBox;
+        private ComboBox calendarLevelCombo;
+        private Label journalFolderLabel;
+        private Label notesFolderLabel;
+        private ComboBox inboxLevelCombo;
+        private Label contactsFolderLabel;
+        private ComboBox tasksLevelCombo;
+        private Label inboxFolderLabel;
+        private ComboBox contactsLevelCombo;
+        private Label tasksFolderLabel;
+        private ComboBox notesLevelCombo;
+        private Label calendarFolderLabel;
+        private ComboBox journalLevelCombo;
+        private CheckBox privateItemsCheckBox;
+        private GroupBox progressGroupBox;
+        private PictureBox progressPictureBox;
+        private Label progressDelegateLabel;
+        private Label progressCountLabel;
+        private ProgressBar saveProgress;
+        private BackgroundWorker saveWorker;
+        private Button journalCustomButton;
+        private Button notesCustomButton;
+        private Button contactsCustomButton;
+        private Button inboxCustomButton;
+        private Button tasksCustomButton;
+        private Button calendarCustomButton;
         private Label detailLabel;
-        private CheckBox confirmCheckBox;
+        private CheckBox summaryCheckBox;
 
         private DelegateUser delegateUser = new DelegateUser();
-        List<DelegateFolderHelper> originalMailboxes = new List<DelegateFolderHelper>();
+        List<DelegateFolderHelper> editedMailboxes = new List<DelegateFolderHelper>();
         List<DelegateFolderHelper> delegateFolderItems = new List<DelegateFolderHelper>();
 
         private DelegatePermissionsForm()
@@ -64,22 +64,22 @@ namespace Singletons {
                 FormCalls.SetHeight(this, 388);
             }
 
-            catch (Exception _errorMessage)
+            catch (Exception exception)
             {
                 // The exception is logged and not rethrown, so a form whose setup failed part way
                 // is still returned to ShowPermissions and shown.
-                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(8876), ExceptionCalls.GetMessage(_errorMessage), ExceptionCalls.GetStackTrace(_errorMessage), ExceptionCalls.GetSource(_errorMessage)), ExceptionCalls.GetStackTrace(_errorMessage), DateTimeCalls.Now());
+                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(8876), ExceptionCalls.GetMessage(exception), ExceptionCalls.GetStackTrace(exception), ExceptionCalls.GetSource(exception)), ExceptionCalls.GetStackTrace(exception), DateTimeCalls.Now());
             }
         }
 
-        private static string delegateEmail = string.Empty;
+        private static string delegateName = string.Empty;
 
         /// <summary>
         /// Returns true only when the user closes the dialog with OK. A failed request check,
         /// Cancel, closing the window or any exception all give false.
         /// </summary>
         internal static bool ShowPermissions(IWin32Window owner, Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegates,
-            int folderCount, bool readOnly)
+            int delegateCount, bool addingDelegates)
         {
             try
             {
@@ -99,15 +99,15 @@ namespace Singletons {
                 DelegatePermissionsForm form = new DelegatePermissionsForm();
 
                 DelegateFolderHelper mailbox = null;
-                List<DelegateFolderHelper> folderItems = null;
+                List<DelegateFolderHelper> delegateItems = null;
 
                 // Only the last pair survives this loop, so with several mailboxes the title and
-                // folder names come from whichever entry the dictionary yields last. With an empty
+                // delegate names come from whichever entry the dictionary yields last. With an empty
                 // dictionary both stay null.
                 foreach (KeyValuePair<DelegateFolderHelper, List<DelegateFolderHelper>> entry in delegates)
                 {
                     mailbox = entry.Key;
-                    folderItems = entry.Value;
+                    delegateItems = entry.Value;
                 }
 
                 if (delegates.Count == 1)
@@ -120,49 +120,49 @@ namespace Singletons {
                     form.Text = Resources.strDelegatesOf + Resources.strMultipleFolders;
                 }
 
-                if (folderCount == 1)
+                if (delegateCount == 1)
                 {
-                    // folderItems[0] needs a non-empty list. An empty one throws, lands in the
+                    // delegateItems[0] needs a non-empty list. An empty one throws, lands in the
                     // catch below and returns false without showing the dialog.
-                    if (folderItems != null)
-                        form.folderGroupBox2.Text = folderItems[0].DisplayName + Resources.strPermissionsSuffix;
+                    if (delegateItems != null)
+                        form.permissionsGroupBox.Text = delegateItems[0].DisplayName + Resources.strPermissionsSuffix;
                 }
                 else
                 {
-                    form.folderGroupBox2.Text = Resources.strMultipleDelegates;
-                    form.delegateCheckBox2.CheckState = CheckState.Indeterminate;
-                    form.delegateCheckBox.CheckState = CheckState.Indeterminate;
+                    form.permissionsGroupBox.Text = Resources.strMultipleDelegates;
+                    form.meetingCopiesCheckBox.CheckState = CheckState.Indeterminate;
+                    form.privateItemsCheckBox.CheckState = CheckState.Indeterminate;
                 }
 
-                // This runs after the multi-folder branch, so read-only mode turns even
+                // This runs after the multi-delegate branch, so add-delegates mode turns even
                 // indeterminate checkboxes to unchecked.
-                if (readOnly)
+                if (addingDelegates)
                 {
-                    form.delegateCheckBox2.CheckState = CheckState.Unchecked;
-                    form.delegateCheckBox.CheckState = CheckState.Unchecked;
+                    form.meetingCopiesCheckBox.CheckState = CheckState.Unchecked;
+                    form.privateItemsCheckBox.CheckState = CheckState.Unchecked;
 
-                    ControlCalls.SetText(form.calendarAccessCombo, string.Empty);
-                    ControlCalls.SetText(form.contactsAccessCombo, string.Empty);
-                    ControlCalls.SetText(form.calendarFolderBox, string.Empty);
-                    ControlCalls.SetText(form.inboxAccessCombo, string.Empty);
-                    ControlCalls.SetText(form.contactsFolderBox, string.Empty);
-                    ControlCalls.SetText(form.deletedAccessCombo, string.Empty);
+                    ControlCalls.SetText(form.calendarLevelCombo, string.Empty);
+                    ControlCalls.SetText(form.contactsLevelCombo, string.Empty);
+                    ControlCalls.SetText(form.inboxLevelCombo, string.Empty);
+                    ControlCalls.SetText(form.journalLevelCombo, string.Empty);
+                    ControlCalls.SetText(form.notesLevelCombo, string.Empty);
+                    ControlCalls.SetText(form.tasksLevelCombo, string.Empty);
                 }
 
                 // These are set after the controls are prepared and before ShowDialog, so anything
                 // that runs once the dialog opens sees them.
                 form.delegatesByMailbox = delegates;
-                form.delegateFolderItems = folderItems;
-                form.readOnlyMode = readOnly;
+                form.delegateFolderItems = delegateItems;
+                form.addingDelegates = addingDelegates;
 
                 bool accepted = form.ShowDialog(owner) == DialogResult.OK;
                 form.Dispose();
                 return accepted;
             }
 
-            catch (Exception _errorMessage)
+            catch (Exception exception)
             {
-                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(7151), ExceptionCalls.GetMessage(_errorMessage), ExceptionCalls.GetStackTrace(_errorMessage), ExceptionCalls.GetSource(_errorMessage)), ExceptionCalls.GetStackTrace(_errorMessage), DateTimeCalls.Now());
+                ErrorLogger.Log(TextCalls.Format(ResourceLookup.GetString(7151), ExceptionCalls.GetMessage(exception), ExceptionCalls.GetStackTrace(exception), ExceptionCalls.GetSource(exception)), ExceptionCalls.GetStackTrace(exception), DateTimeCalls.Now());
             }
 
             // This is reached only after an exception has been logged.

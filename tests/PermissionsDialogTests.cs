@@ -21,7 +21,7 @@ namespace Singletons.Tests
             List<DelegateFolderHelper> users = AddUsers(800, false);
             DelegatePermissionsForm form = OpenPermissions(new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> { { Mailbox(Anna), users } }, users.Count, true);
             form.Show();
-            Choose(form, "calendarAccessCombo", Resources.Reviewer);
+            Choose(form, "calendarLevelCombo", Resources.Reviewer);
             Save(form);
 
             Assert.True(form.Visible);
@@ -41,9 +41,9 @@ namespace Singletons.Tests
             DelegatePermissionsForm form = OpenPermissions(assignments, 2, true);
             Assert.Equal(new[] { "", "", "", "", "", "" }, Levels(form));
 
-            Choose(form, "calendarAccessCombo", Resources.Editor);
-            Field<CheckBox>(form, "delegateCheckBox2").Checked = true;
-            Choose(form, "deletedAccessCombo", Resources.Reviewer);
+            Choose(form, "calendarLevelCombo", Resources.Editor);
+            Field<CheckBox>(form, "meetingCopiesCheckBox").Checked = true;
+            Choose(form, "tasksLevelCombo", Resources.Reviewer);
             Save(form);
 
             foreach (string mailbox in new[] { Anna, Pieter })
@@ -63,17 +63,17 @@ namespace Singletons.Tests
         {
             DelegatePermissionsForm form = OpenEditor(Mailbox(Anna), Entry(Sanne));
             Assert.Equal(new[] { Resources.Editor, Resources.Author, Resources.None, Resources.None, Resources.None, Resources.None }, Levels(form));
-            Assert.True(Field<CheckBox>(form, "delegateCheckBox2").Checked);
-            Assert.True(Field<CheckBox>(form, "delegateCheckBox").Checked);
+            Assert.True(Field<CheckBox>(form, "meetingCopiesCheckBox").Checked);
+            Assert.True(Field<CheckBox>(form, "privateItemsCheckBox").Checked);
 
-            Choose(form, "calendarAccessCombo", Resources.Reviewer);
-            Assert.False(Field<CheckBox>(form, "delegateCheckBox2").Enabled);
-            Choose(form, "deletedAccessCombo", Resources.Contributor);
-            Choose(form, "calendarFolderBox", Resources.Author);
-            Choose(form, "contactsAccessCombo", Resources.Reviewer);
-            Choose(form, "contactsFolderBox", Resources.Editor);
-            Choose(form, "inboxAccessCombo", Resources.Reviewer);
-            Field<CheckBox>(form, "delegateCheckBox").Checked = false;
+            Choose(form, "calendarLevelCombo", Resources.Reviewer);
+            Assert.False(Field<CheckBox>(form, "meetingCopiesCheckBox").Enabled);
+            Choose(form, "tasksLevelCombo", Resources.Contributor);
+            Choose(form, "inboxLevelCombo", Resources.Author);
+            Choose(form, "contactsLevelCombo", Resources.Reviewer);
+            Choose(form, "notesLevelCombo", Resources.Editor);
+            Choose(form, "journalLevelCombo", Resources.Reviewer);
+            Field<CheckBox>(form, "privateItemsCheckBox").Checked = false;
             Save(form);
 
             Assert.Equal(new[] { "Reviewer", "None", "Author", "Reviewer", "Editor", "Reviewer" }, Folders.Select(folder => Level(Anna, folder, Sanne)));
@@ -90,9 +90,9 @@ namespace Singletons.Tests
                 { Mailbox(Anna), new List<DelegateFolderHelper> { Entry(Sanne), Entry(Daan) } }
             };
             DelegatePermissionsForm form = OpenPermissions(chosen, 2, false);
-            Assert.Equal(CheckState.Indeterminate, Field<CheckBox>(form, "delegateCheckBox").CheckState);
+            Assert.Equal(CheckState.Indeterminate, Field<CheckBox>(form, "privateItemsCheckBox").CheckState);
 
-            Choose(form, "deletedAccessCombo", Resources.Reviewer);
+            Choose(form, "tasksLevelCombo", Resources.Reviewer);
             Save(form);
 
             Assert.Equal("Reviewer", Level(Anna, "Tasks", Sanne));
@@ -110,8 +110,8 @@ namespace Singletons.Tests
             DelegatePermissionsForm form = OpenEditor(Mailbox(Anna), DefaultEntry());
             Assert.Equal(new[] { Resources.Custom, Resources.None, Resources.None, Resources.None, Resources.None, Resources.None }, Levels(form));
 
-            Choose(form, "deletedAccessCombo", Resources.Reviewer);
-            Choose(form, "contactsAccessCombo", Resources.Author);
+            Choose(form, "tasksLevelCombo", Resources.Reviewer);
+            Choose(form, "contactsLevelCombo", Resources.Author);
             Save(form);
 
             Assert.Equal("Reviewer", Level(Anna, "Tasks", "Default"));
@@ -126,11 +126,11 @@ namespace Singletons.Tests
         {
             DelegatePermissionsForm form = OpenEditor(Mailbox(Anna), Entry(Daan));
             // Back on Custom, the meeting-copies box follows the custom calendar permission kept in Tag.
-            Field<ComboBox>(form, "calendarAccessCombo").Tag = new FolderPermission(new UserId(Daan), FolderPermissionLevel.PublishingEditor);
-            Choose(form, "calendarAccessCombo", Resources.Custom);
-            Assert.True(Field<CheckBox>(form, "delegateCheckBox2").Enabled);
-            Choose(form, "calendarAccessCombo", Resources.Reviewer);
-            Assert.False(Field<CheckBox>(form, "delegateCheckBox2").Enabled);
+            Field<ComboBox>(form, "calendarLevelCombo").Tag = new FolderPermission(new UserId(Daan), FolderPermissionLevel.PublishingEditor);
+            Choose(form, "calendarLevelCombo", Resources.Custom);
+            Assert.True(Field<CheckBox>(form, "meetingCopiesCheckBox").Enabled);
+            Choose(form, "calendarLevelCombo", Resources.Reviewer);
+            Assert.False(Field<CheckBox>(form, "meetingCopiesCheckBox").Enabled);
             FolderPermission calendar = new FolderPermission();
             calendar.ReadItems = FolderPermissionReadAccess.TimeAndSubjectAndLocation;
             calendar.CanCreateItems = true;
@@ -139,7 +139,7 @@ namespace Singletons.Tests
             notes.EditItems = PermissionScope.Owned;
             FolderPermission inbox = new FolderPermission(new UserId(Lotte), FolderPermissionLevel.Author);
             // As the Custom buttons hand the editor's result to the dialog.
-            foreach (Tuple<string, FolderPermission> row in new[] { Tuple.Create("calendarAccessCombo", calendar), Tuple.Create("contactsFolderBox", notes), Tuple.Create("calendarFolderBox", inbox) })
+            foreach (Tuple<string, FolderPermission> row in new[] { Tuple.Create("calendarLevelCombo", calendar), Tuple.Create("notesLevelCombo", notes), Tuple.Create("inboxLevelCombo", inbox) })
             {
                 Choose(form, row.Item1, Resources.Custom);
                 Field<ComboBox>(form, row.Item1).Tag = row.Item2;
@@ -159,9 +159,9 @@ namespace Singletons.Tests
         public void WithTheSummaryCheckedEachSavedDelegateGetsAMessageListingTheLevels()
         {
             DelegatePermissionsForm form = OpenEditor(Mailbox(Anna), Entry(Sanne));
-            Choose(form, "deletedAccessCombo", Resources.Reviewer);
-            Assert.True(Field<CheckBox>(form, "confirmCheckBox").Enabled);
-            Field<CheckBox>(form, "confirmCheckBox").Checked = true;
+            Choose(form, "tasksLevelCombo", Resources.Reviewer);
+            Assert.True(Field<CheckBox>(form, "summaryCheckBox").Enabled);
+            Field<CheckBox>(form, "summaryCheckBox").Checked = true;
             Save(form);
 
             XElement message = MailboxXml(Anna).Elements("message").Single();

@@ -162,13 +162,13 @@ namespace Singletons.Tests
             List<DelegateFolderHelper> items = delegates.Values.Last();
             if (count != 1)
             {
-                Field<CheckBox>(form, "delegateCheckBox2").CheckState = CheckState.Indeterminate;
-                Field<CheckBox>(form, "delegateCheckBox").CheckState = CheckState.Indeterminate;
+                Field<CheckBox>(form, "meetingCopiesCheckBox").CheckState = CheckState.Indeterminate;
+                Field<CheckBox>(form, "privateItemsCheckBox").CheckState = CheckState.Indeterminate;
             }
             if (readOnly)
             {
-                Field<CheckBox>(form, "delegateCheckBox2").CheckState = CheckState.Unchecked;
-                Field<CheckBox>(form, "delegateCheckBox").CheckState = CheckState.Unchecked;
+                Field<CheckBox>(form, "meetingCopiesCheckBox").CheckState = CheckState.Unchecked;
+                Field<CheckBox>(form, "privateItemsCheckBox").CheckState = CheckState.Unchecked;
                 foreach (string combo in LevelCombos)
                 {
                     Field<ComboBox>(form, combo).Text = string.Empty;
@@ -176,7 +176,7 @@ namespace Singletons.Tests
             }
             SetField(form, "delegatesByMailbox", delegates);
             SetField(form, "delegateFolderItems", items);
-            SetField(form, "readOnlyMode", readOnly);
+            SetField(form, "addingDelegates", readOnly);
             return Loaded(form);
         }
 
@@ -184,7 +184,7 @@ namespace Singletons.Tests
         /// The level lists of the permissions dialog, in the order of the rows: Calendar, Tasks,
         /// Inbox, Contacts, Notes, Journal.
         /// </summary>
-        internal static readonly string[] LevelCombos = { "calendarAccessCombo", "deletedAccessCombo", "calendarFolderBox", "contactsAccessCombo", "contactsFolderBox", "inboxAccessCombo" };
+        internal static readonly string[] LevelCombos = { "calendarLevelCombo", "tasksLevelCombo", "inboxLevelCombo", "contactsLevelCombo", "notesLevelCombo", "journalLevelCombo" };
 
         internal static readonly string[] Folders = { "Calendar", "Tasks", "Inbox", "Contacts", "Notes", "Journal" };
 
@@ -197,9 +197,9 @@ namespace Singletons.Tests
             DelegatePermissionsForm form = New<DelegatePermissionsForm>();
             DelegateUser user = item.IsStandardUser ? new DelegateUser(item.StandardUser) : DelegateFolderHelper.GetDelegate(mailbox, item).DelegateUser;
             SetField(form, "delegateUser", user);
-            SetField(form, "initialized", user.ReceiveCopiesOfMeetingMessages);
-            Field<CheckBox>(form, "delegateCheckBox2").Checked = user.ReceiveCopiesOfMeetingMessages;
-            Field<CheckBox>(form, "delegateCheckBox").Checked = user.ViewPrivateItems;
+            SetField(form, "initialMeetingCopies", user.ReceiveCopiesOfMeetingMessages);
+            Field<CheckBox>(form, "meetingCopiesCheckBox").Checked = user.ReceiveCopiesOfMeetingMessages;
+            Field<CheckBox>(form, "privateItemsCheckBox").Checked = user.ViewPrivateItems;
             DelegateFolderPermissionLevel[] levels =
             {
                 user.Permissions.CalendarFolderPermissionLevel, user.Permissions.TasksFolderPermissionLevel, user.Permissions.InboxFolderPermissionLevel,
@@ -220,9 +220,9 @@ namespace Singletons.Tests
             Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> mailboxes = new Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>>();
             mailboxes.Add(mailbox, new List<DelegateFolderHelper> { item });
             SetField(form, "delegatesByMailbox", mailboxes);
-            Field<List<DelegateFolderHelper>>(form, "originalMailboxes").Add(mailbox);
+            Field<List<DelegateFolderHelper>>(form, "editedMailboxes").Add(mailbox);
             Field<List<DelegateFolderHelper>>(form, "delegateFolderItems").Add(item);
-            Invoke(form, "UpdateFolderState");
+            Invoke(form, "LockCheckBoxesOfReadOnlyItem");
             return Loaded(form);
         }
 
