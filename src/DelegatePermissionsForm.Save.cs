@@ -58,7 +58,7 @@ namespace Singletons
 					if (delegateInformation != null)
 					{
 						meetingRequestsDeliveryScope =
-							new MeetingRequestsDeliveryScope?(delegateInformation.MeetingRequestsDeliveryScope);
+							delegateInformation.MeetingRequestsDeliveryScope;
 					}
 
 					var newDelegates = new List<DelegateUser>();
@@ -124,7 +124,7 @@ namespace Singletons
 							{
 								if (matchesItem == null)
 								{
-									matchesItem = new Predicate<DelegateUser>(context.IsMatch);
+									matchesItem = context.IsMatch;
 								}
 								existingDelegate = existingDelegates.Find(matchesItem);
 							}
@@ -248,8 +248,7 @@ namespace Singletons
 								progressDelegateLabel.Text = Localize.SavingDelegates;
 							});
 							addedSaved = DelegateFolderHelper.SaveDelegates(mailbox, delegatesToSave, true,
-								new MeetingRequestsDeliveryScope?(
-									MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe));
+								MeetingRequestsDeliveryScope.DelegatesAndSendInformationToMe);
 						}
 						else
 						{
