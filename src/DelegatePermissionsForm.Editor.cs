@@ -180,7 +180,7 @@ namespace Singletons {
                 mailboxes[mailbox].Add(delegateItem);
                 form.delegatesByMailbox = mailboxes;
                 form.editedMailboxes.Add(mailbox);
-                form.delegateFolderItems.Add(delegateItem);
+                form.delegateItems.Add(delegateItem);
                 // Called only after every combo, tag and collection is filled, so it sees the
                 // loaded levels.
                 form.LockCheckBoxesOfReadOnlyItem();

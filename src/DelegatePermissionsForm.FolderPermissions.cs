@@ -132,7 +132,7 @@ namespace Singletons
         /// </summary>
         private void OnCalendarCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.EditFolderPermission(this, this.editedMailboxes, this.delegateFolderItems, this.calendarLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.EditFolderPermission(this, this.editedMailboxes, this.delegateItems, this.calendarLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.calendarLevelCombo.Text = Resources.Custom;
@@ -158,7 +158,7 @@ namespace Singletons
         {
             // Same pattern as the calendar editor: a non-null result switches the folder to Custom
             // and stores the rights in the control's Tag for ApplyFolderPermissions.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Tasks, this.tasksLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateItems, WellKnownFolderName.Tasks, this.tasksLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.tasksLevelCombo.Text = Resources.Custom;
@@ -172,7 +172,7 @@ namespace Singletons
         {
             // The Inbox permission is kept in inboxLevelCombo, matching what
             // ApplyFolderPermissions reads.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Inbox, this.inboxLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateItems, WellKnownFolderName.Inbox, this.inboxLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.inboxLevelCombo.Text = Resources.Custom;
@@ -184,7 +184,7 @@ namespace Singletons
 
         private void OnContactsCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Contacts, this.contactsLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateItems, WellKnownFolderName.Contacts, this.contactsLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.contactsLevelCombo.Text = Resources.Custom;
@@ -196,7 +196,7 @@ namespace Singletons
 
         private void OnNotesCustomClicked(object sender, EventArgs e)
         {
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Notes, this.notesLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateItems, WellKnownFolderName.Notes, this.notesLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.notesLevelCombo.Text = Resources.Custom;
@@ -210,7 +210,7 @@ namespace Singletons
         {
             // The Journal permission is kept in journalLevelCombo, matching what
             // ApplyFolderPermissions reads.
-            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateFolderItems, WellKnownFolderName.Journal, this.journalLevelCombo.Tag as FolderPermission);
+            FolderPermission userPermission = OptionsForm.ShowPermissionDialog(this, this.editedMailboxes, this.delegateItems, WellKnownFolderName.Journal, this.journalLevelCombo.Tag as FolderPermission);
             if (userPermission != null)
             {
                 this.journalLevelCombo.Text = Resources.Custom;

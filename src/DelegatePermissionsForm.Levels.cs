@@ -126,7 +126,7 @@ namespace Singletons {
 			if(meetingCopiesCheckBox.Checked || privateItemsCheckBox.Checked) {
 				// Locks only when there is exactly one item and it is read-only. Null or any other
 				// count leaves the controls as they are.
-				if(delegateFolderItems != null && delegateFolderItems.Count == 1 && delegateFolderItems[0].IsReadOnly) {
+				if(delegateItems != null && delegateItems.Count == 1 && delegateItems[0].IsReadOnly) {
 					meetingCopiesCheckBox.Enabled = false;
 					privateItemsCheckBox.Enabled = false;
 				}

@@ -48,7 +48,7 @@ namespace Singletons
 					var mailbox = mailboxEntry.Key;
 					// This field is reassigned for each mailbox before the delegates are read and
 					// the items are walked.
-					delegateFolderItems = mailboxEntry.Value;
+					delegateItems = mailboxEntry.Value;
 					var summaryLines = new List<string>();
 
 					var delegateInformation = DelegateFolderHelper.GetDelegates(mailbox);
@@ -68,7 +68,7 @@ namespace Singletons
 					// did not succeed are dropped, so those users count as new.
 					if (!addingDelegates)
 					{
-						var responses = DelegateFolderHelper.GetDelegates(mailbox, delegateFolderItems);
+						var responses = DelegateFolderHelper.GetDelegates(mailbox, delegateItems);
 						if (responses != null)
 						{
 							foreach (var response in responses)
@@ -91,10 +91,10 @@ namespace Singletons
 					context.Form = this;
 
 					for (context.Index = 0;
-						 context.Index < delegateFolderItems.Count;
+						 context.Index < delegateItems.Count;
 						 context.Index = checked(context.Index + 1))
 					{
-						var item = delegateFolderItems[context.Index];
+						var item = delegateItems[context.Index];
 
 						processedCount = checked(processedCount + 1);
 						Invoke((MethodInvoker)delegate

@@ -38,12 +38,12 @@ namespace Singletons
                 FormCalls.DoEvents();
             }
 
-            List<string> list = ErrorLogger.Errors;
+            List<string> errors = ErrorLogger.Errors;
         
             // Errors may be null or empty, and then nothing is reported.
-            if (list != null && TextCalls.Count(list) > 0)
+            if (errors != null && TextCalls.Count(errors) > 0)
             {
-                ErrorDialog.ShowErrors(this, list);
+                ErrorDialog.ShowErrors(this, errors);
             }
 
             // This runs whether or not errors were reported.

@@ -16,7 +16,7 @@ namespace Singletons
 
             internal bool IsMatch(DelegateUser user)
             {
-                return string.Equals(user.UserId.PrimarySmtpAddress, Form.delegateFolderItems[Index].EmailAddress, StringComparison.OrdinalIgnoreCase);
+                return string.Equals(user.UserId.PrimarySmtpAddress, Form.delegateItems[Index].EmailAddress, StringComparison.OrdinalIgnoreCase);
             }
         }
     }

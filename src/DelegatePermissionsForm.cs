@@ -54,7 +54,7 @@ namespace Singletons {
 
         private DelegateUser delegateUser = new DelegateUser();
         List<DelegateFolderHelper> editedMailboxes = new List<DelegateFolderHelper>();
-        List<DelegateFolderHelper> delegateFolderItems = new List<DelegateFolderHelper>();
+        List<DelegateFolderHelper> delegateItems = new List<DelegateFolderHelper>();
 
         private DelegatePermissionsForm()
         {
@@ -152,7 +152,7 @@ namespace Singletons {
                 // These are set after the controls are prepared and before ShowDialog, so anything
                 // that runs once the dialog opens sees them.
                 form.delegatesByMailbox = delegates;
-                form.delegateFolderItems = delegateItems;
+                form.delegateItems = delegateItems;
                 form.addingDelegates = addingDelegates;
 
                 bool accepted = form.ShowDialog(owner) == DialogResult.OK;

@@ -175,7 +175,7 @@ namespace Singletons.Tests
                 }
             }
             SetField(form, "delegatesByMailbox", delegates);
-            SetField(form, "delegateFolderItems", items);
+            SetField(form, "delegateItems", items);
             SetField(form, "addingDelegates", readOnly);
             return Loaded(form);
         }
@@ -221,7 +221,7 @@ namespace Singletons.Tests
             mailboxes.Add(mailbox, new List<DelegateFolderHelper> { item });
             SetField(form, "delegatesByMailbox", mailboxes);
             Field<List<DelegateFolderHelper>>(form, "editedMailboxes").Add(mailbox);
-            Field<List<DelegateFolderHelper>>(form, "delegateFolderItems").Add(item);
+            Field<List<DelegateFolderHelper>>(form, "delegateItems").Add(item);
             Invoke(form, "LockCheckBoxesOfReadOnlyItem");
             return Loaded(form);
         }
