@@ -371,15 +371,7 @@ namespace Singletons
 							continue;
 						}
 
-						// Calendar permissions go through their own helper.
-						if (customFolder.Value == WellKnownFolderName.Calendar)
-						{
-							DelegateFolderHelper.UpdateFolderPermissions(mailbox, customFolder.Value, permissions);
-						}
-						else
-						{
-							DelegateFolderHelper.UpdateFolderPermissions(mailbox, customFolder.Value, permissions);
-						}
+						DelegateFolderHelper.UpdateFolderPermissions(mailbox, customFolder.Value, permissions);
 					}
 				}
 			}
