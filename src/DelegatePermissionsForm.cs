@@ -117,7 +117,7 @@ namespace Singletons {
                 }
                 else
                 {
-                    form.Text = Resources.strDelegatesOf + Resources.strMultipleFolders;
+                    form.Text = Resources.strDelegatesOf + Resources.strMultipleMailboxes;
                 }
 
                 if (delegateCount == 1)

@@ -64,7 +64,7 @@ namespace Singletons
             }
             List<DelegateFolderHelper> mailboxes = (List<DelegateFolderHelper>)groupBoxMailboxes.Tag;
             mailboxes.AddRange(picked.Where(entry => !mailboxes.Any(mailbox => string.Equals(mailbox.EmailAddress, entry.EmailAddress, StringComparison.OrdinalIgnoreCase))));
-            groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+            groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleMailboxes;
             ReloadLists();
         }
 

@@ -18,7 +18,7 @@ namespace Singletons
             try
             {
                 labelFooter.Visible = true;
-                labelFooter.Text = StatusMessages.UpdatingButton();
+                labelFooter.Text = StatusMessages.LoadingDelegates();
                 // Forces the footer to paint now, because the loop below runs on the UI thread and
                 // blocks repainting until it ends.
                 labelFooter.Refresh();

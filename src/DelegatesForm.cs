@@ -47,7 +47,7 @@ namespace Singletons
                     // The mailbox list travels in the Tag, and the handlers below cast it back from
                     // there.
                     window.groupBoxMailboxes.Tag = mailboxes;
-                    window.groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+                    window.groupBoxMailboxes.Text = (mailboxes.Count == 1) ? mailboxes[0].DisplayName : Resources.strMultipleMailboxes;
 
                     bool confirmed = window.ShowDialog() == DialogResult.OK;
                     // A form shown with ShowDialog is not disposed when it closes, so it is
@@ -58,7 +58,7 @@ namespace Singletons
                 }
 
                 window.Dispose();
-                MessageBox.Show(null, Resources.strNoFoldersFound, Resources.strOutlookDelegationManager, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(null, Resources.strNoMailboxesFound, Resources.strOutlookDelegationManager, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 
                 return false;
             }

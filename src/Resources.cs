@@ -21,8 +21,8 @@ namespace Singletons
         internal const string strOutlookDelegationManager = "Outlook Delegation Manager";
         internal const string strReadingDelegates = "Gedelegeerden worden gelezen...";
         internal const string strConnecting = "Verbinden met Exchange...";
-        internal const string strMultipleFolders = "Meerdere postvakken";
-        internal const string strNoFoldersFound = "Er zijn geen postvakken gevonden.";
+        internal const string strMultipleMailboxes = "Meerdere postvakken";
+        internal const string strNoMailboxesFound = "Er zijn geen postvakken gevonden.";
         internal const string strSelectDelegates = "Gedelegeerden selecteren";
         internal const string strLicenseRefused = "De licentie kan niet worden gecontroleerd. Het programma wordt niet gestart.";
         internal const string strSelectMailboxes = "Postvakken selecteren";
@@ -63,7 +63,7 @@ namespace Singletons
 
     internal static class StatusMessages
     {
-        internal static string UpdatingButton()
+        internal static string LoadingDelegates()
         {
             return "Gedelegeerden worden geladen...";
         }

@@ -184,7 +184,7 @@ namespace Singletons.Tests
 
             Click(form, "buttonBrowse");
 
-            Assert.Equal(Resources.strMultipleFolders, Field<GroupBox>(form, "groupBoxMailboxes").Text);
+            Assert.Equal(Resources.strMultipleMailboxes, Field<GroupBox>(form, "groupBoxMailboxes").Text);
             Assert.Equal(new[] { StatusMessages.DefaultDelegate(), "Team Secretariaat", "Anna de Vries" }, Rows(form, "Pieter Bakker"));
         }
 

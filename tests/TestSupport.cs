@@ -149,14 +149,14 @@ namespace Singletons.Tests
             List<DelegateFolderHelper> mailboxes = addresses.Select(Mailbox).ToList();
             DelegatesForm form = New<DelegatesForm>();
             Field<GroupBox>(form, "groupBoxMailboxes").Tag = mailboxes;
-            Field<GroupBox>(form, "groupBoxMailboxes").Text = mailboxes.Count == 1 ? mailboxes[0].DisplayName : Resources.strMultipleFolders;
+            Field<GroupBox>(form, "groupBoxMailboxes").Text = mailboxes.Count == 1 ? mailboxes[0].DisplayName : Resources.strMultipleMailboxes;
             return form;
         }
 
         /// <summary>
         /// The permissions dialog as ShowPermissions builds it past the licence check.
         /// </summary>
-        internal static DelegatePermissionsForm OpenPermissions(Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegates, int count, bool readOnly)
+        internal static DelegatePermissionsForm OpenPermissions(Dictionary<DelegateFolderHelper, List<DelegateFolderHelper>> delegates, int count, bool addingDelegates)
         {
             DelegatePermissionsForm form = New<DelegatePermissionsForm>();
             List<DelegateFolderHelper> items = delegates.Values.Last();
@@ -165,7 +165,7 @@ namespace Singletons.Tests
                 Field<CheckBox>(form, "meetingCopiesCheckBox").CheckState = CheckState.Indeterminate;
                 Field<CheckBox>(form, "privateItemsCheckBox").CheckState = CheckState.Indeterminate;
             }
-            if (readOnly)
+            if (addingDelegates)
             {
                 Field<CheckBox>(form, "meetingCopiesCheckBox").CheckState = CheckState.Unchecked;
                 Field<CheckBox>(form, "privateItemsCheckBox").CheckState = CheckState.Unchecked;
@@ -176,7 +176,7 @@ namespace Singletons.Tests
             }
             SetField(form, "delegatesByMailbox", delegates);
             SetField(form, "delegateItems", items);
-            SetField(form, "addingDelegates", readOnly);
+            SetField(form, "addingDelegates", addingDelegates);
             return Loaded(form);
         }
 
